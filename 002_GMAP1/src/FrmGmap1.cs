@@ -9,12 +9,12 @@ using System.Security.Cryptography;
 
 
 
-namespace GMAP1
+namespace ObnoRia
 {
     /// <summary>
     /// 배송사정 지도.
     /// </summary>
-    public partial class FrmGmap1 : Form
+    public partial class FrmGmap : Form
     {
 
         /// <summary>
@@ -27,11 +27,7 @@ namespace GMAP1
 
         class DBCONN1
         {
-            private string source =
-            "Data Source=203.0.113.19;" +
-            "Initial Catalog=DELV;" +
-            "USER ID=<DB_USER>;" +
-            "PASSWORD=<DB_PASSWORD>";
+            private string source = System.Configuration.ConfigurationManager.ConnectionStrings["DBCONN1"].ConnectionString;
             SqlConnection conn;
             public void Open()
             {

@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ObnoRia.Tests
+{
+    /// <summary>
+    /// Drives the real forms from a test: reaches their controls, fires their handlers and
+    /// answers the message boxes they show, recording each message.
+    /// </summary>
+    static class Ui
+    {
+        /// <summary>Runs action; every message box it opens is answered with answer and its text returned.</summary>
+        public static List<string> Answer(Action action, DialogResult answer = DialogResult.OK)
+        {
+            var seen = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    var field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (field == null || !f.Visible) continue;
+                    seen.Add((string)field.GetValue(f));
+                    f.DialogResult = answer;
+                    break;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+
+        /// <summary>Shows the form so that its Load runs.</summary>
+        public static T Open<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Get<T>(object owner, string name)
+        {
+            for (var t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        public static void Set(object owner, string name, string text) => Get<Control>(owner, name).Text = text;
+
+        public static void Click(object owner, string name) => Get<Button>(owner, name).PerformClick();
+
+        /// <summary>Calls a non-public method of the form, as its designer-wired event would.</summary>
+        public static object Call(object owner, string name, params object[] args)
+        {
+            var m = owner.GetType().GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            return m.Invoke(owner, args);
+        }
+
+        /// <summary>Runs SQL on the test database through the program's own DBCONN.</summary>
+        public static DataTable Sql(string sql)
+        {
+            var db = new DBCONN();
+            db.Open();
+            var ds = db.GetDataSet(sql);
+            db.Close();
+            return ds.Tables.Count > 0 ? ds.Tables[0] : null;
+        }
+    }
+}
