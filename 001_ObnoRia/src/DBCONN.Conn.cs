@@ -39,5 +39,23 @@ namespace ObnoRia
             adapter.Fill(dsData);
             return dsData;
         }
+
+        /// <summary>GetDataSet for new SQL whose values come as parameters.</summary>
+        public DataSet GetDataSet(string sql, params SqlParameter[] args)
+        {
+            SqlCommand cmd = new SqlCommand(sql, conn);
+            cmd.Parameters.AddRange(args);
+            DataSet dsData = new DataSet();
+            new SqlDataAdapter(cmd).Fill(dsData);
+            return dsData;
+        }
+
+        /// <summary>ExecuteSQL for new SQL whose values come as parameters.</summary>
+        public void ExecuteSQL(string sql, params SqlParameter[] args)
+        {
+            SqlCommand cmd = new SqlCommand(sql, conn);
+            cmd.Parameters.AddRange(args);
+            cmd.ExecuteNonQuery();
+        }
     }
 }
