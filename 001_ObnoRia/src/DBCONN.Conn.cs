@@ -11,7 +11,7 @@ namespace ObnoRia
     partial class DBCONN
     {
         private string source = ConfigurationManager.ConnectionStrings["DBCONN"].ConnectionString;
-        SqlConnection conn;
+        internal SqlConnection conn;
 
         public void Open()
         {
