@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using AxLGUBASEOPENAPILib;
 using System.Management;
 
 namespace ObnoRia
@@ -303,22 +302,22 @@ namespace ObnoRia
             s_etc4.ValueMember = "f_code";
 
             //진행상황
-            s_etc4_b.DataSource = ds.Tables[4];
+            s_etc4_b.DataSource = ds.Tables[4].Copy();
             s_etc4_b.DisplayMember = "f_codenm";
             s_etc4_b.ValueMember = "f_code";
 
             //진행상황
-            s_etc4_c.DataSource = ds.Tables[4];
+            s_etc4_c.DataSource = ds.Tables[4].Copy();
             s_etc4_c.DisplayMember = "f_codenm";
             s_etc4_c.ValueMember = "f_code";
 
             //진행상황
-            s_etc4_s.DataSource = ds.Tables[4];
+            s_etc4_s.DataSource = ds.Tables[4].Copy();
             s_etc4_s.DisplayMember = "f_codenm";
             s_etc4_s.ValueMember = "f_code";
 
             //진행상황
-            k_etc4.DataSource = ds.Tables[4];
+            k_etc4.DataSource = ds.Tables[4].Copy();
             k_etc4.DisplayMember = "f_codenm";
             k_etc4.ValueMember = "f_code";
 
