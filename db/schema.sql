@@ -111,8 +111,8 @@ create table n_customer (
     r_hal_khgbn varchar default '',
     r_hal_nht varchar default '',
     r_hal_kngbn varchar default '',
-    f_lat varchar default '',
-    f_lng varchar default '',
+    f_lat varchar default '0',
+    f_lng varchar default '0',
     r_contract_ctd varchar default '',
     r_contract_callcnt varchar default '',
     r_contract_dtes varchar default '',
@@ -128,8 +128,8 @@ create table n_customer (
     r_hal_ugbn varchar default '',
     r_contract_auto varchar default '',
     r_basic_distancem numeric default 0,
-    m_amt_yn varchar default '',
-    vat_yn varchar default '',
+    m_amt_yn varchar default '0',
+    vat_yn varchar default '0',
     f_cust_compnm1 varchar default '',
     f_cust_compnm2 varchar default '',
     f_cust_compnm3 varchar default '',
@@ -234,12 +234,12 @@ create table n_company (
     f_kisa_cardyn varchar default '',
     f_amt_modyn varchar default '',
     f_total_fee numeric(18,0) default 0,
-    f_total_feew varchar default '',
+    f_total_feew varchar default '0',
     f_store_fee numeric(18,0) default 0,
-    f_store_feew varchar default '',
+    f_store_feew varchar default '0',
     f_callcentercd varchar default '',
     f_kisacentercd varchar default '',
-    f_store_mamtyn varchar default '',
+    f_store_mamtyn varchar default '0',
     f_depno_yn varchar default '',
     f_customer_limitamt numeric(18,0) default 0,
     f_store_area varchar default '',
@@ -247,7 +247,7 @@ create table n_company (
     f_orderyn varchar default '',
     f_idlogin varchar default '',
     f_store_view varchar default '',
-    f_b_chk varchar default '',
+    f_b_chk varchar default '0',
     f_storeamtyn varchar default '',
     f_login_yn1 varchar default '',
     f_foodtech_yn varchar default '',
@@ -324,7 +324,7 @@ create table n_order (
     f_order_gbn varchar default '',
     f_cust_addrdong2 varchar default '',
     f_cust_addr2 varchar default '',
-    f_kisa_taxyn1 varchar default '',
+    f_kisa_taxyn1 varchar default '0',
     f_customer_seq1 varchar(20) default '',
     f_mysql_delv varchar default '',
     f_kisa_nm varchar default '',
@@ -358,10 +358,10 @@ create table n_order (
     f_cust_addrdongnm_o varchar default '',
     f_cust_addrdongnm_o1 varchar default '',
     f_cust_addrdongnm_o2 varchar default '',
-    f_cust_fare varchar default '',
+    f_cust_fare varchar default '0',
     f_credit varchar default '',
-    f_cust_b_gbn varchar default '',
-    f_cust_e_gbn varchar default '',
+    f_cust_b_gbn varchar default '0',
+    f_cust_e_gbn varchar default '0',
     f_inputdte timestamp default now(),
     f_req_time varchar default '',
     f_distance numeric default 0,
@@ -375,10 +375,10 @@ create table n_order (
     card_num varchar default '',
     ok_num1 varchar default '',
     card_num1 varchar default '',
-    f_lat varchar default '',
-    f_lng varchar default '',
-    g_lat varchar default '',
-    g_lng varchar default '',
+    f_lat varchar default '0',
+    f_lng varchar default '0',
+    g_lat varchar default '0',
+    g_lng varchar default '0',
     f_bungi varchar default '',
     f_dongho varchar default '',
     f_bld varchar default '',
@@ -415,7 +415,7 @@ create table n_kisa (
     f_kisa_jobgb varchar default '',
     f_kisa_cnt numeric(18,0) default 0,
     f_kisa_cnt1 numeric(18,0) default 0,
-    f_kisa_score varchar default '',
+    f_kisa_score varchar default '0',
     f_kisa_amt numeric(18,0) default 0,
     f_kisa_id varchar default '',
     f_kisa_pwd varchar default '',
@@ -562,8 +562,8 @@ create table n_delv_dongdetailcust (
     f_addr_code_1 varchar default '',
     f_addr_code_2 varchar default '',
     f_dong_name varchar default '',
-    f_lat varchar default '',
-    f_lng varchar default '',
+    f_lat varchar default '0',
+    f_lng varchar default '0',
     f_bun varchar default '',
     f_bunho varchar default '',
     f_buildingbun varchar default '',
@@ -604,8 +604,8 @@ create table polygon (
     f_seq varchar(20) default '',
     name varchar default '',
     f_fee numeric(18,0) default 0,
-    f_lat varchar default '',
-    f_lng varchar default '',
+    f_lat varchar default '0',
+    f_lng varchar default '0',
     f_gbn varchar default '',
     vertexid int default 0
 );
@@ -629,8 +629,8 @@ create table n_newaddr (
     f_bupjungupdong varchar default '',
     f_area_cd varchar default '',
     f_gbn varchar default '',
-    f_lat varchar default '',
-    f_lng varchar default ''
+    f_lat varchar default '0',
+    f_lng varchar default '0'
 );
 
 create table n_delv_dong (
@@ -644,8 +644,8 @@ create table n_delv_dong (
     f_addr_code varchar default '',
     f_addr_code_1 varchar default '',
     f_addr_code_2 varchar default '',
-    f_lat varchar default '',
-    f_lng varchar default ''
+    f_lat varchar default '0',
+    f_lng varchar default '0'
 );
 
 create table n_company_branfee (
@@ -710,8 +710,8 @@ create table n_addr_code_2 (
     f_zip_code varchar default '',
     f_area_cd varchar default '',
     f_test varchar default '',
-    f_lat varchar default '',
-    f_lng varchar default ''
+    f_lat varchar default '0',
+    f_lng varchar default '0'
 );
 
 create table n_customer_telno (
@@ -735,8 +735,8 @@ create table n_delv_dong_bungi (
     f_addr_code_2 varchar default '',
     f_dong_name varchar default '',
     f_addr_code varchar default '',
-    f_lat varchar default '',
-    f_lng varchar default '',
+    f_lat varchar default '0',
+    f_lng varchar default '0',
     f_buildingbun varchar default '',
     f_amt numeric(18,0) default 0,
     f_fee numeric(18,0) default 0,
@@ -1023,8 +1023,8 @@ create table n_delv_dongdetail (
     f_addr_code_2 varchar default '',
     f_dong_name varchar default '',
     f_addr_code varchar default '',
-    f_lat varchar default '',
-    f_lng varchar default '',
+    f_lat varchar default '0',
+    f_lng varchar default '0',
     f_buildingbun varchar default '',
     f_gbn varchar default '',
     f_addr varchar default '',
@@ -1053,8 +1053,8 @@ create table n_store_contractcnt (
 );
 
 create table n_kisaloc (
-    f_lat varchar default '',
-    f_lng varchar default '',
+    f_lat varchar default '0',
+    f_lng varchar default '0',
     f_addr varchar default '',
     f_phone varchar default '',
     f_regdte varchar(8) default to_char(now(), 'YYYYMMDD')
