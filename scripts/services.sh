@@ -25,7 +25,7 @@ out=stubs/SqlServer/bin/out
 if ! (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; then
   dotnet build stubs/SqlServer -c Release -o $out -v q -nologo >/dev/null
   main=$(basename $out/*.runtimeconfig.json .runtimeconfig.json)
-  nohup dotnet $out/$main.dll $port >/tmp/obnoria-sqlserver.log 2>&1 &
+  nohup dotnet $out/$main.dll $port >/tmp/obnoria-sqlserver-$port.log 2>&1 &
   for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
 fi
 
