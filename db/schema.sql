@@ -766,7 +766,7 @@ create table n_bank (
 create table n_kisaamt_out (
     f_yn varchar default '',
     f_seq varchar(20) default '',
-    f_reg_dte timestamp default now(),
+    f_reg_dte timestamp(3) default now(),
     f_amt numeric(18,0) default 0,
     bigo varchar default ''
 );
@@ -1106,13 +1106,15 @@ create table n_comp_cac (
 create table n_mileout (
     f_yn varchar default '',
     f_seq varchar(20) default '',
-    f_reg_dte timestamp default now()
+    f_reg_dte timestamp(3) default now(),
+    f_amt numeric(18,0) default 0
 );
 
 create table n_companyamt_out (
     f_yn varchar default '',
     f_bran_cd varchar default '',
-    f_reg_dte timestamp default now()
+    f_reg_dte timestamp(3) default now(),
+    f_amt numeric(18,0) default 0
 );
 
 create table n_kisa_acc (

@@ -537,7 +537,7 @@ namespace ObnoRia
                     // The last grid row is taken to be the gbn 0 placeholder that sorts last. Its
                     // cells are replaced with labels and totals.
                     int j1en = dataGridView2.RowCount - 1;
-                    dataGridView2.Rows[j1en].Cells["f_order_dte"].Value = "";
+                    dataGridView2.Rows[j1en].Cells["f_order_dte"].Value = DBNull.Value; // the column holds dates: "" cannot be stored
                     // Column 7 is f_cust_addr1 and column 8 is f_cust_addr2 in the SELECT order.
                     // They are used as the label and the completed-job count.
                     dataGridView2.Rows[j1en].Cells[7].Value = "완료건수";

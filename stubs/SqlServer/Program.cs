@@ -185,7 +185,7 @@ class Session
                 if (inTran) Pg("release savepoint tds_stmt");
                 return true;
             }
-            catch (PostgresException e) when (attempt < 200 && FixEmptyLiteral(ref sql, e))
+            catch (PostgresException e) when (attempt < 200 && (FixEmptyLiteral(ref sql, e) || FixUnionLiteral(ref sql, e)))
             {
                 if (inTran) Pg("rollback to savepoint tds_stmt");
             }
@@ -207,6 +207,53 @@ class Session
         string repl = e.MessageText.Contains("timestamp") || e.MessageText.Contains("date") ? "'19000101'" : "'0'";
         sql = sql[..p] + repl + sql[(p + 2)..];
         return true;
+    }
+
+    /// SQL Server gives a UNION column the type of highest precedence, so '' / '0' in the first
+    /// branch meet a number or date later; PostgreSQL types the literals text first. The literals
+    /// of that column, in every branch, are cast to the other type ('' as 0 or 1900-01-01).
+    static bool FixUnionLiteral(ref string sql, PostgresException e)
+    {
+        var m = System.Text.RegularExpressions.Regex.Match(e.MessageText, "^UNION types text and (.+) cannot be matched$");
+        if (e.SqlState != "42804" || !m.Success || e.Position <= 0) return false;
+        string type = m.Groups[1].Value;
+        // select lists at depth 0: each a list of (start, end) items
+        var lists = new List<List<(int, int)>>();
+        List<(int, int)> cur = null;
+        int depth = 0, item = 0;
+        for (int i = 0; i < sql.Length; i++)
+        {
+            char c = sql[i];
+            if (c == '\'') { i++; while (i < sql.Length && (sql[i] != '\'' || (i + 1 < sql.Length && sql[i + 1] == '\'' && ++i > 0))) i++; continue; }
+            if (c == '(') depth++;
+            else if (c == ')') depth--;
+            else if (depth == 0 && c == ',' && cur != null) { cur.Add((item, i)); item = i + 1; }
+            else if (depth == 0 && (i == 0 || !char.IsLetterOrDigit(sql[i - 1]) && sql[i - 1] != '_') && i + 6 <= sql.Length)
+            {
+                string w = sql.Substring(i, Math.Min(7, sql.Length - i)).ToLowerInvariant();
+                bool end = i + 6 < sql.Length && (char.IsLetterOrDigit(sql[i + 6]) || sql[i + 6] == '_');
+                if (w.StartsWith("select") && !end) { cur = new List<(int, int)>(); lists.Add(cur); item = i + 6; i += 5; }
+                else if (w.StartsWith("from") && cur != null && !char.IsLetterOrDigit(sql[i + 4])) { cur.Add((item, i)); cur = null; }
+            }
+        }
+        int col = -1;
+        foreach (var l in lists)
+            for (int k = 0; k < l.Count; k++)
+                if (e.Position - 1 >= l[k].Item1 && e.Position - 1 < l[k].Item2) col = k;
+        if (col < 0) return false;
+        string zero = type.Contains("time") || type.Contains("date") ? "19000101" : "0";
+        bool changed = false;
+        for (int b = lists.Count - 1; b >= 0; b--)
+        {
+            if (col >= lists[b].Count) continue;
+            var (st, en) = lists[b][col];
+            var lit = System.Text.RegularExpressions.Regex.Match(sql[st..en], @"^(\s*)'((?:[^']|'')*)'");
+            if (!lit.Success) continue;
+            string v = lit.Groups[2].Value.Trim().Length == 0 ? zero : lit.Groups[2].Value;
+            sql = sql[..st] + lit.Groups[1].Value + $"cast('{v}' as {type})" + sql[(st + lit.Length)..];
+            changed = true;
+        }
+        return changed;
     }
 
     void Fail(string tsql, string sql, Exception e)

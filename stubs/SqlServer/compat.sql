@@ -122,6 +122,8 @@ create function tds.charindex(text, text, int) returns int language sql immutabl
 create function tds.isnumeric(text) returns int language sql immutable
   as $$select case when $1 ~ '^\s*[-+]?(\d+\.?\d*|\.\d+)([eE][-+]?\d+)?\s*$' then 1 else 0 end$$;
 create function tds.isnumeric(numeric) returns int language sql immutable as 'select 1';
+-- round() of a number kept in a text column: SQL Server converts the text implicitly
+create function tds.round(text, int) returns numeric language sql immutable as $$select round(coalesce(nullif(trim($1), ''), '0')::numeric, $2)$$;
 create function tds.space(int) returns text language sql immutable as 'select repeat('' '', $1)';
 create function tds.replicate(text, int) returns text language sql immutable as 'select repeat($1, $2)';
 create function tds.hashbytes(text, text) returns bytea language sql immutable as $$
