@@ -83,7 +83,7 @@ namespace ObnoRia
                 int i = dataGridView6.Rows.Add();
                 foreach (DataColumn c in ds.Tables[0].Columns)
                     dataGridView6.Rows[i].Cells[c.ColumnName].Value = r[c].ToString();
-                dataGridView6.Rows[i].Cells[0].Value = r["f_yn"].ToString() == "Y" ? "1" : "0";
+                dataGridView6.Rows[i].Cells[0].Value = r["f_yn"].ToString() == "Y" ? 1 : 0;
             }
             chk_select = "N";
         }

@@ -87,7 +87,7 @@ namespace ObnoRia
             this.dataGridView2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView2.Location = new System.Drawing.Point(0, 92);
             this.dataGridView2.Name = "dataGridView2";
-            this.dataGridView2.Size = new System.Drawing.Size(984, 469);
+            this.dataGridView2.Size = new System.Drawing.Size(1100, 469);
             this.dataGridView2.TabIndex = 0;
             // 
             // F_ORDER_DTE
@@ -219,7 +219,7 @@ namespace ObnoRia
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(984, 92);
+            this.panel1.Size = new System.Drawing.Size(1100, 92);
             this.panel1.TabIndex = 1;
             // 
             // label1
@@ -439,7 +439,7 @@ namespace ObnoRia
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(984, 561);
+            this.ClientSize = new System.Drawing.Size(1100, 561);
             this.Controls.Add(this.dataGridView2);
             this.Controls.Add(this.panel1);
             this.Name = "FrmKisaInfo";

@@ -22,7 +22,7 @@ namespace ObnoRia.Tests
             Assert.Equal("Y", Ui.Sql("select f_yn from n_mileout where f_seq = 'GMC41'").Rows[0][0]);
             Assert.Equal("Y", Ui.Sql("select f_yn from N_KISAAMT_OUT where f_seq = 'GMK41'").Rows[0][0]);
             Assert.Equal("Y", Ui.Sql("select f_yn from N_COMPANYAMT_OUT where f_bran_cd = 'GM004'").Rows[0][0]);
-            Assert.Equal("1", grid.Rows[0].Cells[0].Value);
+            Assert.Equal("1", grid.Rows[0].Cells[0].Value.ToString());
             form.Close();
         }
     }

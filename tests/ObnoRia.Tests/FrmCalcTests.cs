@@ -25,8 +25,9 @@ namespace ObnoRia.Tests
                 + " ('GMO33', 'GM003', 'GMC01', '20260311', '1100', '18', 7000, 0), ('GMO34', 'GM003', 'GMC01', '20260401', '1100', '16', 9000, 0)");
             var form = Open();
             Ui.Get<ComboBox>(form, "s_company").SelectedValue = "GM003";
-            Ui.Get<DateTimePicker>(form, "T_REGDTE").Value = new DateTime(2026, 3, 1);
-            Ui.Get<DateTimePicker>(form, "T_REGDTE1").Value = new DateTime(2026, 3, 31);
+            Ui.Get<DateTimePicker>(form, "T_REGDTE").Value = new DateTime(2026, 7, 1);
+            Ui.Get<ComboBox>(form, "s_month").SelectedIndex = 2;   // 3월: the first and last day of March 2026
+            Assert.Equal(new DateTime(2026, 3, 31), Ui.Get<DateTimePicker>(form, "T_REGDTE1").Value.Date);
             Ui.Click(form, "cmdInq");
 
             var list = Ui.Get<DataGridView>(form, "dataGridView1");
