@@ -284,10 +284,10 @@ namespace ObnoRia
             // with(nolock) is a SQL Server table hint. This read does not wait for locks that
             // other sessions hold on N_COMPANY_FEE, and it takes no shared locks of its own.
             SQL += " from N_COMPANY_FEE  with(nolock) ";
-            // Only the row whose F_BRAN_CD is '00001' is read. The key is a fixed literal, so rows
-            // for any other F_BRAN_CD never reach this form. The query has no ORDER BY, so if
-            // several rows share this key, the server decides which one comes first.
-            SQL += " where F_BRAN_CD = '00001'";
+            // Only the logged-in branch's row is read, the one cmdSave_Click writes. The query has
+            // no ORDER BY, so if several rows share this key, the server decides which one comes
+            // first.
+            SQL += " where F_BRAN_CD = '" + SqlText(frmlogin.global.v_bran_cd) + "'";
             // Each column comes back under its SELECT name, and the lookups below depend on it. If
             // a column is renamed or dropped from the list, its Rows[0]["..."] lookup throws an
             // ArgumentException. The boxes set before that line keep their new text, and the boxes

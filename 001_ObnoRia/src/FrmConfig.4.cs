@@ -425,7 +425,8 @@ namespace ObnoRia
 
             string sDate = yy + "-01-01";
             // Year plus "12" becomes the yyyymm of December. Below, "01" is appended, one month is
-            // added and one day is subtracted, giving the cut-off that each day must fall before.
+            // added and one day is subtracted, giving the last day (31 December) that each day must
+            // not pass.
             string sDate1 = yy + "12";
 
             // d_chk is 1 when the day already has a row in n_dayoff, else 0. This becomes the
@@ -449,7 +450,7 @@ namespace ObnoRia
             strSql = strSql + "  left join n_dayoff c with(nolock) on c.f_ymd = convert(char(10),dateadd(d,number,'" + sDate + "'),112)";
             strSql = strSql + " where type = 'P'  ";
             strSql = strSql + " and convert(char(10),dateadd(d,number,'" + sDate + "'),120)  ";
-            strSql = strSql + " < (SELECT DATEADD(MONTH,1,CONVERT(SMALLDATETIME,CONVERT(CHAR(6),'" + sDate1 + "',112)+'01')))-1 ";
+            strSql = strSql + " <= (SELECT DATEADD(MONTH,1,CONVERT(SMALLDATETIME,CONVERT(CHAR(6),'" + sDate1 + "',112)+'01')))-1 ";
 
             if (mm == "1")
             {

@@ -132,7 +132,6 @@ namespace ObnoRia
                 T_INTERNETSTOP_TIME.SelectedIndex = 0;
                 T_INTERNETSTOP_TIME1.SelectedIndex = 0;
             }
-            Db.Close();
 
 
             T_INTERNET_TIME.Items.Add("1.YES");
