@@ -351,6 +351,7 @@ namespace ObnoRia
             para = new SqlParameter("@F_REGDTE", SqlDbType.VarChar, 8);
             para.Value = F_REGDTE;
             comm.Parameters.Add(para);
+            comm.Parameters.Add("@F_BRAN_AMT1", SqlDbType.VarChar, 18).Value = F_BRAN_AMT1;
 
             para = new SqlParameter("@F_BRAN_DEPNO1", SqlDbType.VarChar, 20);
             para.Value = F_BRAN_DEPNO1;

@@ -4,7 +4,6 @@ namespace ObnoRia
   using System;
   using System.Collections.Generic;
   using System.Windows.Forms;
-  using ProgressIndicator;
   using System.Data;
   using System.Data.Sql;
   using System.Data.SqlClient;
