@@ -292,6 +292,10 @@ class Session
             else
             {
                 var list = pars.Select(p => (p.name.Length > 0 ? p.name.TrimStart('@').ToLowerInvariant() + " => " : "") + PgLiteral(p.value));
+                // PostgreSQL functions take at most 100 arguments: longer calls go as one jsonb object.
+                if (pars.Count > 100)
+                    list = new[] { PgLiteral(new System.Text.Json.Nodes.JsonObject(pars.Select(p => KeyValuePair.Create(p.name.TrimStart('@').ToLowerInvariant(),
+                        (System.Text.Json.Nodes.JsonNode)(p.value is null or DBNull ? null : Convert.ToString(p.value, System.Globalization.CultureInfo.InvariantCulture))))).ToJsonString()) + "::jsonb" };
                 var st = new Statement { Sql = $"select * from {proc}({string.Join(", ", list)})", CurCmd = 0xE0, Spellings = new() };
                 ok = Run(st, true, "exec " + proc);
             }

@@ -69,6 +69,11 @@ create function tds.dateadd(text, numeric, timestamp) returns timestamp language
     when 'millisecond' then $3 + $2 * interval '1 millisecond'
     else $3 + $2 * ('1 ' || tds.unit($1))::interval end$$;
 create function tds.dateadd(text, numeric, text) returns timestamp language sql immutable as 'select tds.dateadd($1, $2, $3::timestamp)';
+-- datetime + n / datetime - n add or take n days.
+create function tds.addd(timestamp, numeric) returns timestamp language sql immutable as 'select $1 + make_interval(days => $2::int)';
+create function tds.subd(timestamp, numeric) returns timestamp language sql immutable as 'select $1 - make_interval(days => $2::int)';
+create operator tds.+ (leftarg = timestamp, rightarg = numeric, function = tds.addd);
+create operator tds.- (leftarg = timestamp, rightarg = numeric, function = tds.subd);
 -- DATEPART(dw) counts Sunday as 1 (DATEFIRST 7, the us_english and Korean default).
 create function tds.datepart(text, timestamp) returns int language sql immutable as $$
   select case tds.unit($1)

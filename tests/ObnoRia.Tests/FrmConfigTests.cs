@@ -6,20 +6,24 @@ namespace ObnoRia.Tests
 {
     public class FrmConfigTests
     {
-        static FrmConfig Open(string bran)
+        static FrmConfig Open(string bran, string tab)
         {
             frmlogin.global.v_bran_cd = bran;
             frmlogin.global.o_bran_cd = bran;
-            return Ui.Open(new FrmConfig());
+            var form = Ui.Open(new FrmConfig());
+            Ui.Get<TabControl>(form, "tabControl1").SelectedTab = Ui.Get<TabPage>(form, tab);
+            return form;
         }
 
         [Fact]
         public void FeeSheet_SavedForBranch_ReloadsThatBranch()
         {
-            Ui.Sql("delete from n_company_fee where f_bran_cd = '00077'");
-            var form = Open("00077");
+            // the branch already has a sheet (all zero), shown at open
+            Ui.Sql("delete from n_company_fee where f_bran_cd = '00077' insert into n_company_fee (f_bran_cd) values ('00077')");
+            var form = Open("00077", "tabPage1");
             try
             {
+                Assert.Equal("0", Ui.Get<TextBox>(form, "T_MP_FEE").Text);
                 Ui.Set(form, "T_MP_FEE", "1,500");
                 Ui.Set(form, "t_allotfee5_h", "7");
                 var msgs = Ui.Answer(() => Ui.Click(form, "cmdSave"));
@@ -40,7 +44,7 @@ namespace ObnoRia.Tests
             Ui.Sql("delete from n_addr_sigu where f_addr_code_1 = 'T9001' delete from n_newaddr where f_addr_code_1 = 'T9001' delete from n_order_area where f_addr_code like 'T9001%'");
             Ui.Sql("insert into n_addr_sigu (f_seq, f_addr_code_1, f_addr_si_do, f_addr_gu_gun) values ('1', 'T9001', '시험시', '시험구')");
             Ui.Sql("insert into n_newaddr (f_buildingbun, f_addr_code_1, f_sido, f_sigungu, f_roadnm, f_buildingb, f_buildingb1, f_buildingnm, f_postno, f_bupjungupdong) values ('T9001-1', 'T9001', '시험시', '시험구', '시험로', '1', '0', '가동', '123456', '시험동'), ('T9001-2', 'T9001', '시험시', '시험구', '시험로', '2', '0', '나동', '123456', '시험동')");
-            var form = Open("00001");
+            var form = Open("00001", "tabPage3");
             try
             {
                 Ui.Set(form, "txtroad", "시험");
@@ -73,7 +77,7 @@ namespace ObnoRia.Tests
         {
             var yy = DateTime.Now.Year.ToString();
             Ui.Sql("delete from n_dayoff where f_ymd like '" + yy + "12%'");
-            var form = Open("00001");
+            var form = Open("00001", "tabPage4");
             try
             {
                 Ui.Get<ComboBox>(form, "cboYY").Text = yy;
