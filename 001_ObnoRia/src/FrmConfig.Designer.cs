@@ -427,10 +427,10 @@ namespace ObnoRia
             // 
             // tabControl1
             // 
-            this.tabControl1.Controls.Add(this.tabPage4);
-            this.tabControl1.Controls.Add(this.tabPage3);
-            this.tabControl1.Controls.Add(this.tabPage2);
             this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Controls.Add(this.tabPage3);
+            this.tabControl1.Controls.Add(this.tabPage4);
             this.tabControl1.Location = new System.Drawing.Point(0, 0);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -439,7 +439,6 @@ namespace ObnoRia
             // 
             // tabPage1
             // 
-            this.tabPage1.Controls.Add(this.cmdSave);
             this.tabPage1.Controls.Add(this.panel9);
             this.tabPage1.Controls.Add(this.panel10);
             this.tabPage1.Controls.Add(this.panel12);
@@ -2180,6 +2179,7 @@ namespace ObnoRia
             // 
             // panel9
             // 
+            this.panel9.Controls.Add(this.cmdSave);
             this.panel9.Controls.Add(this.T_AREA_FEE);
             this.panel9.Controls.Add(this.label80);
             this.panel9.Controls.Add(this.T_FLOWER_FEE_B);
@@ -3297,9 +3297,9 @@ namespace ObnoRia
             // 
             // cmdSave
             // 
-            this.cmdSave.Location = new System.Drawing.Point(1170, 662);
+            this.cmdSave.Location = new System.Drawing.Point(320, 481);
             this.cmdSave.Name = "cmdSave";
-            this.cmdSave.Size = new System.Drawing.Size(90, 30);
+            this.cmdSave.Size = new System.Drawing.Size(80, 28);
             this.cmdSave.TabIndex = 317;
             this.cmdSave.Text = "저장";
             this.cmdSave.UseVisualStyleBackColor = true;
@@ -3510,7 +3510,7 @@ namespace ObnoRia
             this.groupBox16.Name = "groupBox16";
             this.groupBox16.Size = new System.Drawing.Size(530, 700);
             this.groupBox16.TabIndex = 340;
-            this.groupBox16.Text = "기사";
+            this.groupBox16.Text = "";
             // 
             // dataGridView1
             // 
