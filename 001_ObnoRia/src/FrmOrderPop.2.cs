@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using System.Management;
 using System.Web;
 using System.Security.Permissions;
 using System.Security.Cryptography;
@@ -147,6 +146,7 @@ namespace ObnoRia
             String PostData = "";
             PostData += T_CUST_ADDR2.Text;
             webBrowser1.Navigate("http://maps.example/gmap/gmapdelv_lat1225pc.php", "", Encoding.UTF8.GetBytes("address=" + PostData + "&strperson=" + strperson + "&position=" + sposition + "&s_lat=" + slat + "&s_lng=" + slon), "Content-Type: application/x-www-form-urlencoded");
+            OrderSave("01");
         }
 
         private void OrderSave(string gbn)
@@ -180,6 +180,7 @@ namespace ObnoRia
             }
             else
             {
+                DBCONN nDb;
                 string job = "1"; //오더구분
                 string orderkind = "01"; //배달타입
                 string barrow = "01"; //차량타입
@@ -457,7 +458,7 @@ namespace ObnoRia
                         string buse = "0";
                         if (T_STATUS.Text == "배송완료")
                         {
-                            DBCONN nDb = new DBCONN();
+                            nDb = new DBCONN();
                             nDb.Open();
                             sql = "Select isnull(f_kisa_fee,0)-isnull(f_order_rate,0) as f_kisa_amt	";
                             sql = sql + " from N_order with(nolock) where f_seq = '" + EscapeSqlValue(seq) + "' and f_kisa_seq = '" + EscapeSqlValue(kisaSeq) + "' and f_etc4= '2' and f_status = '16'";
@@ -494,7 +495,7 @@ namespace ObnoRia
                     {
                         if (s_company.SelectedValue.ToString() != p_KISA_BRAN_CD)
                         {
-                            DBCONN nDb = new DBCONN();
+                            nDb = new DBCONN();
                             nDb.Open();
                             string sql;
                             string bransmoney = "0";
@@ -650,7 +651,7 @@ namespace ObnoRia
                 if (halFee == "") halFee = "0";
                 if (fare == "") fare = "0";
                 if (foodamt == "") foodamt = "0";
-                DBCONN nDb = new DBCONN();
+                nDb = new DBCONN();
                 if (chkAdd.Checked)
                 {
                     seq = "";
@@ -692,7 +693,7 @@ namespace ObnoRia
                     kisaSeq, kisaNm, kisaGroupCd, barCode, reservation, reservationDate, reservationTime, reservationMit, job, orderkind, barrow, clonemethod, frmlogin.global.v_recv_seq, starTend,
                     bungi, bungi1, bungi2, dongo, dongo1, dongo2,
                     mileage, v_o_brancd, fare, pass, realbarun, realback, distance, distanceK, foodamt, rocation,
-                    v_lat, v_lng, d_lat, d_lng, scustmemo, scustdongho, scustbld);
+                    s_lat, s_lng, s_lat1, s_lng1, scustmemo, scustdongho, scustbld);
                 nDb.Close();
                 v_o_brancd = "";
                 frmOrder frm = new frmOrder();

@@ -5,21 +5,11 @@ using System.Security;
 using System.Security.Permissions;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using AxLGUBASEOPENAPILib;
 using System.Security.Cryptography;
 namespace ObnoRia
 {
 	public partial class FrmOrderPop : Form
 	{
-        /// <summary>
-        /// Doubles every single quote so the value can sit inside a '...' SQL literal; null becomes
-        /// an empty string so callers can pass control text without a check.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
         private void T_ORDER_RSVCHK_CheckedChanged(object sender, EventArgs e)
         {
             if (T_ORDER_RSVCHK.Checked)
