@@ -40,6 +40,18 @@ values ('00001', 'store1', encode(sha512(convert_to('1234', 'UTF8')), 'hex'), '�
 insert into n_addr_sigu (f_seq, f_addr_code_1, f_addr_si_do, f_addr_gu_gun) values ('1', '11680', '서울특별시', '강남구');
 insert into n_area_code (f_bran_cd, f_area_cd, f_seq) values ('00001', '01', 1);
 
+-- dong address rows of area 01 (강남구) for the order pop-up's address lookup, and the base fares
+-- between them (n_fee: quick, subway, auto, damas, van, ravo, truck)
+insert into n_addr_code_2 (f_buildingbun, f_dong_name, f_addr_name_2, f_zip_code, f_area_cd, f_test, f_lat, f_lng) values
+ ('1168010100', '역삼동', '서울특별시 강남구 역삼동', '06236', '01', '1', '37.5006', '127.0366'),
+ ('1168010800', '논현동', '서울특별시 강남구 논현동', '06120', '01', '2', '37.5112', '127.0283'),
+ ('1168010500', '삼성동', '서울특별시 강남구 삼성동', '06164', '01', '3', '37.5088', '127.0631');
+insert into n_fee (f_addr_code1, f_addr_code2, f_quicknang, f_sub, f_auto, f_damas, f_ban, f_ravo, f_truck, f_mileage) values
+ ('1168010100', '1168010500', 15000, '12000', '15000', '30000', '50000', '35000', '60000', 0),
+ ('1168010500', '1168010100', 15000, '12000', '15000', '30000', '50000', '35000', '60000', 0),
+ ('1168010100', '1168010800', 10000, '9000', '10000', '25000', '45000', '30000', '55000', 0),
+ ('1168010800', '1168010100', 10000, '9000', '10000', '25000', '45000', '30000', '55000', 0);
+
 -- banks
 insert into n_bank (f_bankcd, f_banknm) values
  ('000', '미지정'), ('002', '산업은행'), ('003', '기업은행'), ('004', '국민은행'), ('011', '농협은행'),

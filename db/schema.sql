@@ -391,6 +391,43 @@ create table n_order (
     primary key (f_seq)
 );
 
+-- Change history of an order (FrmOrderHistory, 오더변경이력): every insert or update of n_order
+-- leaves a copy of the changed order's state, numbered by f_hseq.
+create table n_order_his (
+    f_hseq bigserial,
+    f_seq varchar(20) default '',
+    f_regdte timestamp default now(),
+    f_status varchar default '',
+    f_kisa_nm varchar default '',
+    f_cust_addrdongnm1 varchar default '',
+    f_cust_addrdongnm2 varchar default '',
+    f_order_totfee numeric(18,0) default 0,
+    f_recv_seq1 varchar(20) default '',
+    primary key (f_hseq)
+);
+
+create function n_order_his_add() returns trigger language plpgsql as $$
+begin
+    insert into n_order_his (f_seq, f_status, f_kisa_nm, f_cust_addrdongnm1, f_cust_addrdongnm2, f_order_totfee, f_recv_seq1)
+    values (new.f_seq, new.f_status, new.f_kisa_nm, new.f_cust_addrdongnm1, new.f_cust_addrdongnm2, new.f_order_totfee, new.f_recv_seq1);
+    return new;
+end $$;
+
+create trigger n_order_his_add after insert or update on n_order for each row execute function n_order_his_add();
+
+-- Messages to drivers (FrmSmsKisa, 기사 sms/공지); the program holds no SMS gateway, so they are kept here.
+create table n_kisa_sms (
+    f_seq bigserial,
+    f_kisa_seq varchar(20) default '',
+    f_bran_cd varchar default '',
+    f_hpno varchar default '',
+    f_telno varchar default '',
+    f_msg varchar default '',
+    f_recv_seq varchar(20) default '',
+    f_reg_dte timestamp default now(),
+    primary key (f_seq)
+);
+
 create table n_company_dp (
     f_bran_bdcd varchar default '',
     f_bran_dpcd varchar default ''

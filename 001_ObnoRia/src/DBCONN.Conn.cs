@@ -77,11 +77,11 @@ namespace ObnoRia
             string totFee, string disFee, string cardFee, string halFee, string tfee, string bigo,
             string kisaSeq, string kisaNm, string kisaGroupCd, string barCode, string reservation,
             string reservationDate, string reservationTime, string reservationMit, string job,
-            string orderkind1, string barrow, string clonemethod, string recvSeq, string starTend,
+            string orderkind1, string barrow, string clonemethod, string v_recv_seq, string starTend,
             string bungi, string bungi1, string bungi2, string dongo, string dongo1, string dongo2,
-            string mileage, string o_brancd, string fare, string pass, string realbarun, string realback,
-            string distance, string distanceK, string foodamt, string rocation, string lat, string lng,
-            string lat1, string lng1, string scustmemo, string scustdongho, string scustbld)
+            string mileage, string v_o_brancd, string fare, string pass, string realbarun, string realback,
+            string distance, string distanceK, string foodamt, string rocation, string v_lat, string v_lng,
+            string d_lat, string d_lng, string scustmemo, string scustdongho, string scustbld)
         {
             string[] names = {
                 "seq", "branCode", "orderDate", "requestNo", "status", "customerSeq", "customerCompNm",
@@ -94,10 +94,10 @@ namespace ObnoRia
                 "customerPostNo2", "customerAddr2", "customerYakdo2", "jobKind", "orderKind", "feeType",
                 "fee", "kisaFee", "orderRate", "addFee", "totFee", "disFee", "cardFee", "halFee", "tfee",
                 "bigo", "kisaSeq", "kisaNm", "kisaGroupCd", "barCode", "reservation", "reservationDate",
-                "reservationTime", "reservationMit", "job", "orderkind1", "barrow", "clonemethod", "recvSeq",
-                "starTend", "bungi", "bungi1", "bungi2", "dongo", "dongo1", "dongo2", "mileage", "o_brancd",
+                "reservationTime", "reservationMit", "job", "orderkind1", "barrow", "clonemethod", "v_recv_seq",
+                "starTend", "bungi", "bungi1", "bungi2", "dongo", "dongo1", "dongo2", "mileage", "v_o_brancd",
                 "fare", "pass", "realbarun", "realback", "distance", "distanceK", "foodamt", "rocation",
-                "lat", "lng", "lat1", "lng1", "scustmemo", "scustdongho", "scustbld" };
+                "v_lat", "v_lng", "d_lat", "d_lng", "scustmemo", "scustdongho", "scustbld" };
             string[] values = {
                 seq, branCode, orderDate, requestNo, status, customerSeq, customerCompNm, customerPrs,
                 customerHpno, customerDept, customerTelno, customerAddrdong, customerAddrdongnm,
@@ -108,9 +108,9 @@ namespace ObnoRia
                 customerPostNo2, customerAddr2, customerYakdo2, jobKind, orderKind, feeType, fee, kisaFee,
                 orderRate, addFee, totFee, disFee, cardFee, halFee, tfee, bigo, kisaSeq, kisaNm, kisaGroupCd,
                 barCode, reservation, reservationDate, reservationTime, reservationMit, job, orderkind1,
-                barrow, clonemethod, recvSeq, starTend, bungi, bungi1, bungi2, dongo, dongo1, dongo2,
-                mileage, o_brancd, fare, pass, realbarun, realback, distance, distanceK, foodamt, rocation,
-                lat, lng, lat1, lng1, scustmemo, scustdongho, scustbld };
+                barrow, clonemethod, v_recv_seq, starTend, bungi, bungi1, bungi2, dongo, dongo1, dongo2,
+                mileage, v_o_brancd, fare, pass, realbarun, realback, distance, distanceK, foodamt, rocation,
+                v_lat, v_lng, d_lat, d_lng, scustmemo, scustdongho, scustbld };
             SqlCommand comm = new SqlCommand("pr_order_proc", conn);
             comm.CommandType = CommandType.StoredProcedure;
             for (int i = 0; i < names.Length; i++)

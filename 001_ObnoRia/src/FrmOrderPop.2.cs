@@ -421,9 +421,9 @@ namespace ObnoRia
                 }
                 if (kisaSeq != "")
                 {
-                    if (gbn == "00")
+                    if (status == "00")
                     {
-                        gbn = "01";
+                        status = "01";
                     }
                     if (orderRate == "")
                     {

@@ -177,15 +177,13 @@ namespace ObnoRia
             button1_Click(null, null);
         }
 
-        /// <summary>Selects a combo item by its code or, failing that, by its name.</summary>
+        /// <summary>Selects a combo item by its code or, failing that, by its name (else the first item).</summary>
         private void setcombo(ComboBox cb, string v)
         {
+            if (v == "") return;
+            int i = cb.FindStringExact(v);
             cb.SelectedValue = v;
-            if (cb.SelectedValue == null || cb.SelectedValue.ToString() != v)
-            {
-                int i = cb.FindStringExact(v);
-                if (i >= 0) cb.SelectedIndex = i;
-            }
+            if (cb.SelectedIndex < 0) cb.SelectedIndex = i >= 0 ? i : 0;
         }
 
         /// <summary>Marks the option button of a stored code ("1".."5" or "01".."05").</summary>

@@ -28,6 +28,11 @@ namespace ObnoRia
             this.T_REQ_TIME = new System.Windows.Forms.ComboBox();
             this.chkAdd = new System.Windows.Forms.CheckBox();
             this.T_CREDIT = new System.Windows.Forms.CheckBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
             this.label_t = new System.Windows.Forms.Label();
             this.T_CUSTOMER_SEQ = new System.Windows.Forms.TextBox();
             this.T_CUST_COMPNM = new System.Windows.Forms.TextBox();
@@ -230,7 +235,7 @@ namespace ObnoRia
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(10, 12);
+            this.label1.Location = new System.Drawing.Point(10, 8);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(50, 12);
             this.label1.TabIndex = 1;
@@ -239,7 +244,7 @@ namespace ObnoRia
             // s_company
             // 
             this.s_company.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.s_company.Location = new System.Drawing.Point(45, 8);
+            this.s_company.Location = new System.Drawing.Point(45, 4);
             this.s_company.Name = "s_company";
             this.s_company.Size = new System.Drawing.Size(135, 20);
             this.s_company.TabIndex = 2;
@@ -248,7 +253,7 @@ namespace ObnoRia
             // o_bran_cdnm
             // 
             this.o_bran_cdnm.ReadOnly = true;
-            this.o_bran_cdnm.Location = new System.Drawing.Point(185, 8);
+            this.o_bran_cdnm.Location = new System.Drawing.Point(185, 4);
             this.o_bran_cdnm.Name = "o_bran_cdnm";
             this.o_bran_cdnm.Size = new System.Drawing.Size(159, 21);
             this.o_bran_cdnm.TabIndex = 3;
@@ -257,7 +262,7 @@ namespace ObnoRia
             // T_ORDER_DTE
             // 
             this.T_ORDER_DTE.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_ORDER_DTE.Location = new System.Drawing.Point(350, 8);
+            this.T_ORDER_DTE.Location = new System.Drawing.Point(350, 4);
             this.T_ORDER_DTE.Name = "T_ORDER_DTE";
             this.T_ORDER_DTE.Size = new System.Drawing.Size(100, 21);
             this.T_ORDER_DTE.TabIndex = 4;
@@ -265,7 +270,7 @@ namespace ObnoRia
             // T_ORDER_TIME
             // 
             this.T_ORDER_TIME.ReadOnly = true;
-            this.T_ORDER_TIME.Location = new System.Drawing.Point(455, 8);
+            this.T_ORDER_TIME.Location = new System.Drawing.Point(455, 4);
             this.T_ORDER_TIME.Name = "T_ORDER_TIME";
             this.T_ORDER_TIME.Size = new System.Drawing.Size(45, 21);
             this.T_ORDER_TIME.TabIndex = 5;
@@ -273,7 +278,7 @@ namespace ObnoRia
             // T_DAY_SEQ
             // 
             this.T_DAY_SEQ.ReadOnly = true;
-            this.T_DAY_SEQ.Location = new System.Drawing.Point(505, 8);
+            this.T_DAY_SEQ.Location = new System.Drawing.Point(505, 4);
             this.T_DAY_SEQ.Name = "T_DAY_SEQ";
             this.T_DAY_SEQ.Size = new System.Drawing.Size(40, 21);
             this.T_DAY_SEQ.TabIndex = 6;
@@ -281,7 +286,7 @@ namespace ObnoRia
             // T_SEQ
             // 
             this.T_SEQ.ReadOnly = true;
-            this.T_SEQ.Location = new System.Drawing.Point(550, 8);
+            this.T_SEQ.Location = new System.Drawing.Point(550, 4);
             this.T_SEQ.Name = "T_SEQ";
             this.T_SEQ.Size = new System.Drawing.Size(60, 21);
             this.T_SEQ.TabIndex = 7;
@@ -289,7 +294,7 @@ namespace ObnoRia
             // T_STATUS
             // 
             this.T_STATUS.ReadOnly = true;
-            this.T_STATUS.Location = new System.Drawing.Point(615, 8);
+            this.T_STATUS.Location = new System.Drawing.Point(615, 4);
             this.T_STATUS.Name = "T_STATUS";
             this.T_STATUS.Size = new System.Drawing.Size(67, 21);
             this.T_STATUS.TabIndex = 8;
@@ -297,7 +302,7 @@ namespace ObnoRia
             // T_RECV_SEQNM
             // 
             this.T_RECV_SEQNM.ReadOnly = true;
-            this.T_RECV_SEQNM.Location = new System.Drawing.Point(700, 8);
+            this.T_RECV_SEQNM.Location = new System.Drawing.Point(700, 4);
             this.T_RECV_SEQNM.Name = "T_RECV_SEQNM";
             this.T_RECV_SEQNM.Size = new System.Drawing.Size(70, 21);
             this.T_RECV_SEQNM.TabIndex = 9;
@@ -305,14 +310,14 @@ namespace ObnoRia
             // T_REQ_TIME
             // 
             this.T_REQ_TIME.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.T_REQ_TIME.Location = new System.Drawing.Point(775, 8);
+            this.T_REQ_TIME.Location = new System.Drawing.Point(775, 4);
             this.T_REQ_TIME.Name = "T_REQ_TIME";
             this.T_REQ_TIME.Size = new System.Drawing.Size(70, 20);
             this.T_REQ_TIME.TabIndex = 10;
             // 
             // chkAdd
             // 
-            this.chkAdd.Location = new System.Drawing.Point(852, 8);
+            this.chkAdd.Location = new System.Drawing.Point(852, 4);
             this.chkAdd.Name = "chkAdd";
             this.chkAdd.Size = new System.Drawing.Size(80, 21);
             this.chkAdd.TabIndex = 11;
@@ -321,12 +326,57 @@ namespace ObnoRia
             // 
             // T_CREDIT
             // 
-            this.T_CREDIT.Location = new System.Drawing.Point(935, 8);
+            this.T_CREDIT.Location = new System.Drawing.Point(935, 4);
             this.T_CREDIT.Name = "T_CREDIT";
             this.T_CREDIT.Size = new System.Drawing.Size(60, 21);
             this.T_CREDIT.TabIndex = 12;
             this.T_CREDIT.Text = "신용";
             this.T_CREDIT.UseVisualStyleBackColor = true;
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(112, 24);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(40, 12);
+            this.label8.TabIndex = 13;
+            this.label8.Text = "상호";
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Location = new System.Drawing.Point(306, 24);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(45, 12);
+            this.label9.TabIndex = 14;
+            this.label9.Text = "담당자";
+            // 
+            // label10
+            // 
+            this.label10.AutoSize = true;
+            this.label10.Location = new System.Drawing.Point(388, 24);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(40, 12);
+            this.label10.TabIndex = 15;
+            this.label10.Text = "부서";
+            // 
+            // label11
+            // 
+            this.label11.AutoSize = true;
+            this.label11.Location = new System.Drawing.Point(470, 24);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(45, 12);
+            this.label11.TabIndex = 16;
+            this.label11.Text = "휴대폰";
+            // 
+            // label12
+            // 
+            this.label12.AutoSize = true;
+            this.label12.Location = new System.Drawing.Point(577, 24);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(40, 12);
+            this.label12.TabIndex = 17;
+            this.label12.Text = "전화";
             // 
             // label_t
             // 
@@ -334,7 +384,7 @@ namespace ObnoRia
             this.label_t.Location = new System.Drawing.Point(10, 40);
             this.label_t.Name = "label_t";
             this.label_t.Size = new System.Drawing.Size(50, 12);
-            this.label_t.TabIndex = 13;
+            this.label_t.TabIndex = 18;
             this.label_t.Text = "의뢰자";
             // 
             // T_CUSTOMER_SEQ
@@ -343,7 +393,7 @@ namespace ObnoRia
             this.T_CUSTOMER_SEQ.Location = new System.Drawing.Point(60, 36);
             this.T_CUSTOMER_SEQ.Name = "T_CUSTOMER_SEQ";
             this.T_CUSTOMER_SEQ.Size = new System.Drawing.Size(50, 21);
-            this.T_CUSTOMER_SEQ.TabIndex = 14;
+            this.T_CUSTOMER_SEQ.TabIndex = 19;
             // 
             // T_CUST_COMPNM
             // 
@@ -351,7 +401,7 @@ namespace ObnoRia
             this.T_CUST_COMPNM.Location = new System.Drawing.Point(112, 36);
             this.T_CUST_COMPNM.Name = "T_CUST_COMPNM";
             this.T_CUST_COMPNM.Size = new System.Drawing.Size(130, 21);
-            this.T_CUST_COMPNM.TabIndex = 15;
+            this.T_CUST_COMPNM.TabIndex = 20;
             this.T_CUST_COMPNM.Click += new System.EventHandler(this.T_CUST_COMPNM_Click);
             // 
             // T_CUST_PRS
@@ -360,7 +410,7 @@ namespace ObnoRia
             this.T_CUST_PRS.Location = new System.Drawing.Point(306, 36);
             this.T_CUST_PRS.Name = "T_CUST_PRS";
             this.T_CUST_PRS.Size = new System.Drawing.Size(80, 21);
-            this.T_CUST_PRS.TabIndex = 16;
+            this.T_CUST_PRS.TabIndex = 21;
             this.T_CUST_PRS.Click += new System.EventHandler(this.T_CUST_PRS_Click);
             // 
             // T_CUST_DEPT
@@ -369,7 +419,7 @@ namespace ObnoRia
             this.T_CUST_DEPT.Location = new System.Drawing.Point(388, 36);
             this.T_CUST_DEPT.Name = "T_CUST_DEPT";
             this.T_CUST_DEPT.Size = new System.Drawing.Size(80, 21);
-            this.T_CUST_DEPT.TabIndex = 17;
+            this.T_CUST_DEPT.TabIndex = 22;
             this.T_CUST_DEPT.Click += new System.EventHandler(this.T_CUST_DEPT_Click);
             // 
             // T_CUST_HPNO
@@ -377,7 +427,7 @@ namespace ObnoRia
             this.T_CUST_HPNO.Location = new System.Drawing.Point(470, 36);
             this.T_CUST_HPNO.Name = "T_CUST_HPNO";
             this.T_CUST_HPNO.Size = new System.Drawing.Size(105, 21);
-            this.T_CUST_HPNO.TabIndex = 18;
+            this.T_CUST_HPNO.TabIndex = 23;
             this.T_CUST_HPNO.Click += new System.EventHandler(this.T_CUST_HPNO_Click);
             this.T_CUST_HPNO.MouseClick += new System.Windows.Forms.MouseEventHandler(this.T_CUST_HPNO_MouseClick);
             this.T_CUST_HPNO.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.T_CUST_HPNO_MouseDoubleClick);
@@ -387,7 +437,7 @@ namespace ObnoRia
             this.T_CUST_TELNO.Location = new System.Drawing.Point(577, 36);
             this.T_CUST_TELNO.Name = "T_CUST_TELNO";
             this.T_CUST_TELNO.Size = new System.Drawing.Size(105, 21);
-            this.T_CUST_TELNO.TabIndex = 19;
+            this.T_CUST_TELNO.TabIndex = 24;
             this.T_CUST_TELNO.Click += new System.EventHandler(this.T_CUST_TELNO_Click);
             // 
             // label_a
@@ -396,7 +446,7 @@ namespace ObnoRia
             this.label_a.Location = new System.Drawing.Point(10, 65);
             this.label_a.Name = "label_a";
             this.label_a.Size = new System.Drawing.Size(50, 12);
-            this.label_a.TabIndex = 20;
+            this.label_a.TabIndex = 25;
             this.label_a.Text = "동명";
             // 
             // T_CUST_ADDRDONGNM
@@ -405,7 +455,7 @@ namespace ObnoRia
             this.T_CUST_ADDRDONGNM.Location = new System.Drawing.Point(60, 61);
             this.T_CUST_ADDRDONGNM.Name = "T_CUST_ADDRDONGNM";
             this.T_CUST_ADDRDONGNM.Size = new System.Drawing.Size(120, 21);
-            this.T_CUST_ADDRDONGNM.TabIndex = 21;
+            this.T_CUST_ADDRDONGNM.TabIndex = 26;
             this.T_CUST_ADDRDONGNM.Click += new System.EventHandler(this.T_CUST_ADDRDONGNM_Click);
             this.T_CUST_ADDRDONGNM.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.T_CUST_ADDRDONGNM_KeyPress);
             this.T_CUST_ADDRDONGNM.KeyDown += new System.Windows.Forms.KeyEventHandler(this.T_CUST_ADDRDONGNM_KeyDown);
@@ -416,14 +466,14 @@ namespace ObnoRia
             this.T_CUST_ADDRDONGNM_O.Location = new System.Drawing.Point(182, 61);
             this.T_CUST_ADDRDONGNM_O.Name = "T_CUST_ADDRDONGNM_O";
             this.T_CUST_ADDRDONGNM_O.Size = new System.Drawing.Size(80, 21);
-            this.T_CUST_ADDRDONGNM_O.TabIndex = 22;
+            this.T_CUST_ADDRDONGNM_O.TabIndex = 27;
             // 
             // T_CUST_POSTNO
             // 
             this.T_CUST_POSTNO.Location = new System.Drawing.Point(264, 61);
             this.T_CUST_POSTNO.Name = "T_CUST_POSTNO";
             this.T_CUST_POSTNO.Size = new System.Drawing.Size(55, 21);
-            this.T_CUST_POSTNO.TabIndex = 23;
+            this.T_CUST_POSTNO.TabIndex = 28;
             // 
             // T_CUST_ADDRDONG
             // 
@@ -431,7 +481,7 @@ namespace ObnoRia
             this.T_CUST_ADDRDONG.Location = new System.Drawing.Point(321, 61);
             this.T_CUST_ADDRDONG.Name = "T_CUST_ADDRDONG";
             this.T_CUST_ADDRDONG.Size = new System.Drawing.Size(80, 21);
-            this.T_CUST_ADDRDONG.TabIndex = 24;
+            this.T_CUST_ADDRDONG.TabIndex = 29;
             // 
             // T_CUST_ADDR
             // 
@@ -439,14 +489,14 @@ namespace ObnoRia
             this.T_CUST_ADDR.Location = new System.Drawing.Point(403, 61);
             this.T_CUST_ADDR.Name = "T_CUST_ADDR";
             this.T_CUST_ADDR.Size = new System.Drawing.Size(220, 21);
-            this.T_CUST_ADDR.TabIndex = 25;
+            this.T_CUST_ADDR.TabIndex = 30;
             // 
             // T_CUST_BUNGI
             // 
             this.T_CUST_BUNGI.Location = new System.Drawing.Point(625, 61);
             this.T_CUST_BUNGI.Name = "T_CUST_BUNGI";
             this.T_CUST_BUNGI.Size = new System.Drawing.Size(57, 21);
-            this.T_CUST_BUNGI.TabIndex = 26;
+            this.T_CUST_BUNGI.TabIndex = 31;
             this.T_CUST_BUNGI.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.T_CUST_BUNGI_KeyPress);
             // 
             // label_y
@@ -455,7 +505,7 @@ namespace ObnoRia
             this.label_y.Location = new System.Drawing.Point(10, 90);
             this.label_y.Name = "label_y";
             this.label_y.Size = new System.Drawing.Size(50, 12);
-            this.label_y.TabIndex = 27;
+            this.label_y.TabIndex = 32;
             this.label_y.Text = "약도";
             // 
             // T_CUST_YAKDO
@@ -465,7 +515,7 @@ namespace ObnoRia
             this.T_CUST_YAKDO.Location = new System.Drawing.Point(60, 86);
             this.T_CUST_YAKDO.Name = "T_CUST_YAKDO";
             this.T_CUST_YAKDO.Size = new System.Drawing.Size(300, 21);
-            this.T_CUST_YAKDO.TabIndex = 28;
+            this.T_CUST_YAKDO.TabIndex = 33;
             this.T_CUST_YAKDO.DoubleClick += new System.EventHandler(this.T_CUST_YAKDO_DoubleClick);
             // 
             // button7
@@ -473,7 +523,7 @@ namespace ObnoRia
             this.button7.Location = new System.Drawing.Point(244, 36);
             this.button7.Name = "button7";
             this.button7.Size = new System.Drawing.Size(60, 23);
-            this.button7.TabIndex = 29;
+            this.button7.TabIndex = 34;
             this.button7.Text = "고객찾기";
             this.button7.UseVisualStyleBackColor = true;
             this.button7.Click += new System.EventHandler(this.button7_Click);
@@ -484,7 +534,7 @@ namespace ObnoRia
             this.label2.Location = new System.Drawing.Point(422, 94);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(50, 12);
-            this.label2.TabIndex = 30;
+            this.label2.TabIndex = 35;
             this.label2.Text = "전화";
             // 
             // s_comp_nm
@@ -492,7 +542,7 @@ namespace ObnoRia
             this.s_comp_nm.Location = new System.Drawing.Point(470, 86);
             this.s_comp_nm.Name = "s_comp_nm";
             this.s_comp_nm.Size = new System.Drawing.Size(105, 21);
-            this.s_comp_nm.TabIndex = 31;
+            this.s_comp_nm.TabIndex = 36;
             this.s_comp_nm.Click += new System.EventHandler(this.s_comp_nm_Click);
             // 
             // button8
@@ -500,7 +550,7 @@ namespace ObnoRia
             this.button8.Location = new System.Drawing.Point(577, 86);
             this.button8.Name = "button8";
             this.button8.Size = new System.Drawing.Size(105, 23);
-            this.button8.TabIndex = 32;
+            this.button8.TabIndex = 37;
             this.button8.Text = "추가번호";
             this.button8.UseVisualStyleBackColor = true;
             this.button8.Click += new System.EventHandler(this.button8_Click);
@@ -511,7 +561,7 @@ namespace ObnoRia
             this.label3.Location = new System.Drawing.Point(422, 115);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(50, 12);
-            this.label3.TabIndex = 33;
+            this.label3.TabIndex = 38;
             this.label3.Text = "메모";
             // 
             // textBox1
@@ -521,7 +571,7 @@ namespace ObnoRia
             this.textBox1.Location = new System.Drawing.Point(470, 107);
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(212, 21);
-            this.textBox1.TabIndex = 34;
+            this.textBox1.TabIndex = 39;
             this.textBox1.DoubleClick += new System.EventHandler(this.textBox1_DoubleClick);
             // 
             // label_t1
@@ -530,7 +580,7 @@ namespace ObnoRia
             this.label_t1.Location = new System.Drawing.Point(10, 139);
             this.label_t1.Name = "label_t1";
             this.label_t1.Size = new System.Drawing.Size(50, 12);
-            this.label_t1.TabIndex = 35;
+            this.label_t1.TabIndex = 40;
             this.label_t1.Text = "출발지";
             // 
             // T_CUSTOMER_SEQ1
@@ -539,7 +589,7 @@ namespace ObnoRia
             this.T_CUSTOMER_SEQ1.Location = new System.Drawing.Point(60, 135);
             this.T_CUSTOMER_SEQ1.Name = "T_CUSTOMER_SEQ1";
             this.T_CUSTOMER_SEQ1.Size = new System.Drawing.Size(50, 21);
-            this.T_CUSTOMER_SEQ1.TabIndex = 36;
+            this.T_CUSTOMER_SEQ1.TabIndex = 41;
             // 
             // T_CUST_COMPNM1
             // 
@@ -547,7 +597,7 @@ namespace ObnoRia
             this.T_CUST_COMPNM1.Location = new System.Drawing.Point(112, 135);
             this.T_CUST_COMPNM1.Name = "T_CUST_COMPNM1";
             this.T_CUST_COMPNM1.Size = new System.Drawing.Size(130, 21);
-            this.T_CUST_COMPNM1.TabIndex = 37;
+            this.T_CUST_COMPNM1.TabIndex = 42;
             this.T_CUST_COMPNM1.Click += new System.EventHandler(this.T_CUST_COMPNM1_Click);
             // 
             // T_CUST_PRS1
@@ -556,7 +606,7 @@ namespace ObnoRia
             this.T_CUST_PRS1.Location = new System.Drawing.Point(306, 135);
             this.T_CUST_PRS1.Name = "T_CUST_PRS1";
             this.T_CUST_PRS1.Size = new System.Drawing.Size(80, 21);
-            this.T_CUST_PRS1.TabIndex = 38;
+            this.T_CUST_PRS1.TabIndex = 43;
             this.T_CUST_PRS1.Click += new System.EventHandler(this.T_CUST_PRS1_Click);
             // 
             // T_CUST_DEPT1
@@ -565,7 +615,7 @@ namespace ObnoRia
             this.T_CUST_DEPT1.Location = new System.Drawing.Point(388, 135);
             this.T_CUST_DEPT1.Name = "T_CUST_DEPT1";
             this.T_CUST_DEPT1.Size = new System.Drawing.Size(80, 21);
-            this.T_CUST_DEPT1.TabIndex = 39;
+            this.T_CUST_DEPT1.TabIndex = 44;
             this.T_CUST_DEPT1.Click += new System.EventHandler(this.T_CUST_DEPT1_Click);
             // 
             // T_CUST_HPNO1
@@ -573,7 +623,7 @@ namespace ObnoRia
             this.T_CUST_HPNO1.Location = new System.Drawing.Point(470, 135);
             this.T_CUST_HPNO1.Name = "T_CUST_HPNO1";
             this.T_CUST_HPNO1.Size = new System.Drawing.Size(105, 21);
-            this.T_CUST_HPNO1.TabIndex = 40;
+            this.T_CUST_HPNO1.TabIndex = 45;
             this.T_CUST_HPNO1.Click += new System.EventHandler(this.T_CUST_HPNO1_Click);
             // 
             // T_CUST_TELNO1
@@ -581,7 +631,7 @@ namespace ObnoRia
             this.T_CUST_TELNO1.Location = new System.Drawing.Point(577, 135);
             this.T_CUST_TELNO1.Name = "T_CUST_TELNO1";
             this.T_CUST_TELNO1.Size = new System.Drawing.Size(105, 21);
-            this.T_CUST_TELNO1.TabIndex = 41;
+            this.T_CUST_TELNO1.TabIndex = 46;
             this.T_CUST_TELNO1.Click += new System.EventHandler(this.T_CUST_TELNO1_Click);
             // 
             // label_a1
@@ -590,7 +640,7 @@ namespace ObnoRia
             this.label_a1.Location = new System.Drawing.Point(10, 164);
             this.label_a1.Name = "label_a1";
             this.label_a1.Size = new System.Drawing.Size(50, 12);
-            this.label_a1.TabIndex = 42;
+            this.label_a1.TabIndex = 47;
             this.label_a1.Text = "동명";
             // 
             // T_CUST_ADDRDONGNM1
@@ -599,7 +649,7 @@ namespace ObnoRia
             this.T_CUST_ADDRDONGNM1.Location = new System.Drawing.Point(60, 160);
             this.T_CUST_ADDRDONGNM1.Name = "T_CUST_ADDRDONGNM1";
             this.T_CUST_ADDRDONGNM1.Size = new System.Drawing.Size(120, 21);
-            this.T_CUST_ADDRDONGNM1.TabIndex = 43;
+            this.T_CUST_ADDRDONGNM1.TabIndex = 48;
             this.T_CUST_ADDRDONGNM1.Click += new System.EventHandler(this.T_CUST_ADDRDONGNM1_Click);
             this.T_CUST_ADDRDONGNM1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.T_CUST_ADDRDONGNM1_KeyPress);
             this.T_CUST_ADDRDONGNM1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.T_CUST_ADDRDONGNM1_KeyDown);
@@ -610,14 +660,14 @@ namespace ObnoRia
             this.T_CUST_ADDRDONGNM_O1.Location = new System.Drawing.Point(182, 160);
             this.T_CUST_ADDRDONGNM_O1.Name = "T_CUST_ADDRDONGNM_O1";
             this.T_CUST_ADDRDONGNM_O1.Size = new System.Drawing.Size(80, 21);
-            this.T_CUST_ADDRDONGNM_O1.TabIndex = 44;
+            this.T_CUST_ADDRDONGNM_O1.TabIndex = 49;
             // 
             // T_CUST_POSTNO1
             // 
             this.T_CUST_POSTNO1.Location = new System.Drawing.Point(264, 160);
             this.T_CUST_POSTNO1.Name = "T_CUST_POSTNO1";
             this.T_CUST_POSTNO1.Size = new System.Drawing.Size(55, 21);
-            this.T_CUST_POSTNO1.TabIndex = 45;
+            this.T_CUST_POSTNO1.TabIndex = 50;
             // 
             // T_CUST_ADDRDONG1
             // 
@@ -625,7 +675,7 @@ namespace ObnoRia
             this.T_CUST_ADDRDONG1.Location = new System.Drawing.Point(321, 160);
             this.T_CUST_ADDRDONG1.Name = "T_CUST_ADDRDONG1";
             this.T_CUST_ADDRDONG1.Size = new System.Drawing.Size(80, 21);
-            this.T_CUST_ADDRDONG1.TabIndex = 46;
+            this.T_CUST_ADDRDONG1.TabIndex = 51;
             // 
             // T_CUST_ADDR1
             // 
@@ -633,14 +683,14 @@ namespace ObnoRia
             this.T_CUST_ADDR1.Location = new System.Drawing.Point(403, 160);
             this.T_CUST_ADDR1.Name = "T_CUST_ADDR1";
             this.T_CUST_ADDR1.Size = new System.Drawing.Size(220, 21);
-            this.T_CUST_ADDR1.TabIndex = 47;
+            this.T_CUST_ADDR1.TabIndex = 52;
             // 
             // T_CUST_BUNGI1
             // 
             this.T_CUST_BUNGI1.Location = new System.Drawing.Point(625, 160);
             this.T_CUST_BUNGI1.Name = "T_CUST_BUNGI1";
             this.T_CUST_BUNGI1.Size = new System.Drawing.Size(57, 21);
-            this.T_CUST_BUNGI1.TabIndex = 48;
+            this.T_CUST_BUNGI1.TabIndex = 53;
             this.T_CUST_BUNGI1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.T_CUST_BUNGI1_KeyPress);
             // 
             // label_y1
@@ -649,7 +699,7 @@ namespace ObnoRia
             this.label_y1.Location = new System.Drawing.Point(10, 189);
             this.label_y1.Name = "label_y1";
             this.label_y1.Size = new System.Drawing.Size(50, 12);
-            this.label_y1.TabIndex = 49;
+            this.label_y1.TabIndex = 54;
             this.label_y1.Text = "약도";
             // 
             // T_CUST_YAKDO1
@@ -659,7 +709,7 @@ namespace ObnoRia
             this.T_CUST_YAKDO1.Location = new System.Drawing.Point(60, 185);
             this.T_CUST_YAKDO1.Name = "T_CUST_YAKDO1";
             this.T_CUST_YAKDO1.Size = new System.Drawing.Size(300, 21);
-            this.T_CUST_YAKDO1.TabIndex = 50;
+            this.T_CUST_YAKDO1.TabIndex = 55;
             this.T_CUST_YAKDO1.DoubleClick += new System.EventHandler(this.T_CUST_YAKDO1_DoubleClick);
             // 
             // pictureBox3
@@ -669,7 +719,7 @@ namespace ObnoRia
             this.pictureBox3.Location = new System.Drawing.Point(244, 135);
             this.pictureBox3.Name = "pictureBox3";
             this.pictureBox3.Size = new System.Drawing.Size(20, 21);
-            this.pictureBox3.TabIndex = 51;
+            this.pictureBox3.TabIndex = 56;
             this.pictureBox3.Click += new System.EventHandler(this.pictureBox3_Click);
             // 
             // button5
@@ -677,7 +727,7 @@ namespace ObnoRia
             this.button5.Location = new System.Drawing.Point(266, 135);
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(38, 23);
-            this.button5.TabIndex = 52;
+            this.button5.TabIndex = 57;
             this.button5.Text = "등록";
             this.button5.UseVisualStyleBackColor = true;
             this.button5.Click += new System.EventHandler(this.button5_Click);
@@ -687,7 +737,7 @@ namespace ObnoRia
             this.button19.Location = new System.Drawing.Point(625, 185);
             this.button19.Name = "button19";
             this.button19.Size = new System.Drawing.Size(57, 23);
-            this.button19.TabIndex = 53;
+            this.button19.TabIndex = 58;
             this.button19.Text = "↕ 교환";
             this.button19.UseVisualStyleBackColor = true;
             this.button19.Click += new System.EventHandler(this.button19_Click);
@@ -698,7 +748,7 @@ namespace ObnoRia
             this.label_t2.Location = new System.Drawing.Point(10, 219);
             this.label_t2.Name = "label_t2";
             this.label_t2.Size = new System.Drawing.Size(50, 12);
-            this.label_t2.TabIndex = 54;
+            this.label_t2.TabIndex = 59;
             this.label_t2.Text = "도착지";
             // 
             // T_CUSTOMER_SEQ2
@@ -707,7 +757,7 @@ namespace ObnoRia
             this.T_CUSTOMER_SEQ2.Location = new System.Drawing.Point(60, 215);
             this.T_CUSTOMER_SEQ2.Name = "T_CUSTOMER_SEQ2";
             this.T_CUSTOMER_SEQ2.Size = new System.Drawing.Size(50, 21);
-            this.T_CUSTOMER_SEQ2.TabIndex = 55;
+            this.T_CUSTOMER_SEQ2.TabIndex = 60;
             // 
             // T_CUST_COMPNM2
             // 
@@ -715,7 +765,7 @@ namespace ObnoRia
             this.T_CUST_COMPNM2.Location = new System.Drawing.Point(112, 215);
             this.T_CUST_COMPNM2.Name = "T_CUST_COMPNM2";
             this.T_CUST_COMPNM2.Size = new System.Drawing.Size(130, 21);
-            this.T_CUST_COMPNM2.TabIndex = 56;
+            this.T_CUST_COMPNM2.TabIndex = 61;
             this.T_CUST_COMPNM2.Click += new System.EventHandler(this.T_CUST_COMPNM2_Click);
             // 
             // T_CUST_PRS2
@@ -724,7 +774,7 @@ namespace ObnoRia
             this.T_CUST_PRS2.Location = new System.Drawing.Point(306, 215);
             this.T_CUST_PRS2.Name = "T_CUST_PRS2";
             this.T_CUST_PRS2.Size = new System.Drawing.Size(80, 21);
-            this.T_CUST_PRS2.TabIndex = 57;
+            this.T_CUST_PRS2.TabIndex = 62;
             this.T_CUST_PRS2.Click += new System.EventHandler(this.T_CUST_PRS2_Click);
             // 
             // T_CUST_DEPT2
@@ -733,7 +783,7 @@ namespace ObnoRia
             this.T_CUST_DEPT2.Location = new System.Drawing.Point(388, 215);
             this.T_CUST_DEPT2.Name = "T_CUST_DEPT2";
             this.T_CUST_DEPT2.Size = new System.Drawing.Size(80, 21);
-            this.T_CUST_DEPT2.TabIndex = 58;
+            this.T_CUST_DEPT2.TabIndex = 63;
             this.T_CUST_DEPT2.Click += new System.EventHandler(this.T_CUST_DEPT2_Click);
             // 
             // T_CUST_HPNO2
@@ -741,7 +791,7 @@ namespace ObnoRia
             this.T_CUST_HPNO2.Location = new System.Drawing.Point(470, 215);
             this.T_CUST_HPNO2.Name = "T_CUST_HPNO2";
             this.T_CUST_HPNO2.Size = new System.Drawing.Size(105, 21);
-            this.T_CUST_HPNO2.TabIndex = 59;
+            this.T_CUST_HPNO2.TabIndex = 64;
             this.T_CUST_HPNO2.Click += new System.EventHandler(this.T_CUST_HPNO2_Click);
             // 
             // T_CUST_TELNO2
@@ -749,7 +799,7 @@ namespace ObnoRia
             this.T_CUST_TELNO2.Location = new System.Drawing.Point(577, 215);
             this.T_CUST_TELNO2.Name = "T_CUST_TELNO2";
             this.T_CUST_TELNO2.Size = new System.Drawing.Size(105, 21);
-            this.T_CUST_TELNO2.TabIndex = 60;
+            this.T_CUST_TELNO2.TabIndex = 65;
             this.T_CUST_TELNO2.Click += new System.EventHandler(this.T_CUST_TELNO2_Click);
             // 
             // label_a2
@@ -758,7 +808,7 @@ namespace ObnoRia
             this.label_a2.Location = new System.Drawing.Point(10, 244);
             this.label_a2.Name = "label_a2";
             this.label_a2.Size = new System.Drawing.Size(50, 12);
-            this.label_a2.TabIndex = 61;
+            this.label_a2.TabIndex = 66;
             this.label_a2.Text = "동명";
             // 
             // T_CUST_ADDRDONGNM2
@@ -767,7 +817,7 @@ namespace ObnoRia
             this.T_CUST_ADDRDONGNM2.Location = new System.Drawing.Point(60, 240);
             this.T_CUST_ADDRDONGNM2.Name = "T_CUST_ADDRDONGNM2";
             this.T_CUST_ADDRDONGNM2.Size = new System.Drawing.Size(120, 21);
-            this.T_CUST_ADDRDONGNM2.TabIndex = 62;
+            this.T_CUST_ADDRDONGNM2.TabIndex = 67;
             this.T_CUST_ADDRDONGNM2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.T_CUST_ADDRDONGNM2_KeyPress);
             this.T_CUST_ADDRDONGNM2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.T_CUST_ADDRDONGNM2_KeyDown);
             // 
@@ -777,14 +827,14 @@ namespace ObnoRia
             this.T_CUST_ADDRDONGNM_O2.Location = new System.Drawing.Point(182, 240);
             this.T_CUST_ADDRDONGNM_O2.Name = "T_CUST_ADDRDONGNM_O2";
             this.T_CUST_ADDRDONGNM_O2.Size = new System.Drawing.Size(80, 21);
-            this.T_CUST_ADDRDONGNM_O2.TabIndex = 63;
+            this.T_CUST_ADDRDONGNM_O2.TabIndex = 68;
             // 
             // T_CUST_POSTNO2
             // 
             this.T_CUST_POSTNO2.Location = new System.Drawing.Point(264, 240);
             this.T_CUST_POSTNO2.Name = "T_CUST_POSTNO2";
             this.T_CUST_POSTNO2.Size = new System.Drawing.Size(55, 21);
-            this.T_CUST_POSTNO2.TabIndex = 64;
+            this.T_CUST_POSTNO2.TabIndex = 69;
             // 
             // T_CUST_ADDRDONG2
             // 
@@ -792,7 +842,7 @@ namespace ObnoRia
             this.T_CUST_ADDRDONG2.Location = new System.Drawing.Point(321, 240);
             this.T_CUST_ADDRDONG2.Name = "T_CUST_ADDRDONG2";
             this.T_CUST_ADDRDONG2.Size = new System.Drawing.Size(80, 21);
-            this.T_CUST_ADDRDONG2.TabIndex = 65;
+            this.T_CUST_ADDRDONG2.TabIndex = 70;
             // 
             // T_CUST_ADDR2
             // 
@@ -800,14 +850,14 @@ namespace ObnoRia
             this.T_CUST_ADDR2.Location = new System.Drawing.Point(403, 240);
             this.T_CUST_ADDR2.Name = "T_CUST_ADDR2";
             this.T_CUST_ADDR2.Size = new System.Drawing.Size(220, 21);
-            this.T_CUST_ADDR2.TabIndex = 66;
+            this.T_CUST_ADDR2.TabIndex = 71;
             // 
             // T_CUST_BUNGI2
             // 
             this.T_CUST_BUNGI2.Location = new System.Drawing.Point(625, 240);
             this.T_CUST_BUNGI2.Name = "T_CUST_BUNGI2";
             this.T_CUST_BUNGI2.Size = new System.Drawing.Size(57, 21);
-            this.T_CUST_BUNGI2.TabIndex = 67;
+            this.T_CUST_BUNGI2.TabIndex = 72;
             this.T_CUST_BUNGI2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.T_CUST_BUNGI2_KeyPress);
             // 
             // label_y2
@@ -816,7 +866,7 @@ namespace ObnoRia
             this.label_y2.Location = new System.Drawing.Point(10, 269);
             this.label_y2.Name = "label_y2";
             this.label_y2.Size = new System.Drawing.Size(50, 12);
-            this.label_y2.TabIndex = 68;
+            this.label_y2.TabIndex = 73;
             this.label_y2.Text = "약도";
             // 
             // T_CUST_YAKDO2
@@ -826,7 +876,7 @@ namespace ObnoRia
             this.T_CUST_YAKDO2.Location = new System.Drawing.Point(60, 265);
             this.T_CUST_YAKDO2.Name = "T_CUST_YAKDO2";
             this.T_CUST_YAKDO2.Size = new System.Drawing.Size(300, 21);
-            this.T_CUST_YAKDO2.TabIndex = 69;
+            this.T_CUST_YAKDO2.TabIndex = 74;
             this.T_CUST_YAKDO2.DoubleClick += new System.EventHandler(this.T_CUST_YAKDO2_DoubleClick);
             // 
             // pictureBox2
@@ -836,7 +886,7 @@ namespace ObnoRia
             this.pictureBox2.Location = new System.Drawing.Point(244, 215);
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.Size = new System.Drawing.Size(20, 21);
-            this.pictureBox2.TabIndex = 70;
+            this.pictureBox2.TabIndex = 75;
             this.pictureBox2.Click += new System.EventHandler(this.pictureBox2_Click);
             // 
             // button2
@@ -844,7 +894,7 @@ namespace ObnoRia
             this.button2.Location = new System.Drawing.Point(266, 215);
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(38, 23);
-            this.button2.TabIndex = 71;
+            this.button2.TabIndex = 76;
             this.button2.Text = "등록";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button2_Click);
@@ -855,7 +905,7 @@ namespace ObnoRia
             this.label4.Location = new System.Drawing.Point(362, 273);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(30, 12);
-            this.label4.TabIndex = 72;
+            this.label4.TabIndex = 77;
             this.label4.Text = "메모";
             // 
             // T_BUNGI1
@@ -863,28 +913,28 @@ namespace ObnoRia
             this.T_BUNGI1.Location = new System.Drawing.Point(392, 265);
             this.T_BUNGI1.Name = "T_BUNGI1";
             this.T_BUNGI1.Size = new System.Drawing.Size(90, 21);
-            this.T_BUNGI1.TabIndex = 73;
+            this.T_BUNGI1.TabIndex = 78;
             // 
             // T_CUST_DONGHO
             // 
             this.T_CUST_DONGHO.Location = new System.Drawing.Point(484, 265);
             this.T_CUST_DONGHO.Name = "T_CUST_DONGHO";
             this.T_CUST_DONGHO.Size = new System.Drawing.Size(60, 21);
-            this.T_CUST_DONGHO.TabIndex = 74;
+            this.T_CUST_DONGHO.TabIndex = 79;
             // 
             // T_CUST_BLD
             // 
             this.T_CUST_BLD.Location = new System.Drawing.Point(546, 265);
             this.T_CUST_BLD.Name = "T_CUST_BLD";
             this.T_CUST_BLD.Size = new System.Drawing.Size(78, 21);
-            this.T_CUST_BLD.TabIndex = 75;
+            this.T_CUST_BLD.TabIndex = 80;
             // 
             // cmdMap2
             // 
             this.cmdMap2.Location = new System.Drawing.Point(626, 264);
             this.cmdMap2.Name = "cmdMap2";
             this.cmdMap2.Size = new System.Drawing.Size(56, 23);
-            this.cmdMap2.TabIndex = 76;
+            this.cmdMap2.TabIndex = 81;
             this.cmdMap2.Text = "지도";
             this.cmdMap2.UseVisualStyleBackColor = true;
             this.cmdMap2.Click += new System.EventHandler(this.cmdMap2_Click);
@@ -895,7 +945,7 @@ namespace ObnoRia
             this.label_g1.Location = new System.Drawing.Point(10, 304);
             this.label_g1.Name = "label_g1";
             this.label_g1.Size = new System.Drawing.Size(50, 12);
-            this.label_g1.TabIndex = 77;
+            this.label_g1.TabIndex = 82;
             this.label_g1.Text = "구분";
             // 
             // cmddelv1
@@ -904,7 +954,7 @@ namespace ObnoRia
             this.cmddelv1.Location = new System.Drawing.Point(60, 300);
             this.cmddelv1.Name = "cmddelv1";
             this.cmddelv1.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv1.TabIndex = 78;
+            this.cmddelv1.TabIndex = 83;
             this.cmddelv1.Text = "1";
             this.cmddelv1.UseVisualStyleBackColor = true;
             this.cmddelv1.Click += new System.EventHandler(this.cmddelv1_Click);
@@ -915,7 +965,7 @@ namespace ObnoRia
             this.cmddelv1a.Location = new System.Drawing.Point(112, 300);
             this.cmddelv1a.Name = "cmddelv1a";
             this.cmddelv1a.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv1a.TabIndex = 79;
+            this.cmddelv1a.TabIndex = 84;
             this.cmddelv1a.Text = "1A";
             this.cmddelv1a.UseVisualStyleBackColor = true;
             this.cmddelv1a.Click += new System.EventHandler(this.cmddelv1a_Click);
@@ -926,7 +976,7 @@ namespace ObnoRia
             this.cmddelv1b.Location = new System.Drawing.Point(164, 300);
             this.cmddelv1b.Name = "cmddelv1b";
             this.cmddelv1b.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv1b.TabIndex = 80;
+            this.cmddelv1b.TabIndex = 85;
             this.cmddelv1b.Text = "1B";
             this.cmddelv1b.UseVisualStyleBackColor = true;
             this.cmddelv1b.Click += new System.EventHandler(this.cmddelv_Click);
@@ -937,7 +987,7 @@ namespace ObnoRia
             this.cmddelv1c.Location = new System.Drawing.Point(216, 300);
             this.cmddelv1c.Name = "cmddelv1c";
             this.cmddelv1c.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv1c.TabIndex = 81;
+            this.cmddelv1c.TabIndex = 86;
             this.cmddelv1c.Text = "1C";
             this.cmddelv1c.UseVisualStyleBackColor = true;
             this.cmddelv1c.Click += new System.EventHandler(this.cmddelv_Click);
@@ -948,7 +998,7 @@ namespace ObnoRia
             this.cmddelv1d.Location = new System.Drawing.Point(268, 300);
             this.cmddelv1d.Name = "cmddelv1d";
             this.cmddelv1d.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv1d.TabIndex = 82;
+            this.cmddelv1d.TabIndex = 87;
             this.cmddelv1d.Text = "1D";
             this.cmddelv1d.UseVisualStyleBackColor = true;
             this.cmddelv1d.Click += new System.EventHandler(this.cmddelv_Click);
@@ -959,7 +1009,7 @@ namespace ObnoRia
             this.T_ORDER_DELV.Location = new System.Drawing.Point(376, 301);
             this.T_ORDER_DELV.Name = "T_ORDER_DELV";
             this.T_ORDER_DELV.Size = new System.Drawing.Size(100, 20);
-            this.T_ORDER_DELV.TabIndex = 83;
+            this.T_ORDER_DELV.TabIndex = 88;
             this.T_ORDER_DELV.SelectedIndexChanged += new System.EventHandler(this.T_ORDER_DELV_SelectedIndexChanged);
             // 
             // T_ORDER_FEETYPE
@@ -968,14 +1018,14 @@ namespace ObnoRia
             this.T_ORDER_FEETYPE.Location = new System.Drawing.Point(480, 301);
             this.T_ORDER_FEETYPE.Name = "T_ORDER_FEETYPE";
             this.T_ORDER_FEETYPE.Size = new System.Drawing.Size(80, 20);
-            this.T_ORDER_FEETYPE.TabIndex = 84;
+            this.T_ORDER_FEETYPE.TabIndex = 89;
             // 
             // checkBox1
             // 
             this.checkBox1.Location = new System.Drawing.Point(565, 300);
             this.checkBox1.Name = "checkBox1";
             this.checkBox1.Size = new System.Drawing.Size(50, 23);
-            this.checkBox1.TabIndex = 85;
+            this.checkBox1.TabIndex = 90;
             this.checkBox1.Text = "반모";
             this.checkBox1.UseVisualStyleBackColor = true;
             // 
@@ -984,7 +1034,7 @@ namespace ObnoRia
             this.checkBox2.Location = new System.Drawing.Point(615, 300);
             this.checkBox2.Name = "checkBox2";
             this.checkBox2.Size = new System.Drawing.Size(50, 23);
-            this.checkBox2.TabIndex = 86;
+            this.checkBox2.TabIndex = 91;
             this.checkBox2.Text = "반반";
             this.checkBox2.UseVisualStyleBackColor = true;
             // 
@@ -994,7 +1044,7 @@ namespace ObnoRia
             this.label_g2.Location = new System.Drawing.Point(10, 330);
             this.label_g2.Name = "label_g2";
             this.label_g2.Size = new System.Drawing.Size(50, 12);
-            this.label_g2.TabIndex = 87;
+            this.label_g2.TabIndex = 92;
             this.label_g2.Text = "차종";
             // 
             // cmddelv2
@@ -1003,7 +1053,7 @@ namespace ObnoRia
             this.cmddelv2.Location = new System.Drawing.Point(60, 326);
             this.cmddelv2.Name = "cmddelv2";
             this.cmddelv2.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv2.TabIndex = 88;
+            this.cmddelv2.TabIndex = 93;
             this.cmddelv2.Text = "2";
             this.cmddelv2.UseVisualStyleBackColor = true;
             this.cmddelv2.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1014,7 +1064,7 @@ namespace ObnoRia
             this.cmddelv2a.Location = new System.Drawing.Point(112, 326);
             this.cmddelv2a.Name = "cmddelv2a";
             this.cmddelv2a.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv2a.TabIndex = 89;
+            this.cmddelv2a.TabIndex = 94;
             this.cmddelv2a.Text = "2A";
             this.cmddelv2a.UseVisualStyleBackColor = true;
             this.cmddelv2a.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1025,7 +1075,7 @@ namespace ObnoRia
             this.cmddelv2b.Location = new System.Drawing.Point(164, 326);
             this.cmddelv2b.Name = "cmddelv2b";
             this.cmddelv2b.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv2b.TabIndex = 90;
+            this.cmddelv2b.TabIndex = 95;
             this.cmddelv2b.Text = "2B";
             this.cmddelv2b.UseVisualStyleBackColor = true;
             this.cmddelv2b.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1036,7 +1086,7 @@ namespace ObnoRia
             this.cmddelv2c.Location = new System.Drawing.Point(216, 326);
             this.cmddelv2c.Name = "cmddelv2c";
             this.cmddelv2c.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv2c.TabIndex = 91;
+            this.cmddelv2c.TabIndex = 96;
             this.cmddelv2c.Text = "2C";
             this.cmddelv2c.UseVisualStyleBackColor = true;
             this.cmddelv2c.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1047,7 +1097,7 @@ namespace ObnoRia
             this.cmddelv2d.Location = new System.Drawing.Point(268, 326);
             this.cmddelv2d.Name = "cmddelv2d";
             this.cmddelv2d.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv2d.TabIndex = 92;
+            this.cmddelv2d.TabIndex = 97;
             this.cmddelv2d.Text = "2D";
             this.cmddelv2d.UseVisualStyleBackColor = true;
             this.cmddelv2d.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1058,7 +1108,7 @@ namespace ObnoRia
             this.T_ORDER_TONGB.Location = new System.Drawing.Point(376, 327);
             this.T_ORDER_TONGB.Name = "T_ORDER_TONGB";
             this.T_ORDER_TONGB.Size = new System.Drawing.Size(100, 20);
-            this.T_ORDER_TONGB.TabIndex = 93;
+            this.T_ORDER_TONGB.TabIndex = 98;
             this.T_ORDER_TONGB.Click += new System.EventHandler(this.T_ORDER_TONGB_Click);
             this.T_ORDER_TONGB.SelectedIndexChanged += new System.EventHandler(this.T_ORDER_TONGB_SelectedIndexChanged);
             this.T_ORDER_TONGB.SelectedValueChanged += new System.EventHandler(this.T_ORDER_TONGB_SelectedValueChanged);
@@ -1068,7 +1118,7 @@ namespace ObnoRia
             this.checkBox3.Location = new System.Drawing.Point(565, 326);
             this.checkBox3.Name = "checkBox3";
             this.checkBox3.Size = new System.Drawing.Size(50, 23);
-            this.checkBox3.TabIndex = 94;
+            this.checkBox3.TabIndex = 99;
             this.checkBox3.Text = "수무";
             this.checkBox3.UseVisualStyleBackColor = true;
             this.checkBox3.Click += new System.EventHandler(this.checkBox3_Click);
@@ -1079,7 +1129,7 @@ namespace ObnoRia
             this.label_g3.Location = new System.Drawing.Point(10, 356);
             this.label_g3.Name = "label_g3";
             this.label_g3.Size = new System.Drawing.Size(50, 12);
-            this.label_g3.TabIndex = 95;
+            this.label_g3.TabIndex = 100;
             this.label_g3.Text = "물품";
             // 
             // cmddelv3
@@ -1088,7 +1138,7 @@ namespace ObnoRia
             this.cmddelv3.Location = new System.Drawing.Point(60, 352);
             this.cmddelv3.Name = "cmddelv3";
             this.cmddelv3.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv3.TabIndex = 96;
+            this.cmddelv3.TabIndex = 101;
             this.cmddelv3.Text = "3";
             this.cmddelv3.UseVisualStyleBackColor = true;
             this.cmddelv3.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1099,7 +1149,7 @@ namespace ObnoRia
             this.cmddelv3a.Location = new System.Drawing.Point(112, 352);
             this.cmddelv3a.Name = "cmddelv3a";
             this.cmddelv3a.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv3a.TabIndex = 97;
+            this.cmddelv3a.TabIndex = 102;
             this.cmddelv3a.Text = "3A";
             this.cmddelv3a.UseVisualStyleBackColor = true;
             this.cmddelv3a.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1110,7 +1160,7 @@ namespace ObnoRia
             this.cmddelv3b.Location = new System.Drawing.Point(164, 352);
             this.cmddelv3b.Name = "cmddelv3b";
             this.cmddelv3b.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv3b.TabIndex = 98;
+            this.cmddelv3b.TabIndex = 103;
             this.cmddelv3b.Text = "3B";
             this.cmddelv3b.UseVisualStyleBackColor = true;
             this.cmddelv3b.Click += new System.EventHandler(this.cmddelv3b_Click);
@@ -1121,7 +1171,7 @@ namespace ObnoRia
             this.cmddelv3c.Location = new System.Drawing.Point(216, 352);
             this.cmddelv3c.Name = "cmddelv3c";
             this.cmddelv3c.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv3c.TabIndex = 99;
+            this.cmddelv3c.TabIndex = 104;
             this.cmddelv3c.Text = "3C";
             this.cmddelv3c.UseVisualStyleBackColor = true;
             this.cmddelv3c.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1132,7 +1182,7 @@ namespace ObnoRia
             this.cmddelv3d.Location = new System.Drawing.Point(268, 352);
             this.cmddelv3d.Name = "cmddelv3d";
             this.cmddelv3d.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv3d.TabIndex = 100;
+            this.cmddelv3d.TabIndex = 105;
             this.cmddelv3d.Text = "3D";
             this.cmddelv3d.UseVisualStyleBackColor = true;
             this.cmddelv3d.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1143,7 +1193,7 @@ namespace ObnoRia
             this.T_ETC3.Location = new System.Drawing.Point(376, 353);
             this.T_ETC3.Name = "T_ETC3";
             this.T_ETC3.Size = new System.Drawing.Size(100, 20);
-            this.T_ETC3.TabIndex = 101;
+            this.T_ETC3.TabIndex = 106;
             this.T_ETC3.SelectedValueChanged += new System.EventHandler(this.T_ETC3_SelectedValueChanged);
             // 
             // label_g4
@@ -1152,7 +1202,7 @@ namespace ObnoRia
             this.label_g4.Location = new System.Drawing.Point(10, 382);
             this.label_g4.Name = "label_g4";
             this.label_g4.Size = new System.Drawing.Size(50, 12);
-            this.label_g4.TabIndex = 102;
+            this.label_g4.TabIndex = 107;
             this.label_g4.Text = "결제";
             // 
             // cmddelv4
@@ -1161,7 +1211,7 @@ namespace ObnoRia
             this.cmddelv4.Location = new System.Drawing.Point(60, 378);
             this.cmddelv4.Name = "cmddelv4";
             this.cmddelv4.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv4.TabIndex = 103;
+            this.cmddelv4.TabIndex = 108;
             this.cmddelv4.Text = "4";
             this.cmddelv4.UseVisualStyleBackColor = true;
             this.cmddelv4.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1172,7 +1222,7 @@ namespace ObnoRia
             this.cmddelv4a.Location = new System.Drawing.Point(112, 378);
             this.cmddelv4a.Name = "cmddelv4a";
             this.cmddelv4a.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv4a.TabIndex = 104;
+            this.cmddelv4a.TabIndex = 109;
             this.cmddelv4a.Text = "4A";
             this.cmddelv4a.UseVisualStyleBackColor = true;
             this.cmddelv4a.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1183,7 +1233,7 @@ namespace ObnoRia
             this.cmddelv4b.Location = new System.Drawing.Point(164, 378);
             this.cmddelv4b.Name = "cmddelv4b";
             this.cmddelv4b.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv4b.TabIndex = 105;
+            this.cmddelv4b.TabIndex = 110;
             this.cmddelv4b.Text = "4B";
             this.cmddelv4b.UseVisualStyleBackColor = true;
             this.cmddelv4b.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1194,7 +1244,7 @@ namespace ObnoRia
             this.cmddelv4c.Location = new System.Drawing.Point(216, 378);
             this.cmddelv4c.Name = "cmddelv4c";
             this.cmddelv4c.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv4c.TabIndex = 106;
+            this.cmddelv4c.TabIndex = 111;
             this.cmddelv4c.Text = "4C";
             this.cmddelv4c.UseVisualStyleBackColor = true;
             this.cmddelv4c.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1205,7 +1255,7 @@ namespace ObnoRia
             this.cmddelv4d.Location = new System.Drawing.Point(268, 378);
             this.cmddelv4d.Name = "cmddelv4d";
             this.cmddelv4d.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv4d.TabIndex = 107;
+            this.cmddelv4d.TabIndex = 112;
             this.cmddelv4d.Text = "4D";
             this.cmddelv4d.UseVisualStyleBackColor = true;
             this.cmddelv4d.Click += new System.EventHandler(this.cmddelv_Click);
@@ -1216,7 +1266,7 @@ namespace ObnoRia
             this.cmddelv4e.Location = new System.Drawing.Point(320, 378);
             this.cmddelv4e.Name = "cmddelv4e";
             this.cmddelv4e.Size = new System.Drawing.Size(52, 23);
-            this.cmddelv4e.TabIndex = 108;
+            this.cmddelv4e.TabIndex = 113;
             this.cmddelv4e.Text = "4E";
             this.cmddelv4e.UseVisualStyleBackColor = true;
             this.cmddelv4e.Click += new System.EventHandler(this.cmddelv4e_Click);
@@ -1227,7 +1277,7 @@ namespace ObnoRia
             this.T_ETC4.Location = new System.Drawing.Point(428, 379);
             this.T_ETC4.Name = "T_ETC4";
             this.T_ETC4.Size = new System.Drawing.Size(100, 20);
-            this.T_ETC4.TabIndex = 109;
+            this.T_ETC4.TabIndex = 114;
             this.T_ETC4.SelectedIndexChanged += new System.EventHandler(this.T_ETC4_SelectedIndexChanged);
             // 
             // label5
@@ -1236,7 +1286,7 @@ namespace ObnoRia
             this.label5.Location = new System.Drawing.Point(10, 414);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(50, 12);
-            this.label5.TabIndex = 110;
+            this.label5.TabIndex = 115;
             this.label5.Text = "기사";
             // 
             // T_KISA_NM
@@ -1245,7 +1295,7 @@ namespace ObnoRia
             this.T_KISA_NM.Location = new System.Drawing.Point(60, 410);
             this.T_KISA_NM.Name = "T_KISA_NM";
             this.T_KISA_NM.Size = new System.Drawing.Size(120, 21);
-            this.T_KISA_NM.TabIndex = 111;
+            this.T_KISA_NM.TabIndex = 116;
             this.T_KISA_NM.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.T_KISA_NM_KeyPress);
             // 
             // cmdKisafind
@@ -1253,7 +1303,7 @@ namespace ObnoRia
             this.cmdKisafind.Location = new System.Drawing.Point(182, 409);
             this.cmdKisafind.Name = "cmdKisafind";
             this.cmdKisafind.Size = new System.Drawing.Size(40, 23);
-            this.cmdKisafind.TabIndex = 112;
+            this.cmdKisafind.TabIndex = 117;
             this.cmdKisafind.Text = "찾기";
             this.cmdKisafind.UseVisualStyleBackColor = true;
             this.cmdKisafind.Click += new System.EventHandler(this.cmdKisafind_Click);
@@ -1264,7 +1314,7 @@ namespace ObnoRia
             this.T_KISA_SEQ.Location = new System.Drawing.Point(224, 410);
             this.T_KISA_SEQ.Name = "T_KISA_SEQ";
             this.T_KISA_SEQ.Size = new System.Drawing.Size(50, 21);
-            this.T_KISA_SEQ.TabIndex = 113;
+            this.T_KISA_SEQ.TabIndex = 118;
             // 
             // T_KISA_JOBGBNM
             // 
@@ -1272,7 +1322,7 @@ namespace ObnoRia
             this.T_KISA_JOBGBNM.Location = new System.Drawing.Point(276, 410);
             this.T_KISA_JOBGBNM.Name = "T_KISA_JOBGBNM";
             this.T_KISA_JOBGBNM.Size = new System.Drawing.Size(70, 21);
-            this.T_KISA_JOBGBNM.TabIndex = 114;
+            this.T_KISA_JOBGBNM.TabIndex = 119;
             // 
             // T_KBRAN_CDNM
             // 
@@ -1280,7 +1330,7 @@ namespace ObnoRia
             this.T_KBRAN_CDNM.Location = new System.Drawing.Point(348, 410);
             this.T_KBRAN_CDNM.Name = "T_KBRAN_CDNM";
             this.T_KBRAN_CDNM.Size = new System.Drawing.Size(90, 21);
-            this.T_KBRAN_CDNM.TabIndex = 115;
+            this.T_KBRAN_CDNM.TabIndex = 120;
             // 
             // T_KISA_HPNO
             // 
@@ -1288,7 +1338,7 @@ namespace ObnoRia
             this.T_KISA_HPNO.Location = new System.Drawing.Point(440, 410);
             this.T_KISA_HPNO.Name = "T_KISA_HPNO";
             this.T_KISA_HPNO.Size = new System.Drawing.Size(100, 21);
-            this.T_KISA_HPNO.TabIndex = 116;
+            this.T_KISA_HPNO.TabIndex = 121;
             // 
             // T_KISA_CARGB
             // 
@@ -1296,7 +1346,7 @@ namespace ObnoRia
             this.T_KISA_CARGB.Location = new System.Drawing.Point(542, 410);
             this.T_KISA_CARGB.Name = "T_KISA_CARGB";
             this.T_KISA_CARGB.Size = new System.Drawing.Size(60, 21);
-            this.T_KISA_CARGB.TabIndex = 117;
+            this.T_KISA_CARGB.TabIndex = 122;
             // 
             // T_KISA_GROUPCD
             // 
@@ -1304,14 +1354,14 @@ namespace ObnoRia
             this.T_KISA_GROUPCD.Location = new System.Drawing.Point(604, 410);
             this.T_KISA_GROUPCD.Name = "T_KISA_GROUPCD";
             this.T_KISA_GROUPCD.Size = new System.Drawing.Size(78, 20);
-            this.T_KISA_GROUPCD.TabIndex = 118;
+            this.T_KISA_GROUPCD.TabIndex = 123;
             // 
             // T_ORDER_RSVCHK
             // 
             this.T_ORDER_RSVCHK.Location = new System.Drawing.Point(10, 436);
             this.T_ORDER_RSVCHK.Name = "T_ORDER_RSVCHK";
             this.T_ORDER_RSVCHK.Size = new System.Drawing.Size(50, 21);
-            this.T_ORDER_RSVCHK.TabIndex = 119;
+            this.T_ORDER_RSVCHK.TabIndex = 124;
             this.T_ORDER_RSVCHK.Text = "예약";
             this.T_ORDER_RSVCHK.UseVisualStyleBackColor = true;
             this.T_ORDER_RSVCHK.CheckedChanged += new System.EventHandler(this.T_ORDER_RSVCHK_CheckedChanged);
@@ -1322,14 +1372,14 @@ namespace ObnoRia
             this.T_ORDER_RSVDTE.Location = new System.Drawing.Point(60, 436);
             this.T_ORDER_RSVDTE.Name = "T_ORDER_RSVDTE";
             this.T_ORDER_RSVDTE.Size = new System.Drawing.Size(100, 21);
-            this.T_ORDER_RSVDTE.TabIndex = 120;
+            this.T_ORDER_RSVDTE.TabIndex = 125;
             // 
             // T_ORDER_RSVTIME
             // 
             this.T_ORDER_RSVTIME.Location = new System.Drawing.Point(162, 436);
             this.T_ORDER_RSVTIME.Name = "T_ORDER_RSVTIME";
             this.T_ORDER_RSVTIME.Size = new System.Drawing.Size(50, 21);
-            this.T_ORDER_RSVTIME.TabIndex = 121;
+            this.T_ORDER_RSVTIME.TabIndex = 126;
             this.T_ORDER_RSVTIME.Click += new System.EventHandler(this.T_ORDER_RSVTIME_Click);
             this.T_ORDER_RSVTIME.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.T_ORDER_RSVTIME_KeyPress);
             this.T_ORDER_RSVTIME.Leave += new System.EventHandler(this.T_ORDER_RSVTIME_Leave);
@@ -1339,7 +1389,7 @@ namespace ObnoRia
             this.T_ORDER_RSVMINUTE.Location = new System.Drawing.Point(214, 436);
             this.T_ORDER_RSVMINUTE.Name = "T_ORDER_RSVMINUTE";
             this.T_ORDER_RSVMINUTE.Size = new System.Drawing.Size(40, 21);
-            this.T_ORDER_RSVMINUTE.TabIndex = 122;
+            this.T_ORDER_RSVMINUTE.TabIndex = 127;
             this.T_ORDER_RSVMINUTE.Click += new System.EventHandler(this.T_ORDER_RSVMINUTE_Click);
             this.T_ORDER_RSVMINUTE.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.T_ORDER_RSVMINUTE_KeyPress);
             this.T_ORDER_RSVMINUTE.Leave += new System.EventHandler(this.T_ORDER_RSVMINUTE_Leave);
@@ -1350,7 +1400,7 @@ namespace ObnoRia
             this.label6.Location = new System.Drawing.Point(262, 440);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(50, 12);
-            this.label6.TabIndex = 123;
+            this.label6.TabIndex = 128;
             this.label6.Text = "바코드";
             // 
             // T_ORDER_BARCODE
@@ -1358,7 +1408,7 @@ namespace ObnoRia
             this.T_ORDER_BARCODE.Location = new System.Drawing.Point(310, 436);
             this.T_ORDER_BARCODE.Name = "T_ORDER_BARCODE";
             this.T_ORDER_BARCODE.Size = new System.Drawing.Size(130, 21);
-            this.T_ORDER_BARCODE.TabIndex = 124;
+            this.T_ORDER_BARCODE.TabIndex = 129;
             // 
             // label7
             // 
@@ -1366,7 +1416,7 @@ namespace ObnoRia
             this.label7.Location = new System.Drawing.Point(450, 440);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(50, 12);
-            this.label7.TabIndex = 125;
+            this.label7.TabIndex = 130;
             this.label7.Text = "거리";
             // 
             // T_DISTANCE
@@ -1375,7 +1425,7 @@ namespace ObnoRia
             this.T_DISTANCE.Location = new System.Drawing.Point(490, 436);
             this.T_DISTANCE.Name = "T_DISTANCE";
             this.T_DISTANCE.Size = new System.Drawing.Size(60, 21);
-            this.T_DISTANCE.TabIndex = 126;
+            this.T_DISTANCE.TabIndex = 131;
             // 
             // T_DISTANCEK
             // 
@@ -1383,7 +1433,7 @@ namespace ObnoRia
             this.T_DISTANCEK.Location = new System.Drawing.Point(552, 436);
             this.T_DISTANCEK.Name = "T_DISTANCEK";
             this.T_DISTANCEK.Size = new System.Drawing.Size(60, 21);
-            this.T_DISTANCEK.TabIndex = 127;
+            this.T_DISTANCEK.TabIndex = 132;
             // 
             // dataGridView1
             // 
@@ -1411,7 +1461,7 @@ namespace ObnoRia
             this.dataGridView1.RowTemplate.Height = 23;
             this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.Size = new System.Drawing.Size(672, 150);
-            this.dataGridView1.TabIndex = 128;
+            this.dataGridView1.TabIndex = 133;
             // 
             // F_ORDER_DTE
             // 
@@ -1498,7 +1548,7 @@ namespace ObnoRia
             this.cmdOrder.Location = new System.Drawing.Point(10, 625);
             this.cmdOrder.Name = "cmdOrder";
             this.cmdOrder.Size = new System.Drawing.Size(80, 35);
-            this.cmdOrder.TabIndex = 129;
+            this.cmdOrder.TabIndex = 134;
             this.cmdOrder.Text = "접수";
             this.cmdOrder.UseVisualStyleBackColor = true;
             this.cmdOrder.Click += new System.EventHandler(this.cmdOrder_Click);
@@ -1508,7 +1558,7 @@ namespace ObnoRia
             this.cmdOrder1.Location = new System.Drawing.Point(95, 625);
             this.cmdOrder1.Name = "cmdOrder1";
             this.cmdOrder1.Size = new System.Drawing.Size(80, 35);
-            this.cmdOrder1.TabIndex = 130;
+            this.cmdOrder1.TabIndex = 135;
             this.cmdOrder1.Text = "대기";
             this.cmdOrder1.UseVisualStyleBackColor = true;
             this.cmdOrder1.Click += new System.EventHandler(this.cmdOrder1_Click);
@@ -1518,7 +1568,7 @@ namespace ObnoRia
             this.cmdOrder2.Location = new System.Drawing.Point(180, 625);
             this.cmdOrder2.Name = "cmdOrder2";
             this.cmdOrder2.Size = new System.Drawing.Size(80, 35);
-            this.cmdOrder2.TabIndex = 131;
+            this.cmdOrder2.TabIndex = 136;
             this.cmdOrder2.Text = "닫기";
             this.cmdOrder2.UseVisualStyleBackColor = true;
             // 
@@ -1527,7 +1577,7 @@ namespace ObnoRia
             this.btnCallpass.Location = new System.Drawing.Point(265, 625);
             this.btnCallpass.Name = "btnCallpass";
             this.btnCallpass.Size = new System.Drawing.Size(70, 35);
-            this.btnCallpass.TabIndex = 132;
+            this.btnCallpass.TabIndex = 137;
             this.btnCallpass.Text = "콜패스";
             this.btnCallpass.UseVisualStyleBackColor = true;
             this.btnCallpass.Click += new System.EventHandler(this.btnCallpass_Click);
@@ -1537,7 +1587,7 @@ namespace ObnoRia
             this.button15.Location = new System.Drawing.Point(340, 625);
             this.button15.Name = "button15";
             this.button15.Size = new System.Drawing.Size(60, 35);
-            this.button15.TabIndex = 133;
+            this.button15.TabIndex = 138;
             this.button15.Text = "신규";
             this.button15.UseVisualStyleBackColor = true;
             this.button15.Click += new System.EventHandler(this.button15_Click);
@@ -1547,7 +1597,7 @@ namespace ObnoRia
             this.button6.Location = new System.Drawing.Point(405, 625);
             this.button6.Name = "button6";
             this.button6.Size = new System.Drawing.Size(60, 35);
-            this.button6.TabIndex = 134;
+            this.button6.TabIndex = 139;
             this.button6.Text = "서명";
             this.button6.UseVisualStyleBackColor = true;
             this.button6.Click += new System.EventHandler(this.button6_Click);
@@ -1557,7 +1607,7 @@ namespace ObnoRia
             this.button4.Location = new System.Drawing.Point(470, 625);
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(70, 35);
-            this.button4.TabIndex = 135;
+            this.button4.TabIndex = 140;
             this.button4.Text = "변경이력";
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new System.EventHandler(this.button4_Click);
@@ -1567,7 +1617,7 @@ namespace ObnoRia
             this.button10.Location = new System.Drawing.Point(545, 625);
             this.button10.Name = "button10";
             this.button10.Size = new System.Drawing.Size(70, 35);
-            this.button10.TabIndex = 136;
+            this.button10.TabIndex = 141;
             this.button10.Text = "기사문자";
             this.button10.UseVisualStyleBackColor = true;
             this.button10.Click += new System.EventHandler(this.button10_Click);
@@ -1608,7 +1658,7 @@ namespace ObnoRia
             this.groupBox1.Location = new System.Drawing.Point(700, 36);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(310, 590);
-            this.groupBox1.TabIndex = 137;
+            this.groupBox1.TabIndex = 142;
             this.groupBox1.Text = "요금";
             this.groupBox1.Enter += new System.EventHandler(this.groupBox1_Enter);
             // 
@@ -1618,7 +1668,7 @@ namespace ObnoRia
             this.label20.Location = new System.Drawing.Point(5, 20);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(50, 12);
-            this.label20.TabIndex = 138;
+            this.label20.TabIndex = 143;
             this.label20.Text = "요금";
             // 
             // T_ORDER_FEE
@@ -1627,7 +1677,7 @@ namespace ObnoRia
             this.T_ORDER_FEE.Location = new System.Drawing.Point(45, 16);
             this.T_ORDER_FEE.Name = "T_ORDER_FEE";
             this.T_ORDER_FEE.Size = new System.Drawing.Size(105, 21);
-            this.T_ORDER_FEE.TabIndex = 139;
+            this.T_ORDER_FEE.TabIndex = 144;
             this.T_ORDER_FEE.Text = "0";
             this.T_ORDER_FEE.Click += new System.EventHandler(this.T_ORDER_FEE_Click);
             // 
@@ -1637,7 +1687,7 @@ namespace ObnoRia
             this.label21.Location = new System.Drawing.Point(157, 20);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(50, 12);
-            this.label21.TabIndex = 140;
+            this.label21.TabIndex = 145;
             this.label21.Text = "기본";
             // 
             // T_KISA_FEE
@@ -1646,7 +1696,7 @@ namespace ObnoRia
             this.T_KISA_FEE.Location = new System.Drawing.Point(197, 16);
             this.T_KISA_FEE.Name = "T_KISA_FEE";
             this.T_KISA_FEE.Size = new System.Drawing.Size(105, 21);
-            this.T_KISA_FEE.TabIndex = 141;
+            this.T_KISA_FEE.TabIndex = 146;
             this.T_KISA_FEE.Text = "0";
             // 
             // label22
@@ -1655,7 +1705,7 @@ namespace ObnoRia
             this.label22.Location = new System.Drawing.Point(5, 42);
             this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(50, 12);
-            this.label22.TabIndex = 142;
+            this.label22.TabIndex = 147;
             this.label22.Text = "가산";
             // 
             // T_ORDER_ADDFEE
@@ -1664,7 +1714,7 @@ namespace ObnoRia
             this.T_ORDER_ADDFEE.Location = new System.Drawing.Point(45, 38);
             this.T_ORDER_ADDFEE.Name = "T_ORDER_ADDFEE";
             this.T_ORDER_ADDFEE.Size = new System.Drawing.Size(105, 21);
-            this.T_ORDER_ADDFEE.TabIndex = 143;
+            this.T_ORDER_ADDFEE.TabIndex = 148;
             this.T_ORDER_ADDFEE.Text = "0";
             // 
             // label23
@@ -1673,7 +1723,7 @@ namespace ObnoRia
             this.label23.Location = new System.Drawing.Point(157, 42);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(50, 12);
-            this.label23.TabIndex = 144;
+            this.label23.TabIndex = 149;
             this.label23.Text = "할증";
             // 
             // T_ORDER_HALFEE
@@ -1682,7 +1732,7 @@ namespace ObnoRia
             this.T_ORDER_HALFEE.Location = new System.Drawing.Point(197, 38);
             this.T_ORDER_HALFEE.Name = "T_ORDER_HALFEE";
             this.T_ORDER_HALFEE.Size = new System.Drawing.Size(105, 21);
-            this.T_ORDER_HALFEE.TabIndex = 145;
+            this.T_ORDER_HALFEE.TabIndex = 150;
             this.T_ORDER_HALFEE.Text = "0";
             this.T_ORDER_HALFEE.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.T_ORDER_HALFEE_KeyPress);
             this.T_ORDER_HALFEE.Leave += new System.EventHandler(this.T_ORDER_HALFEE_Leave);
@@ -1695,7 +1745,7 @@ namespace ObnoRia
             this.label24.Location = new System.Drawing.Point(5, 64);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(50, 12);
-            this.label24.TabIndex = 146;
+            this.label24.TabIndex = 151;
             this.label24.Text = "탁송";
             // 
             // T_ORDER_TFEE
@@ -1704,7 +1754,7 @@ namespace ObnoRia
             this.T_ORDER_TFEE.Location = new System.Drawing.Point(45, 60);
             this.T_ORDER_TFEE.Name = "T_ORDER_TFEE";
             this.T_ORDER_TFEE.Size = new System.Drawing.Size(105, 21);
-            this.T_ORDER_TFEE.TabIndex = 147;
+            this.T_ORDER_TFEE.TabIndex = 152;
             this.T_ORDER_TFEE.Text = "0";
             // 
             // label25
@@ -1713,7 +1763,7 @@ namespace ObnoRia
             this.label25.Location = new System.Drawing.Point(157, 64);
             this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(50, 12);
-            this.label25.TabIndex = 148;
+            this.label25.TabIndex = 153;
             this.label25.Text = "할인";
             // 
             // T_ORDER_DISFEE
@@ -1722,7 +1772,7 @@ namespace ObnoRia
             this.T_ORDER_DISFEE.Location = new System.Drawing.Point(197, 60);
             this.T_ORDER_DISFEE.Name = "T_ORDER_DISFEE";
             this.T_ORDER_DISFEE.Size = new System.Drawing.Size(105, 21);
-            this.T_ORDER_DISFEE.TabIndex = 149;
+            this.T_ORDER_DISFEE.TabIndex = 154;
             this.T_ORDER_DISFEE.Text = "0";
             // 
             // label26
@@ -1731,7 +1781,7 @@ namespace ObnoRia
             this.label26.Location = new System.Drawing.Point(5, 86);
             this.label26.Name = "label26";
             this.label26.Size = new System.Drawing.Size(50, 12);
-            this.label26.TabIndex = 150;
+            this.label26.TabIndex = 155;
             this.label26.Text = "카드";
             // 
             // T_ORDER_CARDFEE
@@ -1740,7 +1790,7 @@ namespace ObnoRia
             this.T_ORDER_CARDFEE.Location = new System.Drawing.Point(45, 82);
             this.T_ORDER_CARDFEE.Name = "T_ORDER_CARDFEE";
             this.T_ORDER_CARDFEE.Size = new System.Drawing.Size(105, 21);
-            this.T_ORDER_CARDFEE.TabIndex = 151;
+            this.T_ORDER_CARDFEE.TabIndex = 156;
             this.T_ORDER_CARDFEE.Text = "0";
             // 
             // label27
@@ -1749,7 +1799,7 @@ namespace ObnoRia
             this.label27.Location = new System.Drawing.Point(157, 86);
             this.label27.Name = "label27";
             this.label27.Size = new System.Drawing.Size(50, 12);
-            this.label27.TabIndex = 152;
+            this.label27.TabIndex = 157;
             this.label27.Text = "합계";
             // 
             // T_ORDER_TOTFEE
@@ -1758,7 +1808,7 @@ namespace ObnoRia
             this.T_ORDER_TOTFEE.Location = new System.Drawing.Point(197, 82);
             this.T_ORDER_TOTFEE.Name = "T_ORDER_TOTFEE";
             this.T_ORDER_TOTFEE.Size = new System.Drawing.Size(105, 21);
-            this.T_ORDER_TOTFEE.TabIndex = 153;
+            this.T_ORDER_TOTFEE.TabIndex = 158;
             this.T_ORDER_TOTFEE.Text = "0";
             this.T_ORDER_TOTFEE.Click += new System.EventHandler(this.T_ORDER_TOTFEE_Click);
             this.T_ORDER_TOTFEE.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.T_ORDER_TOTFEE_KeyPress);
@@ -1769,7 +1819,7 @@ namespace ObnoRia
             this.label28.Location = new System.Drawing.Point(5, 108);
             this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(50, 12);
-            this.label28.TabIndex = 154;
+            this.label28.TabIndex = 159;
             this.label28.Text = "수수료";
             // 
             // T_ORDER_RATE
@@ -1778,7 +1828,7 @@ namespace ObnoRia
             this.T_ORDER_RATE.Location = new System.Drawing.Point(45, 104);
             this.T_ORDER_RATE.Name = "T_ORDER_RATE";
             this.T_ORDER_RATE.Size = new System.Drawing.Size(105, 21);
-            this.T_ORDER_RATE.TabIndex = 155;
+            this.T_ORDER_RATE.TabIndex = 160;
             this.T_ORDER_RATE.Text = "0";
             this.T_ORDER_RATE.Click += new System.EventHandler(this.T_ORDER_RATE_Click);
             // 
@@ -1788,7 +1838,7 @@ namespace ObnoRia
             this.label29.Location = new System.Drawing.Point(157, 108);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(50, 12);
-            this.label29.TabIndex = 156;
+            this.label29.TabIndex = 161;
             this.label29.Text = "마일";
             // 
             // T_MILEAGE
@@ -1797,7 +1847,7 @@ namespace ObnoRia
             this.T_MILEAGE.Location = new System.Drawing.Point(197, 104);
             this.T_MILEAGE.Name = "T_MILEAGE";
             this.T_MILEAGE.Size = new System.Drawing.Size(105, 21);
-            this.T_MILEAGE.TabIndex = 157;
+            this.T_MILEAGE.TabIndex = 162;
             this.T_MILEAGE.Text = "0";
             this.T_MILEAGE.Click += new System.EventHandler(this.T_MILEAGE_Click);
             this.T_MILEAGE.Leave += new System.EventHandler(this.T_MILEAGE_Leave);
@@ -1809,7 +1859,7 @@ namespace ObnoRia
             this.label30.Location = new System.Drawing.Point(5, 130);
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(50, 12);
-            this.label30.TabIndex = 158;
+            this.label30.TabIndex = 163;
             this.label30.Text = "실거리";
             // 
             // T_CUST_FARE
@@ -1818,7 +1868,7 @@ namespace ObnoRia
             this.T_CUST_FARE.Location = new System.Drawing.Point(45, 126);
             this.T_CUST_FARE.Name = "T_CUST_FARE";
             this.T_CUST_FARE.Size = new System.Drawing.Size(105, 21);
-            this.T_CUST_FARE.TabIndex = 159;
+            this.T_CUST_FARE.TabIndex = 164;
             this.T_CUST_FARE.Text = "0";
             this.T_CUST_FARE.Click += new System.EventHandler(this.T_CUST_FARE_Click);
             this.T_CUST_FARE.Enter += new System.EventHandler(this.T_CUST_FARE_Enter);
@@ -1831,7 +1881,7 @@ namespace ObnoRia
             this.label31.Location = new System.Drawing.Point(157, 130);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(50, 12);
-            this.label31.TabIndex = 160;
+            this.label31.TabIndex = 165;
             this.label31.Text = "음식";
             // 
             // T_FOOD_AMT
@@ -1840,7 +1890,7 @@ namespace ObnoRia
             this.T_FOOD_AMT.Location = new System.Drawing.Point(197, 126);
             this.T_FOOD_AMT.Name = "T_FOOD_AMT";
             this.T_FOOD_AMT.Size = new System.Drawing.Size(105, 21);
-            this.T_FOOD_AMT.TabIndex = 161;
+            this.T_FOOD_AMT.TabIndex = 166;
             this.T_FOOD_AMT.Text = "0";
             // 
             // label33
@@ -1849,7 +1899,7 @@ namespace ObnoRia
             this.label33.Location = new System.Drawing.Point(5, 152);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(35, 12);
-            this.label33.TabIndex = 162;
+            this.label33.TabIndex = 167;
             this.label33.Text = "전언";
             this.label33.Click += new System.EventHandler(this.label33_Click);
             // 
@@ -1860,7 +1910,7 @@ namespace ObnoRia
             this.T_ORDER_BIGO.Location = new System.Drawing.Point(45, 148);
             this.T_ORDER_BIGO.Name = "T_ORDER_BIGO";
             this.T_ORDER_BIGO.Size = new System.Drawing.Size(215, 54);
-            this.T_ORDER_BIGO.TabIndex = 163;
+            this.T_ORDER_BIGO.TabIndex = 168;
             this.T_ORDER_BIGO.TextChanged += new System.EventHandler(this.T_ORDER_BIGO_TextChanged);
             this.T_ORDER_BIGO.MouseUp += new System.Windows.Forms.MouseEventHandler(this.T_ORDER_BIGO_MouseUp);
             // 
@@ -1869,7 +1919,7 @@ namespace ObnoRia
             this.button9.Location = new System.Drawing.Point(262, 148);
             this.button9.Name = "button9";
             this.button9.Size = new System.Drawing.Size(42, 23);
-            this.button9.TabIndex = 164;
+            this.button9.TabIndex = 169;
             this.button9.Text = "확대";
             this.button9.UseVisualStyleBackColor = true;
             this.button9.Click += new System.EventHandler(this.button9_Click);
@@ -1891,7 +1941,7 @@ namespace ObnoRia
             this.dataGridView2.RowTemplate.Height = 23;
             this.dataGridView2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView2.Size = new System.Drawing.Size(300, 120);
-            this.dataGridView2.TabIndex = 165;
+            this.dataGridView2.TabIndex = 170;
             // 
             // F_BIGO
             // 
@@ -1913,7 +1963,7 @@ namespace ObnoRia
             this.button1.Location = new System.Drawing.Point(5, 332);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
-            this.button1.TabIndex = 166;
+            this.button1.TabIndex = 171;
             this.button1.Text = "조회";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button1_Click);
@@ -1923,7 +1973,7 @@ namespace ObnoRia
             this.button14.Location = new System.Drawing.Point(70, 332);
             this.button14.Name = "button14";
             this.button14.Size = new System.Drawing.Size(60, 23);
-            this.button14.TabIndex = 167;
+            this.button14.TabIndex = 172;
             this.button14.Text = "삭제";
             this.button14.UseVisualStyleBackColor = true;
             this.button14.Click += new System.EventHandler(this.button14_Click);
@@ -1933,21 +1983,21 @@ namespace ObnoRia
             this.webBrowser1.Location = new System.Drawing.Point(5, 360);
             this.webBrowser1.Name = "webBrowser1";
             this.webBrowser1.Size = new System.Drawing.Size(300, 220);
-            this.webBrowser1.TabIndex = 168;
+            this.webBrowser1.TabIndex = 173;
             // 
             // txtphnum
             // 
             this.txtphnum.Location = new System.Drawing.Point(5, 5);
             this.txtphnum.Name = "txtphnum";
             this.txtphnum.Size = new System.Drawing.Size(120, 21);
-            this.txtphnum.TabIndex = 169;
+            this.txtphnum.TabIndex = 174;
             // 
             // button18
             // 
             this.button18.Location = new System.Drawing.Point(128, 4);
             this.button18.Name = "button18";
             this.button18.Size = new System.Drawing.Size(38, 23);
-            this.button18.TabIndex = 170;
+            this.button18.TabIndex = 175;
             this.button18.Text = "추가";
             this.button18.UseVisualStyleBackColor = true;
             this.button18.Click += new System.EventHandler(this.button18_Click);
@@ -1957,7 +2007,7 @@ namespace ObnoRia
             this.button16.Location = new System.Drawing.Point(168, 4);
             this.button16.Name = "button16";
             this.button16.Size = new System.Drawing.Size(38, 23);
-            this.button16.TabIndex = 171;
+            this.button16.TabIndex = 176;
             this.button16.Text = "삭제";
             this.button16.UseVisualStyleBackColor = true;
             this.button16.Click += new System.EventHandler(this.button16_Click);
@@ -1979,7 +2029,7 @@ namespace ObnoRia
             this.dataGridView3.RowTemplate.Height = 23;
             this.dataGridView3.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView3.Size = new System.Drawing.Size(200, 135);
-            this.dataGridView3.TabIndex = 172;
+            this.dataGridView3.TabIndex = 177;
             // 
             // O_CUST_HPNO
             // 
@@ -2001,7 +2051,7 @@ namespace ObnoRia
             this.button17.Location = new System.Drawing.Point(5, 170);
             this.button17.Name = "button17";
             this.button17.Size = new System.Drawing.Size(60, 23);
-            this.button17.TabIndex = 173;
+            this.button17.TabIndex = 178;
             this.button17.Text = "닫기";
             this.button17.UseVisualStyleBackColor = true;
             this.button17.Click += new System.EventHandler(this.button17_Click);
@@ -2136,6 +2186,11 @@ namespace ObnoRia
             this.Controls.Add(this.T_CUST_COMPNM);
             this.Controls.Add(this.T_CUSTOMER_SEQ);
             this.Controls.Add(this.label_t);
+            this.Controls.Add(this.label12);
+            this.Controls.Add(this.label11);
+            this.Controls.Add(this.label10);
+            this.Controls.Add(this.label9);
+            this.Controls.Add(this.label8);
             this.Controls.Add(this.T_CREDIT);
             this.Controls.Add(this.chkAdd);
             this.Controls.Add(this.T_REQ_TIME);
@@ -2180,6 +2235,11 @@ namespace ObnoRia
         private System.Windows.Forms.ComboBox T_REQ_TIME;
         private System.Windows.Forms.CheckBox chkAdd;
         private System.Windows.Forms.CheckBox T_CREDIT;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label label_t;
         private System.Windows.Forms.TextBox T_CUSTOMER_SEQ;
         private System.Windows.Forms.TextBox T_CUST_COMPNM;

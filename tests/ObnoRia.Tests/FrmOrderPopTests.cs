@@ -1,0 +1,168 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ObnoRia.Tests
+{
+    public class FrmOrderPopTests
+    {
+        /// <summary>Runs open; the first dialog of type T it shows is handed to act (which closes it).</summary>
+        static void Dialog<T>(Action open, Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is T d && d.Visible) { timer.Stop(); act(d); return; }
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        static void Pick(Form d, string box, string text)
+        {
+            Ui.Set(d, box, text);
+            Ui.Call(d, "cmdInq_Click", null, EventArgs.Empty);
+            Ui.Call(d, "cmdOk_Click", null, EventArgs.Empty);
+        }
+
+        static void Enter(FrmOrderPop f, string box, string text)
+        {
+            Ui.Set(f, box, text);
+            Ui.Call(f, box + "_KeyPress", null, new KeyPressEventArgs('\r'));
+        }
+
+        static FrmOrderPop NewOrder(string cust)
+        {
+            frmlogin.global.o_bran_cd = "00001";
+            frmlogin.global.v_recv_seq = "1";
+            frmlogin.global.v_order_fee = "20";
+            frmlogin.global.v_ADDR_GBN = "1";
+            frmlogin.global.v_t_seq = "";
+            Ui.Sql("update n_company set f_bran_amt = 1000000 where f_bran_cd = '00001'");
+            Ui.Sql("update n_customer set f_cust_compnm = '" + cust + "' where f_cust_id = 'store1'");
+            Ui.Sql("delete from n_order where f_cust_compnm = '" + cust + "'");
+            var f = Ui.Open(new FrmOrderPop());
+            Ui.Set(f, "T_CUST_COMPNM", cust);
+            Dialog<FrmCustInfo>(() => Ui.Click(f, "button7"), d => Ui.Call(d, "cmdOk_Click", null, EventArgs.Empty));
+            Enter(f, "T_CUST_ADDRDONGNM1", "역삼");
+            Enter(f, "T_CUST_ADDRDONGNM2", "삼성");
+            return f;
+        }
+
+        static DataTable Orders(string cust) => Ui.Sql("select * from n_order where f_cust_compnm = '" + cust + "'");
+
+        [Fact]
+        public void NewOrderWithDriverIsSaved()
+        {
+            Ui.Sql("delete from n_kisa where f_kisa_nm = '홍기사'");
+            Ui.Sql("insert into n_kisa (f_kisa_nm, f_bran_cd, f_kisa_bun, f_kisa_hpno, f_kisa_status, f_kisa_jfee, f_kisa_amt) values ('홍기사', '00001', '7', '01099998888', '2', '0.2', 100000)");
+            var f = NewOrder("주문상점1");
+            Assert.Equal("15,000", Ui.Get<TextBox>(f, "T_ORDER_FEE").Text);
+            Dialog<FrmKisapop>(() => Ui.Click(f, "cmdKisafind"), d => Pick(d, "T_KISA_NM", "홍기사"));
+            Assert.Equal("홍기사-7", Ui.Get<TextBox>(f, "T_KISA_NM").Text);
+            Assert.Equal("3,000", Ui.Get<TextBox>(f, "T_ORDER_RATE").Text);
+
+            Ui.Click(f, "cmdOrder1");
+
+            var rows = Orders("주문상점1");
+            Assert.Equal(1, rows.Rows.Count);
+            var r = rows.Rows[0];
+            Assert.Equal("01", r["f_status"].ToString());
+            Assert.Equal("역삼동", r["f_cust_addrdongnm1"].ToString());
+            Assert.Equal("삼성동", r["f_cust_addrdongnm2"].ToString());
+            Assert.Equal(15000m, Convert.ToDecimal(r["f_order_totfee"]));
+            Assert.Equal(3000m, Convert.ToDecimal(r["f_order_rate"]));
+            Assert.Equal("홍기사-7", r["f_kisa_nm"].ToString());
+            Assert.Equal("37.5006", r["f_lat"].ToString());
+            Assert.Equal("37.5088", r["g_lat"].ToString());
+            Assert.True(f.IsDisposed);
+        }
+
+        [Fact]
+        public void SavedOrderReopensAndIsChanged()
+        {
+            var f = NewOrder("주문상점2");
+            Ui.Click(f, "cmdOrder1");
+            var r = Orders("주문상점2").Rows[0];
+            Assert.Equal("00", r["f_status"].ToString());
+
+            // what the dispatch map hands over when an order is double-clicked
+            frmlogin.global.v_t_seq = r["f_seq"].ToString();
+            Common.order_global.G_BRAN_CD = "00001";
+            Common.order_global.G_STATUS = "대기";
+            Common.order_global.G_CUSTOMER_SEQ = r["f_customer_seq"].ToString();
+            Common.order_global.G_CUST_COMPNM = "주문상점2";
+            Common.order_global.G_CUST_COMPNM1 = r["f_cust_compnm1"].ToString();
+            Common.order_global.G_CUST_ADDRDONG1 = r["f_cust_addrdong1"].ToString();
+            Common.order_global.G_CUST_ADDRDONGNM1 = "역삼동";
+            Common.order_global.G_CUST_ADDRDONG2 = r["f_cust_addrdong2"].ToString();
+            Common.order_global.G_CUST_ADDRDONGNM2 = "삼성동";
+            Common.order_global.G_ORDER_FEE = "15000";
+            Common.order_global.G_KISA_FEE = "15000";
+            Common.order_global.G_ORDER_TOTFEE = "15000";
+            Common.order_global.G_ETC2 = "01";
+            var g = Ui.Open(new FrmOrderPop());
+            Assert.Equal(r["f_seq"].ToString(), Ui.Get<TextBox>(g, "T_SEQ").Text);
+            Assert.Equal("15,000", Ui.Get<TextBox>(g, "T_ORDER_TOTFEE").Text);
+            var mine = Ui.Sql("select count(*) from n_order where f_customer_seq = '" + r["f_customer_seq"] + "'").Rows[0][0];
+            Assert.Equal(Convert.ToInt32(mine), Ui.Get<DataGridView>(g, "dataGridView1").RowCount);
+
+            Ui.Set(g, "T_ORDER_BIGO", "문 앞에 두세요");
+            Ui.Click(g, "cmdOrder1");
+            var rows = Orders("주문상점2");
+            Assert.Equal(1, rows.Rows.Count);
+            Assert.Equal("문 앞에 두세요", rows.Rows[0]["f_order_bigo"].ToString());
+
+            var h = Ui.Open(new FrmOrderHistory { p_seq = r["f_seq"].ToString() });
+            Assert.Equal(2, Ui.Get<DataGridView>(h, "dataGridView1").RowCount);
+            h.Close();
+        }
+
+        [Fact]
+        public void TotalIsFeePlusChargesLessDiscount()
+        {
+            var f = NewOrder("주문상점3");
+            Ui.Set(f, "T_ORDER_ADDFEE", "2,000");
+            Ui.Set(f, "T_ORDER_DISFEE", "1,000");
+            Ui.Set(f, "T_ORDER_HALFEE", "500");
+            Ui.Call(f, "T_ORDER_HALFEE_Leave", Ui.Get<TextBox>(f, "T_ORDER_HALFEE"), EventArgs.Empty);
+            Assert.Equal("16,500", Ui.Get<TextBox>(f, "T_ORDER_TOTFEE").Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void SaveWithoutRequesterIsRefused()
+        {
+            var f = NewOrder("주문상점4");
+            Ui.Set(f, "T_CUSTOMER_SEQ", "");
+            var shown = Ui.Answer(() => Ui.Click(f, "cmdOrder1"));
+            Assert.Contains("고객을 선택하세요", shown);
+            Assert.Equal(0, Orders("주문상점4").Rows.Count);
+            f.Close();
+        }
+
+        [Fact]
+        public void PickerFillsPickupWhenSeveralDongsMatch()
+        {
+            var f = NewOrder("주문상점5");
+            Dialog<FrmPost>(() => Enter(f, "T_CUST_ADDRDONGNM1", "동"), d => Pick(d, "T_DONGNM", "논현"));
+            Assert.Equal("논현동", Ui.Get<TextBox>(f, "T_CUST_ADDRDONGNM1").Text);
+            Assert.Equal("1168010800", Ui.Get<TextBox>(f, "T_CUST_ADDRDONG1").Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void CallPassSavesWithTheOtherBranch()
+        {
+            Ui.Sql("delete from n_company where f_bran_cd = '00002'; delete from n_company_call where f_bran_dpcd = '00001'");
+            Ui.Sql("insert into n_company (f_bran_cd, f_bran_compnm, f_bran_delyn) values ('00002', '강남지사', '1')");
+            Ui.Sql("insert into n_company_call (f_bran_dpcd, f_bran_bdcd) values ('00001', '00002')");
+            var f = NewOrder("주문상점6");
+            Dialog<FrmPass>(() => Ui.Click(f, "btnCallpass"), d => Ui.Call(d, "cmdOk_Click", null, EventArgs.Empty));
+            Assert.Equal("00002", Orders("주문상점6").Rows[0]["o_bran_cd"].ToString());
+        }
+    }
+}
