@@ -237,7 +237,8 @@ class Session
             TdsWriter.Kind kind;
             if (t == typeof(short)) kind = TdsWriter.Kind.SmallInt;
             else if (t == typeof(int)) kind = TdsWriter.Kind.Int;
-            else if (t == typeof(long)) kind = TdsWriter.Kind.BigInt;
+            else if (t == typeof(long)) // count(*), sum(int): int in SQL Server; bigint only when a value needs it
+                kind = rows.All(r => r[i] is not long l || (l >= int.MinValue && l <= int.MaxValue)) ? TdsWriter.Kind.Int : TdsWriter.Kind.BigInt;
             else if (t == typeof(double) || t == typeof(float)) kind = TdsWriter.Kind.Float;
             else if (t == typeof(bool)) kind = TdsWriter.Kind.Bit;
             else if (t == typeof(DateTime) || t == typeof(DateOnly)) kind = TdsWriter.Kind.DateTime;
