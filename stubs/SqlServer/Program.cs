@@ -185,7 +185,7 @@ class Session
                 if (inTran) Pg("release savepoint tds_stmt");
                 return true;
             }
-            catch (PostgresException e) when (attempt < 200 && FixEmptyLiteral(ref sql, e))
+            catch (PostgresException e) when (attempt < 200 && Mend(ref sql, e))
             {
                 if (inTran) Pg("rollback to savepoint tds_stmt");
             }
@@ -198,15 +198,58 @@ class Session
         }
     }
 
-    /// SQL Server turns '' into 0 for numbers and 1900-01-01 for dates; PostgreSQL refuses it and points at the literal.
-    static bool FixEmptyLiteral(ref string sql, PostgresException e)
+    /// Mends what SQL Server converts implicitly and PostgreSQL refuses, at the spot PostgreSQL points to:
+    /// '' as a number (0) or a date (1900-01-01); CASE/UNION branches mixing varchar and numbers.
+    static bool Mend(ref string sql, PostgresException e)
     {
-        if (e.SqlState is not ("22P02" or "22007" or "22008") || e.Position <= 0 || !e.MessageText.EndsWith("\"\"")) return false;
         int p = e.Position - 1;
-        if (p + 2 > sql.Length || sql.Substring(p, 2) != "''" || (p + 2 < sql.Length && sql[p + 2] == '\'')) return false;
-        string repl = e.MessageText.Contains("timestamp") || e.MessageText.Contains("date") ? "'19000101'" : "'0'";
-        sql = sql[..p] + repl + sql[(p + 2)..];
+        if (p < 0 || p >= sql.Length) return false;
+        string m = e.MessageText;
+        if (e.SqlState is "22P02" or "22007" or "22008" && m.EndsWith("\"\""))
+        {
+            if (p + 2 > sql.Length || sql.Substring(p, 2) != "''" || (p + 2 < sql.Length && sql[p + 2] == '\'')) return false;
+            sql = sql[..p] + (m.Contains("timestamp") || m.Contains("date") ? "'19000101'" : "'0'") + sql[(p + 2)..];
+            return true;
+        }
+        var types = System.Text.RegularExpressions.Regex.Match(m, "^(CASE|UNION|VALUES) types (.+) and (.+) cannot be matched$");
+        if (e.SqlState != "42804" || !types.Success) return false;
+        static bool Num(string t) => t is "integer" or "bigint" or "smallint" or "numeric" or "double precision" or "real";
+        int end = ExprEnd(sql, p);
+        if (end <= p) return false;
+        string expr = sql[p..end];
+        if (Num(types.Groups[2].Value) && !Num(types.Groups[3].Value)) expr = $"tds.tnum({expr})";      // the number wins, as in SQL Server
+        else if (!Num(types.Groups[2].Value) && Num(types.Groups[3].Value)) expr = char.IsDigit(expr[0]) ? $"'{expr}'" : $"({expr})::text";
+        else return false;
+        sql = sql[..p] + expr + sql[end..];
         return true;
+    }
+
+    /// End of the operand starting at p: a number, a string, a (qualified) name with an optional call, or a parenthesis.
+    static int ExprEnd(string s, int p)
+    {
+        int i = p;
+        if (char.IsDigit(s[i])) { while (i < s.Length && (char.IsDigit(s[i]) || s[i] == '.')) i++; return i; }
+        if (s[i] == '\'')
+        {
+            for (i++; i < s.Length; i++)
+                if (s[i] == '\'') { if (i + 1 < s.Length && s[i + 1] == '\'') i++; else return i + 1; }
+            return i;
+        }
+        if (char.IsLetter(s[i]) || s[i] == '_')
+        {
+            while (i < s.Length && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || (s[i] == '.' && i + 1 < s.Length && char.IsLetter(s[i + 1])))) i++;
+            int j = i; while (j < s.Length && s[j] == ' ') j++;
+            if (j >= s.Length || s[j] != '(') return i;
+            i = j;
+        }
+        if (s[i] != '(') return p;
+        for (int d = 0, q = 0; i < s.Length; i++)
+        {
+            if (s[i] == '\'') q ^= 1;
+            else if (q == 0 && s[i] == '(') d++;
+            else if (q == 0 && s[i] == ')' && --d == 0) return i + 1;
+        }
+        return p;
     }
 
     void Fail(string tsql, string sql, Exception e)
@@ -306,6 +349,7 @@ class Session
     {
         null => "NULL",
         byte[] b => "'\\x" + Convert.ToHexString(b) + "'",
+        DateTime t => "'" + t.ToString("yyyy-MM-dd HH:mm:ss.fff") + "'",
         _ => TdsReader.Literal(v) is var s && s.StartsWith("N'") ? s[1..] : s.StartsWith("'") ? s : "'" + s + "'",
     };
 

@@ -328,7 +328,7 @@ class TdsReader
         null => "NULL",
         string s => "N'" + s.Replace("'", "''") + "'",
         bool b => b ? "1" : "0",
-        DateTime t => "'" + t.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture) + "'",
+        DateTime t => "CAST('" + t.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture) + "' AS datetime)",
         TimeSpan t => "'" + t.ToString("c", CultureInfo.InvariantCulture) + "'",
         byte[] b => "0x" + Convert.ToHexString(b),
         Guid g => "'" + g + "'",

@@ -1,7 +1,7 @@
 -- SQL Server compatibility objects the stand-in's translation relies on. They live in schema tds,
-set client_min_messages = warning;
 -- which the stand-in (re)creates in each database at its first connection; the connection's
 -- search_path is "public, tds" so that the operators below are found.
+set client_min_messages = warning;
 drop schema if exists tds cascade;
 create schema tds;
 
@@ -45,6 +45,12 @@ begin
     end if;
   end loop;
 end $$;
+
+-- LIKE (made ILIKE: SQL Server's collation ignores case) on a number compares its text.
+create function tds.ilike_n(numeric, text) returns bool language sql immutable as 'select $1::text ilike $2';
+create function tds.notilike_n(numeric, text) returns bool language sql immutable as 'select $1::text not ilike $2';
+create operator tds.~~* (leftarg = numeric, rightarg = text, function = tds.ilike_n);
+create operator tds.!~~* (leftarg = numeric, rightarg = text, function = tds.notilike_n);
 
 -- Dates
 create function tds.getdate() returns timestamp language sql stable as 'select localtimestamp(3)';
