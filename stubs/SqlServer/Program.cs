@@ -178,6 +178,7 @@ class Session
                         rows.Add(v);
                     }
                     var cols = Columns(rd, rows, st.Spellings);
+                    rd.Close();
                     w.ColMetadata(cols);
                     foreach (var r in rows) w.Row(r, cols);
                     w.Done(done, TdsWriter.DoneMore | TdsWriter.DoneCount, 0xC1, rows.Count);
@@ -263,8 +264,11 @@ class Session
     static object Value(NpgsqlDataReader rd, int i)
     {
         try { return rd.GetValue(i); }
-        catch (InvalidCastException) { return rd.GetFieldValue<string>(i); }
-        catch (OverflowException) { return rd.GetFieldValue<string>(i); }
+        catch (Exception e) when (e is InvalidCastException or OverflowException)
+        {
+            var s = rd.GetFieldValue<string>(i); // a numeric beyond System.Decimal: rounded through double
+            return rd.GetFieldType(i) == typeof(decimal) ? (decimal)double.Parse(s, System.Globalization.CultureInfo.InvariantCulture) : s;
+        }
     }
 
     /// TDS column types for a buffered result set; values of other types become strings.

@@ -128,6 +128,14 @@ create function tds.charindex(text, text, int) returns int language sql immutabl
 create function tds.isnumeric(text) returns int language sql immutable
   as $$select case when $1 ~ '^\s*[-+]?(\d+\.?\d*|\.\d+)([eE][-+]?\d+)?\s*$' then 1 else 0 end$$;
 create function tds.isnumeric(numeric) returns int language sql immutable as 'select 1';
+-- String functions given a number convert it to varchar first; ROUND given a varchar converts it to a number.
+create function tds."substring"(numeric, int, int) returns text language sql immutable as 'select substring($1::text, $2, $3)';
+create function tds."left"(numeric, int) returns text language sql immutable as 'select left($1::text, $2)';
+create function tds."right"(numeric, int) returns text language sql immutable as 'select right($1::text, $2)';
+create function tds.ltrim(numeric) returns text language sql immutable as 'select $1::text';
+create function tds.rtrim(numeric) returns text language sql immutable as 'select $1::text';
+create function tds.replace(numeric, text, text) returns text language sql immutable as 'select replace($1::text, $2, $3)';
+create function tds.round(text, int) returns numeric language sql immutable as 'select round(tds.tnum($1), $2)';
 create function tds.space(int) returns text language sql immutable as 'select repeat('' '', $1)';
 create function tds.replicate(text, int) returns text language sql immutable as 'select repeat($1, $2)';
 create function tds.hashbytes(text, text) returns bytea language sql immutable as $$
