@@ -4,7 +4,10 @@
 // RPC calls (stored procedures and sp_executesql), transactions, errors as ERROR tokens. Every statement is
 // translated from T-SQL (Translator.cs) and run on a local PostgreSQL database through Npgsql: the database
 // is the login's Initial Catalog in lower case, on the server named by the PGCONN connection string.
-// Procedures are PostgreSQL functions: exec pr_x 'a', 1 -> select * from pr_x('a', '1').
+// Procedures are PostgreSQL functions: exec pr_x 'a', 1 -> select * from pr_x('a', '1'); an RPC call with
+// parameters @A, @B -> select * from pr_x(a => 'v1', b => 'v2') (values as text literals), or, past PostgreSQL's
+// 100-argument limit, pr_x('{"a": "v1", …}'::jsonb). A function returning void gives no result set.
+// Usage: SqlServerStandIn [port]; PGCONN = Npgsql connection string (database excluded); STANDIN_LOG=1 logs every statement.
 using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Sockets;
@@ -29,6 +32,7 @@ class Session
     static readonly string CompatSql = new StreamReader(typeof(Session).Assembly.GetManifestResourceStream("compat.sql")!).ReadToEnd();
     static readonly string CompatVersion = Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(CompatSql)))[..16];
     static readonly ConcurrentDictionary<string, bool> CompatReady = new();
+    static readonly System.Text.Json.JsonSerializerOptions JsonText = new() { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
 
     readonly TcpClient client;
     readonly NetworkStream net;
@@ -256,7 +260,8 @@ class Session
     void Fail(string tsql, string sql, Exception e)
     {
         string msg = (e as PostgresException)?.MessageText ?? e.Message;
-        Console.Error.WriteLine($"error: {msg}\n  T-SQL: {tsql.Trim()}\n     PG: {sql}");
+        static string Cut(string s) => s == null || s.Length < 2000 ? s : s[..2000] + " …";
+        Console.Error.WriteLine($"error: {msg}\n  T-SQL: {Cut(tsql.Trim())}\n     PG: {Cut(sql)}");
         w.Message(true, 50000, 16, msg);
         if (pg.FullState != System.Data.ConnectionState.Open) { try { pg.Close(); pg.Open(); inTran = false; } catch { } }
     }
@@ -339,8 +344,14 @@ class Session
             }
             else
             {
-                var list = pars.Select(p => (p.name.Length > 0 ? p.name.TrimStart('@').ToLowerInvariant() + " => " : "") + PgLiteral(p.value));
-                var st = new Statement { Sql = $"select * from {proc}({string.Join(", ", list)})", CurCmd = 0xE0, Spellings = new() };
+                string call;
+                if (pars.Count > 100) // PostgreSQL functions take at most 100 arguments: one jsonb object {"name": "text value"} instead
+                {
+                    var obj = pars.ToDictionary(p => p.name.TrimStart('@').ToLowerInvariant(), p => p.value == null ? null : PgLiteral(p.value)[1..^1].Replace("''", "'"));
+                    call = "'" + System.Text.Json.JsonSerializer.Serialize(obj, JsonText).Replace("'", "''") + "'::jsonb";
+                }
+                else call = string.Join(", ", pars.Select(p => (p.name.Length > 0 ? p.name.TrimStart('@').ToLowerInvariant() + " => " : "") + PgLiteral(p.value)));
+                var st = new Statement { Sql = $"select * from {proc}({call})", CurCmd = 0xE0, Spellings = new() };
                 ok = Run(st, true, "exec " + proc);
             }
         }
@@ -353,7 +364,7 @@ class Session
     {
         null => "NULL",
         byte[] b => "'\\x" + Convert.ToHexString(b) + "'",
-        DateTime t => "'" + t.ToString("yyyy-MM-dd HH:mm:ss.fff") + "'",
+        DateTime t => "'" + t.ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'",
         _ => TdsReader.Literal(v) is var s && s.StartsWith("N'") ? s[1..] : s.StartsWith("'") ? s : "'" + s + "'",
     };
 
