@@ -52,7 +52,13 @@ create function tds.notilike_n(numeric, text) returns bool language sql immutabl
 create operator tds.~~* (leftarg = numeric, rightarg = text, function = tds.ilike_n);
 create operator tds.!~~* (leftarg = numeric, rightarg = text, function = tds.notilike_n);
 
--- Dates
+-- Dates; datetime +/- a number adds/subtracts days.
+create function tds.ts_add(timestamp, numeric) returns timestamp language sql immutable as 'select $1 + $2 * interval ''1 day''';
+create function tds.ts_sub(timestamp, numeric) returns timestamp language sql immutable as 'select $1 - $2 * interval ''1 day''';
+create function tds.ts_radd(numeric, timestamp) returns timestamp language sql immutable as 'select $2 + $1 * interval ''1 day''';
+create operator tds.+ (leftarg = timestamp, rightarg = numeric, function = tds.ts_add);
+create operator tds.- (leftarg = timestamp, rightarg = numeric, function = tds.ts_sub);
+create operator tds.+ (leftarg = numeric, rightarg = timestamp, function = tds.ts_radd);
 create function tds.getdate() returns timestamp language sql stable as 'select localtimestamp(3)';
 create function tds.unit(text) returns text language sql immutable as $$
   select case lower($1)
