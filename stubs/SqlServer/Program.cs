@@ -31,7 +31,6 @@ class Session
     static readonly bool LogAll = Environment.GetEnvironmentVariable("STANDIN_LOG") == "1";
     static readonly string CompatSql = new StreamReader(typeof(Session).Assembly.GetManifestResourceStream("compat.sql")!).ReadToEnd();
     static readonly string CompatVersion = Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(CompatSql)))[..16];
-    static readonly ConcurrentDictionary<string, bool> CompatReady = new();
     static readonly System.Text.Json.JsonSerializerOptions JsonText = new() { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
 
     readonly TcpClient client;
@@ -119,9 +118,9 @@ class Session
     }
 
     /// Creates the compatibility schema tds (compat.sql) in the database, once per version of the script.
+    /// Checked at every login, since a database may have been dropped and loaded anew meanwhile.
     void EnsureCompat(string db)
     {
-        if (CompatReady.ContainsKey(db)) return;
         using var tx = pg.BeginTransaction();
         Pg("select pg_advisory_xact_lock(7405)");
         using (var c = new NpgsqlCommand("select obj_description(oid, 'pg_namespace') from pg_namespace where nspname = 'tds'", pg))
@@ -131,7 +130,6 @@ class Session
                 Pg($"comment on schema tds is '{CompatVersion}'");
             }
         tx.Commit();
-        CompatReady[db] = true;
     }
 
     void Pg(string sql) { using var c = new NpgsqlCommand(sql, pg); c.ExecuteNonQuery(); }

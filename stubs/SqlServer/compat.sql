@@ -144,9 +144,10 @@ create function tds.replace(numeric, text, text) returns text language sql immut
 create function tds.round(text, int) returns numeric language sql immutable as 'select round(tds.tnum($1), $2)';
 create function tds.space(int) returns text language sql immutable as 'select repeat('' '', $1)';
 create function tds.replicate(text, int) returns text language sql immutable as 'select repeat($1, $2)';
-create function tds.hashbytes(text, text) returns bytea language sql immutable as $$
-  select case upper($1) when 'SHA2_512' then sha512(convert_to($2, 'UTF8')) when 'SHA2_256' then sha256(convert_to($2, 'UTF8'))
-    when 'MD5' then decode(md5(convert_to($2, 'UTF8')), 'hex') else sha512(convert_to($2, 'UTF8')) end$$;
+-- The hash as lower-case hex text, the form varchar columns such as N_CUSTOMER.F_CUST_PWD hold it in.
+create function tds.hashbytes(text, text) returns text language sql immutable as $$
+  select encode(case upper($1) when 'SHA2_512' then sha512(convert_to($2, 'UTF8')) when 'SHA2_256' then sha256(convert_to($2, 'UTF8'))
+    when 'MD5' then decode(md5(convert_to($2, 'UTF8')), 'hex') else sha512(convert_to($2, 'UTF8')) end, 'hex')$$;
 
 -- master..spt_values (type 'P': the numbers 0..2047)
 create view tds.spt_values as select null::varchar(35) as name, g as number, 'P'::varchar(3) as type, null::int as low, null::int as high, 0 as status
