@@ -1825,7 +1825,7 @@ namespace ObnoRia
                     DataSet dsin5 = conninq.GetDataSet(siin);
                     if (dsin5.Tables[0].Rows.Count > 0)
                     {
-                        for (int ii = 0; ii < dsin.Tables[0].Rows.Count; ii = ii + 1)
+                        for (int ii = 0; ii < dsin5.Tables[0].Rows.Count; ii = ii + 1)
                         {
                             stotal = "합계" + string.Format("{0:#,###}", Convert.ToInt32(dsin5.Tables[0].Rows[ii]["cnt"].ToString())) + "건 " + string.Format("{0:#,###}", Convert.ToInt32(dsin5.Tables[0].Rows[ii]["f_order_totfee"].ToString())) + "원 수수료" + string.Format("{0:#,###}", Convert.ToInt32(dsin5.Tables[0].Rows[ii]["f_order_rate"].ToString())) + "원 탁송료" + string.Format("{0:#,###}", Convert.ToInt32(dsin5.Tables[0].Rows[ii]["F_ORDER_TFEE"].ToString())) + "원";
                         }

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace ObnoRia
 {
@@ -978,6 +979,34 @@ namespace ObnoRia
 
             ExcelExport(vn_ds.Tables[0], filename, true);
             dc.Close();
+        }
+
+        /// <summary>Writes the table to an Excel file, its column names as the first row when header is true.</summary>
+        private void ExcelExport(DataTable dt, string fileName, bool header)
+        {
+            object missing = Type.Missing;
+            Excel.Application excel = new Excel.Application();
+            Excel._Workbook workbook = excel.Workbooks.Add(missing);
+            Excel._Worksheet worksheet = (Excel._Worksheet)workbook.Worksheets[1];
+            int row = 1;
+            if (header)
+            {
+                for (int c = 0; c < dt.Columns.Count; c++)
+                    worksheet.Cells[row, c + 1] = dt.Columns[c].ColumnName;
+                row++;
+            }
+            foreach (DataRow dr in dt.Rows)
+            {
+                for (int c = 0; c < dt.Columns.Count; c++)
+                    worksheet.Cells[row, c + 1] = "'" + dr[c].ToString();
+                row++;
+            }
+            excel.Visible = false;
+            excel.UserControl = false;
+            workbook.SaveAs(fileName, Excel.XlFileFormat.xlWorkbookNormal, missing, missing, missing, missing, Excel.XlSaveAsAccessMode.xlNoChange, missing, missing, missing, missing, missing);
+            workbook.Close(false, missing, missing);
+            excel.Quit();
+            MessageBox.Show("엑셀로 전환되었습니다.");
         }
     }
 }

@@ -6,18 +6,132 @@ using System.Windows.Forms;
 using System.Timers;
 using System.Web.Script.Serialization;
 using System.Net.Sockets;
-using LGUBASEOPENAPILib;
 using System.Net.Mail;
 using System.Resources;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
-using RepoRun;
 
 namespace ObnoRia
 {
     public partial class frmOrder : Form
     {
+        DBCONN conninq = new DBCONN();
+        DataSet dsmaingrid;
+        string g_color2 = "", g_color3 = "", g_color4 = "", g_color5 = "", g_color6 = "", g_color7 = "", g_color8 = "", g_color9 = "", g_color10 = "";
+        string v_customer_seq = "", v_kisa_seq = "";
+        string scnt1 = "", scnt2 = "", scnt3 = "", scnt4 = "", scnt5 = "", scnt6 = "", scnt7 = "", scnt8 = "", scnt9 = "", scnt10 = "", sdelayk = "", stotal = "";
+        string k_gubun = "", k_seq = "", s_seq = "", vf_title = "", vf_bigo = "", vf_custseq = "", bellgbnseq = "";
+
+        public frmOrder()
+        {
+            InitializeComponent();
+            dataGridView1.AutoGenerateColumns = false;
+        }
+
+        private void frmOrder_Load(object sender, EventArgs e)
+        {
+            string sql = " Select '' as f_code, '전체' as f_codenm union all";
+            if (frmlogin.global.v_bran_gb == "01")
+                sql += " Select F_BRAN_CD, F_BRAN_COMPNM from N_COMPANY with(nolock) where F_COMP_GBN = @comp_gbn and F_BRAN_DELYN = '1' order by 1";
+            else
+                sql += " Select F_BRAN_CD, F_BRAN_COMPNM from N_COMPANY with(nolock) where F_BRAN_CD in (select @bran_cd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = @bran_cd) order by 1";
+            //오더구분, 진행상태, 운행, 결제
+            foreach (string gb in new string[] { "009", "022", "024", "008" })
+                sql += " Select '' as f_code, '전체' as f_codenm union all Select f_code, f_codenm from N_CODE with(nolock) where f_gb = '" + gb + "' order by 1";
+
+            DBCONN dc = new DBCONN();
+            dc.Open();
+            SqlCommand cmd = new SqlCommand(sql, dc.conn);
+            cmd.Parameters.AddWithValue("@comp_gbn", frmlogin.global.v_F_COMP_GBN);
+            cmd.Parameters.AddWithValue("@bran_cd", frmlogin.global.o_bran_cd);
+            DataSet ds = new DataSet();
+            new SqlDataAdapter(cmd).Fill(ds);
+            dc.Close();
+
+            ComboBox[] combos = { s_company, S_ORDER_GBN, S_STATUS, S_KISA_DRVGB, s_etc4 };
+            for (int i = 0; i < combos.Length; i++)
+            {
+                combos[i].DisplayMember = "f_codenm";
+                combos[i].ValueMember = "f_code";
+                combos[i].DataSource = ds.Tables[i];
+            }
+            S_ORDERGB.DataSource = new BindingSource(new System.Collections.Generic.Dictionary<string, string> { { "", "전체" }, { "1", "자사" }, { "2", "타사" } }, null);
+            S_ORDERGB.DisplayMember = "Value";
+            S_ORDERGB.ValueMember = "Key";
+            S_ORDER_CNT.SelectedIndex = 0;
+            s_gbn.SelectedIndex = 0;
+            s_gbn1.SelectedIndex = 0;
+            s_gbn2.SelectedIndex = 0;
+            comboBox3.SelectedIndex = 0;
+            comboBox4.SelectedIndex = 23;
+
+            conninq.Open();
+            cmdInq_Click(null, null);
+            timer1.Start();
+        }
+
+        /// <summary>
+        /// Runs the board's search on a worker. worker_DoWork5 is the version that also lists
+        /// other branches' orders run by own drivers (gbn '1'), which the 타사 choice shows.
+        /// </summary>
+        private void cmdInq_Click(object sender, EventArgs e)
+        {
+            if (backgroundWorker1.IsBusy || backgroundWorker2.IsBusy) return;
+            if (S_ORDERGB.SelectedValue.ToString() == "2")
+                backgroundWorker2.RunWorkerAsync();
+            else
+                backgroundWorker1.RunWorkerAsync();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            cmdInq_Click(null, null);
+        }
+
+        private void cmdExcel_Click(object sender, EventArgs e)
+        {
+            dataview1_exl();
+        }
+
+        private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (dsmaingrid != null)
+                dataGridView1.DataSource = dsmaingrid.Tables[0];
+            lblCnt1.Text = "전체 " + scnt1;
+            lblCnt2.Text = "접수 " + scnt2;
+            lblCnt3.Text = "대기 " + scnt3;
+            lblCnt4.Text = "오더배차 " + scnt4;
+            lblCnt5.Text = "배송 " + scnt5;
+            lblCnt6.Text = "오더픽업 " + scnt6;
+            lblCnt7.Text = "배송완료 " + scnt7;
+            lblCnt8.Text = "예약 " + scnt8;
+            lblCnt9.Text = "취소 " + scnt9;
+            lblCnt10.Text = "공유 " + scnt10;
+            lblDelayk.Text = "지연 " + sdelayk;
+            lblTotal.Text = stotal;
+            if (vf_title != "")
+            {
+                string title = vf_title;
+                vf_title = "";
+                MessageBox.Show(vf_bigo, title);
+            }
+        }
+
+        /// <summary>Told by FrmOrderPop that a new order was saved: the board searches again.</summary>
+        public void toform1()
+        {
+            cmdInq_Click(null, null);
+        }
+
+        private string getReg2(string regVal)
+        {
+            Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Metro");
+            if (key == null)
+                return "";
+            return System.Convert.ToString(key.GetValue(regVal));
+        }
+
         private void worker_DoWork4(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             string v_callno = "";
@@ -1840,7 +1954,7 @@ namespace ObnoRia
                     DataSet ds1 = conninq.GetDataSet(sqlstr);
                     if (ds1.Tables[0].Rows.Count > 0)
                     {
-                        for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < ds1.Tables[0].Rows.Count; i++)
                         {
                             stotal = "합계" + String.Format("{0:#,###}", Convert.ToInt32(ds1.Tables[0].Rows[i]["cnt"].ToString())) + "건 "
                                             + String.Format("{0:#,###}", Convert.ToInt32(ds1.Tables[0].Rows[i]["f_order_totfee"].ToString())) + "원 수수료"
