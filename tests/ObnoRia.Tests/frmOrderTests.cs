@@ -13,6 +13,7 @@ namespace ObnoRia.Tests
     public class frmOrderTests
     {
         static readonly string Today = DateTime.Now.ToString("yyyyMMdd");
+        static readonly string Run = DateTime.Now.ToString("HHmmssfff");
 
         static frmOrder Open()
         {
@@ -59,16 +60,16 @@ namespace ObnoRia.Tests
         [Fact]
         public void Search_by_store_name_and_status_with_counters()
         {
-            Order("검색상점", "01");
-            Order("검색상점", "01");
-            Order("검색상점", "18");
-            Order("다른상점", "01");
+            Order("검색상점" + Run, "01");
+            Order("검색상점" + Run, "01");
+            Order("검색상점" + Run, "18");
+            Order("다른상점" + Run, "01");
             var f = Open();
             Ui.Get<ComboBox>(f, "s_gbn").Text = "상점명/기사";
-            Ui.Set(f, "s_comp_nm", "검색상점");
+            Ui.Set(f, "s_comp_nm", "검색상점" + Run);
             Search(f);
 
-            Assert.Equal(new[] { "검색상점", "검색상점", "검색상점" }, Names(f));
+            Assert.Equal(new[] { "검색상점" + Run, "검색상점" + Run, "검색상점" + Run }, Names(f));
             Assert.Equal("전체 3", Ui.Get<Label>(f, "lblCnt1").Text);
             Assert.Equal("접수 2", Ui.Get<Label>(f, "lblCnt2").Text);
             Assert.Equal("취소 1", Ui.Get<Label>(f, "lblCnt9").Text);
@@ -87,14 +88,16 @@ namespace ObnoRia.Tests
             Ui.Sql("insert into n_company (f_bran_cd, f_bran_compnm, f_comp_gbn, f_bran_delyn) select '00009','타지사','1','1' where not exists (select 1 from n_company where f_bran_cd = '00009')");
             string kisa = Ui.Sql("insert into n_kisa (f_bran_cd, f_kisa_nm) values ('00001','자사기사') returning f_seq").Rows[0][0].ToString();
             string other = Order("타사오더", "03", "00009", kisa);
-            Order("타사오더", "03", "00009");
+            string undriven = Order("타사오더", "03", "00009");
             var f = Open();
             Ui.Get<ComboBox>(f, "s_company").SelectedValue = "00001";
             Ui.Get<ComboBox>(f, "S_ORDERGB").SelectedValue = "2";
             Search(f);
 
             var grid = Ui.Get<DataGridView>(f, "dataGridView1");
-            Assert.Equal(new[] { other }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["F_SEQ"].Value.ToString()));
+            var seqs = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["F_SEQ"].Value.ToString()).ToArray();
+            Assert.Contains(other, seqs);
+            Assert.DoesNotContain(undriven, seqs);
             f.Close();
         }
 
@@ -102,24 +105,26 @@ namespace ObnoRia.Tests
         public void New_order_saved_elsewhere_shows_on_the_board()
         {
             var f = Open();
-            Ui.Set(f, "s_comp_nm", "새오더상점");
+            Ui.Set(f, "s_comp_nm", "새오더상점" + Run);
             Search(f);
             Assert.Empty(Names(f));
 
-            Order("새오더상점", "01");
+            Order("새오더상점" + Run, "01");
             f.toform1();
             Wait(f);
-            Assert.Equal(new[] { "새오더상점" }, Names(f));
+            Assert.Equal(new[] { "새오더상점" + Run }, Names(f));
             f.Close();
         }
 
         [Fact]
         public void Call_centre_totals_for_the_date_range()
         {
+            Ui.Sql("insert into n_company (f_bran_cd, f_bran_compnm, f_comp_gbn, f_bran_delyn, f_callcentercd) values ('T" + Run + "','콜센터지사','1','1','CC" + Run + "')");
+            Ui.Sql("insert into n_order (f_bran_cd, f_order_dte, f_status, f_order_totfee, f_order_rate, f_order_tfee, f_delv_gbn) values ('T" + Run + "','" + Today + "','01',12000,3000,500,'0')");
             var f = Open();
-            frmlogin.global.v_callcentercd1 = "00001";
+            frmlogin.global.v_callcentercd1 = "CC" + Run;
             Search(f);
-            Assert.StartsWith("합계", Ui.Get<Label>(f, "lblTotal").Text);
+            Assert.Equal("합계1건 12,000원 수수료3,000원 탁송료500원", Ui.Get<Label>(f, "lblTotal").Text);
             f.Close();
         }
 
@@ -139,9 +144,9 @@ namespace ObnoRia.Tests
         [Fact]
         public void Export_to_excel_writes_the_listed_orders()
         {
-            Order("엑셀상점", "01");
+            Order("엑셀상점" + Run, "01");
             var f = Open();
-            Ui.Set(f, "s_comp_nm", "엑셀상점");
+            Ui.Get<ComboBox>(f, "s_company").SelectedValue = "00001";
             string path = Path.Combine(Path.GetTempPath(), "frmOrder_export.xls");
             File.Delete(path);
 
@@ -162,7 +167,7 @@ namespace ObnoRia.Tests
             Assert.Equal(new[] { "엑셀로 전환되었습니다." }, shown);
             var lines = File.ReadAllLines(path);
             Assert.StartsWith("접수일자\t접수시간\t배차시간", lines[0]);
-            Assert.Single(lines.Where(l => l.Split('\t')[10] == "엑셀상점"));
+            Assert.Single(lines.Where(l => l.Split('\t')[10] == "엑셀상점" + Run));
             f.Close();
         }
     }
