@@ -4,7 +4,10 @@
 // RPC calls (stored procedures and sp_executesql), transactions, errors as ERROR tokens. Every statement is
 // translated from T-SQL (Translator.cs) and run on a local PostgreSQL database through Npgsql: the database
 // is the login's Initial Catalog in lower case, on the server named by the PGCONN connection string.
-// Procedures are PostgreSQL functions: exec pr_x 'a', 1 -> select * from pr_x('a', '1').
+// Procedures are PostgreSQL functions: exec pr_x 'a', 1 -> select * from pr_x('a', '1'); an RPC call with
+// parameters @A, @B -> select * from pr_x(a => 'v1', b => 'v2') (values as text literals), or, past PostgreSQL's
+// 100-argument limit, pr_x('{"a": "v1", …}'::jsonb). A function returning void gives no result set.
+// Usage: SqlServerStandIn [port]; PGCONN = Npgsql connection string (database excluded); STANDIN_LOG=1 logs every statement.
 using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Sockets;
@@ -28,7 +31,7 @@ class Session
     static readonly bool LogAll = Environment.GetEnvironmentVariable("STANDIN_LOG") == "1";
     static readonly string CompatSql = new StreamReader(typeof(Session).Assembly.GetManifestResourceStream("compat.sql")!).ReadToEnd();
     static readonly string CompatVersion = Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(CompatSql)))[..16];
-    static readonly ConcurrentDictionary<string, bool> CompatReady = new();
+    static readonly System.Text.Json.JsonSerializerOptions JsonText = new() { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
 
     readonly TcpClient client;
     readonly NetworkStream net;
@@ -115,9 +118,9 @@ class Session
     }
 
     /// Creates the compatibility schema tds (compat.sql) in the database, once per version of the script.
+    /// Checked at every login, since a database may have been dropped and loaded anew meanwhile.
     void EnsureCompat(string db)
     {
-        if (CompatReady.ContainsKey(db)) return;
         using var tx = pg.BeginTransaction();
         Pg("select pg_advisory_xact_lock(7405)");
         using (var c = new NpgsqlCommand("select obj_description(oid, 'pg_namespace') from pg_namespace where nspname = 'tds'", pg))
@@ -127,7 +130,6 @@ class Session
                 Pg($"comment on schema tds is '{CompatVersion}'");
             }
         tx.Commit();
-        CompatReady[db] = true;
     }
 
     void Pg(string sql) { using var c = new NpgsqlCommand(sql, pg); c.ExecuteNonQuery(); }
@@ -178,6 +180,7 @@ class Session
                         rows.Add(v);
                     }
                     var cols = Columns(rd, rows, st.Spellings);
+                    rd.Close();
                     w.ColMetadata(cols);
                     foreach (var r in rows) w.Row(r, cols);
                     w.Done(done, TdsWriter.DoneMore | TdsWriter.DoneCount, 0xC1, rows.Count);
@@ -185,7 +188,7 @@ class Session
                 if (inTran) Pg("release savepoint tds_stmt");
                 return true;
             }
-            catch (PostgresException e) when (attempt < 200 && FixEmptyLiteral(ref sql, e))
+            catch (PostgresException e) when (attempt < 200 && Mend(ref sql, e))
             {
                 if (inTran) Pg("rollback to savepoint tds_stmt");
             }
@@ -198,21 +201,65 @@ class Session
         }
     }
 
-    /// SQL Server turns '' into 0 for numbers and 1900-01-01 for dates; PostgreSQL refuses it and points at the literal.
-    static bool FixEmptyLiteral(ref string sql, PostgresException e)
+    /// Mends what SQL Server converts implicitly and PostgreSQL refuses, at the spot PostgreSQL points to:
+    /// '' as a number (0) or a date (1900-01-01); CASE/UNION branches mixing varchar and numbers.
+    static bool Mend(ref string sql, PostgresException e)
     {
-        if (e.SqlState is not ("22P02" or "22007" or "22008") || e.Position <= 0 || !e.MessageText.EndsWith("\"\"")) return false;
         int p = e.Position - 1;
-        if (p + 2 > sql.Length || sql.Substring(p, 2) != "''" || (p + 2 < sql.Length && sql[p + 2] == '\'')) return false;
-        string repl = e.MessageText.Contains("timestamp") || e.MessageText.Contains("date") ? "'19000101'" : "'0'";
-        sql = sql[..p] + repl + sql[(p + 2)..];
+        if (p < 0 || p >= sql.Length) return false;
+        string m = e.MessageText;
+        if (e.SqlState is "22P02" or "22007" or "22008" && m.EndsWith("\"\""))
+        {
+            if (p + 2 > sql.Length || sql.Substring(p, 2) != "''" || (p + 2 < sql.Length && sql[p + 2] == '\'')) return false;
+            sql = sql[..p] + (m.Contains("timestamp") || m.Contains("date") ? "'19000101'" : "'0'") + sql[(p + 2)..];
+            return true;
+        }
+        var types = System.Text.RegularExpressions.Regex.Match(m, "^(CASE|UNION|VALUES) types (.+) and (.+) cannot be matched$");
+        if (e.SqlState != "42804" || !types.Success) return false;
+        static bool Num(string t) => t is "integer" or "bigint" or "smallint" or "numeric" or "double precision" or "real";
+        int end = ExprEnd(sql, p);
+        if (end <= p) return false;
+        string expr = sql[p..end];
+        if (Num(types.Groups[2].Value) && !Num(types.Groups[3].Value)) expr = $"tds.tnum({expr})";      // the number wins, as in SQL Server
+        else if (!Num(types.Groups[2].Value) && Num(types.Groups[3].Value)) expr = char.IsDigit(expr[0]) ? $"'{expr}'" : $"({expr})::text";
+        else return false;
+        sql = sql[..p] + expr + sql[end..];
         return true;
+    }
+
+    /// End of the operand starting at p: a number, a string, a (qualified) name with an optional call, or a parenthesis.
+    static int ExprEnd(string s, int p)
+    {
+        int i = p;
+        if (char.IsDigit(s[i])) { while (i < s.Length && (char.IsDigit(s[i]) || s[i] == '.')) i++; return i; }
+        if (s[i] == '\'')
+        {
+            for (i++; i < s.Length; i++)
+                if (s[i] == '\'') { if (i + 1 < s.Length && s[i + 1] == '\'') i++; else return i + 1; }
+            return i;
+        }
+        if (char.IsLetter(s[i]) || s[i] == '_')
+        {
+            while (i < s.Length && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || (s[i] == '.' && i + 1 < s.Length && char.IsLetter(s[i + 1])))) i++;
+            int j = i; while (j < s.Length && s[j] == ' ') j++;
+            if (j >= s.Length || s[j] != '(') return i;
+            i = j;
+        }
+        if (s[i] != '(') return p;
+        for (int d = 0, q = 0; i < s.Length; i++)
+        {
+            if (s[i] == '\'') q ^= 1;
+            else if (q == 0 && s[i] == '(') d++;
+            else if (q == 0 && s[i] == ')' && --d == 0) return i + 1;
+        }
+        return p;
     }
 
     void Fail(string tsql, string sql, Exception e)
     {
         string msg = (e as PostgresException)?.MessageText ?? e.Message;
-        Console.Error.WriteLine($"error: {msg}\n  T-SQL: {tsql.Trim()}\n     PG: {sql}");
+        static string Cut(string s) => s == null || s.Length < 2000 ? s : s[..2000] + " …";
+        Console.Error.WriteLine($"error: {msg}\n  T-SQL: {Cut(tsql.Trim())}\n     PG: {Cut(sql)}");
         w.Message(true, 50000, 16, msg);
         if (pg.FullState != System.Data.ConnectionState.Open) { try { pg.Close(); pg.Open(); inTran = false; } catch { } }
     }
@@ -220,8 +267,11 @@ class Session
     static object Value(NpgsqlDataReader rd, int i)
     {
         try { return rd.GetValue(i); }
-        catch (InvalidCastException) { return rd.GetFieldValue<string>(i); }
-        catch (OverflowException) { return rd.GetFieldValue<string>(i); }
+        catch (Exception e) when (e is InvalidCastException or OverflowException)
+        {
+            var s = rd.GetFieldValue<string>(i); // a numeric beyond System.Decimal: rounded through double
+            return rd.GetFieldType(i) == typeof(decimal) ? (decimal)double.Parse(s, System.Globalization.CultureInfo.InvariantCulture) : s;
+        }
     }
 
     /// TDS column types for a buffered result set; values of other types become strings.
@@ -237,7 +287,8 @@ class Session
             TdsWriter.Kind kind;
             if (t == typeof(short)) kind = TdsWriter.Kind.SmallInt;
             else if (t == typeof(int)) kind = TdsWriter.Kind.Int;
-            else if (t == typeof(long)) kind = TdsWriter.Kind.BigInt;
+            else if (t == typeof(long)) // count(*), sum(int): int in SQL Server; bigint only when a value needs it
+                kind = rows.All(r => r[i] is not long l || (l >= int.MinValue && l <= int.MaxValue)) ? TdsWriter.Kind.Int : TdsWriter.Kind.BigInt;
             else if (t == typeof(double) || t == typeof(float)) kind = TdsWriter.Kind.Float;
             else if (t == typeof(bool)) kind = TdsWriter.Kind.Bit;
             else if (t == typeof(DateTime) || t == typeof(DateOnly)) kind = TdsWriter.Kind.DateTime;
@@ -291,8 +342,14 @@ class Session
             }
             else
             {
-                var list = pars.Select(p => (p.name.Length > 0 ? p.name.TrimStart('@').ToLowerInvariant() + " => " : "") + PgLiteral(p.value));
-                var st = new Statement { Sql = $"select * from {proc}({string.Join(", ", list)})", CurCmd = 0xE0, Spellings = new() };
+                string call;
+                if (pars.Count > 100) // PostgreSQL functions take at most 100 arguments: one jsonb object {"name": "text value"} instead
+                {
+                    var obj = pars.ToDictionary(p => p.name.TrimStart('@').ToLowerInvariant(), p => p.value == null ? null : PgLiteral(p.value)[1..^1].Replace("''", "'"));
+                    call = "'" + System.Text.Json.JsonSerializer.Serialize(obj, JsonText).Replace("'", "''") + "'::jsonb";
+                }
+                else call = string.Join(", ", pars.Select(p => (p.name.Length > 0 ? p.name.TrimStart('@').ToLowerInvariant() + " => " : "") + PgLiteral(p.value)));
+                var st = new Statement { Sql = $"select * from {proc}({call})", CurCmd = 0xE0, Spellings = new() };
                 ok = Run(st, true, "exec " + proc);
             }
         }
@@ -305,6 +362,7 @@ class Session
     {
         null => "NULL",
         byte[] b => "'\\x" + Convert.ToHexString(b) + "'",
+        DateTime t => "'" + t.ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'",
         _ => TdsReader.Literal(v) is var s && s.StartsWith("N'") ? s[1..] : s.StartsWith("'") ? s : "'" + s + "'",
     };
 
