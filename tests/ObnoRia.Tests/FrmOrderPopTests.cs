@@ -164,5 +164,22 @@ namespace ObnoRia.Tests
             Dialog<FrmPass>(() => Ui.Click(f, "btnCallpass"), d => Ui.Call(d, "cmdOk_Click", null, EventArgs.Empty));
             Assert.Equal("00002", Orders("주문상점6").Rows[0]["o_bran_cd"].ToString());
         }
+
+        [Fact]
+        public void TextToTheDriverIsRecorded()
+        {
+            Ui.Sql("delete from n_kisa_sms; delete from n_order where f_cust_compnm = '문자상점'");
+            Ui.Sql("insert into n_order (f_bran_cd, f_customer_seq, f_cust_compnm, f_kisa_seq, f_kisa_nm) values ('00001', '900001', '문자상점', (select max(f_seq) from n_kisa), '문자기사')");
+            frmlogin.global.v_t_seq = Ui.Sql("select f_seq from n_order where f_cust_compnm = '문자상점'").Rows[0][0].ToString();
+            Common.order_global.G_CUSTOMER_SEQ = "900001";
+            var f = Ui.Open(new FrmOrderPop());
+            Ui.Click(f, "button10");
+            var sms = (FrmSmsKisa)Application.OpenForms["FrmSmsKisa"];
+            Assert.Equal("문자기사", sms.p_kisanm);
+            Ui.Set(sms, "T_MSG", "10분 뒤 도착 예정");
+            Assert.Contains("전송되었습니다", Ui.Answer(() => Ui.Click(sms, "cmdSend")));
+            Assert.Equal("10분 뒤 도착 예정", Ui.Sql("select f_msg from n_kisa_sms").Rows[0][0]);
+            f.Close();
+        }
     }
 }
