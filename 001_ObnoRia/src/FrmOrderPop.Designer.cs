@@ -1565,11 +1565,12 @@ namespace ObnoRia
             // 
             // cmdOrder2
             // 
+            this.cmdOrder2.Visible = false;
             this.cmdOrder2.Location = new System.Drawing.Point(180, 625);
             this.cmdOrder2.Name = "cmdOrder2";
             this.cmdOrder2.Size = new System.Drawing.Size(80, 35);
             this.cmdOrder2.TabIndex = 136;
-            this.cmdOrder2.Text = "닫기";
+            this.cmdOrder2.Text = "";
             this.cmdOrder2.UseVisualStyleBackColor = true;
             // 
             // btnCallpass
