@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Makes ready what the program needs: the Debian packages, PostgreSQL, the SQL Server stand-in
-# (stubs/SqlServer) on 127.0.0.1:${SQL_PORT:-1433}, and the database named $1 loaded from db/.
+# (stubs/SqlServer) on 127.0.0.1:${SQL_PORT:-1433}, the Kakao address-search stand-in
+# (stubs/KakaoLocal) on 127.0.0.1:${KAKAO_PORT:-18090}, and the database named $1 loaded from db/.
 # With "fresh" as $2 the database is dropped and loaded anew.
 set -euo pipefail
 cd "$(dirname "$0")/.."
@@ -27,6 +28,12 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; then
   main=$(basename $out/*.runtimeconfig.json .runtimeconfig.json)
   nohup dotnet $out/$main.dll $port >/tmp/obnoria-sqlserver.log 2>&1 &
   for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
+fi
+
+kport=${KAKAO_PORT:-18090}
+if ! (exec 3<>/dev/tcp/127.0.0.1/$kport) 2>/dev/null; then
+  nohup python3 stubs/KakaoLocal/kakaolocal.py $kport >/tmp/obnoria-kakaolocal.log 2>&1 &
+  for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$kport) 2>/dev/null && break; sleep 0.2; done
 fi
 
 if [ "${2:-}" = fresh ]; then

@@ -41,3 +41,38 @@ namespace ObnoRia
         }
     }
 }
+
+namespace ObnoRia
+{
+    partial class DBCONN
+    {
+        /// <summary>Parameter names of pr_ordern_proc, in the order FrmOrderPops.OrderSave passes its 97 values.</summary>
+        static readonly string[] OrderNParams = {
+            "v_seq", "v_bran_cd", "v_ymd", "v_cid", "v_orderno", "v_org_key", "v_org_compnm", "v_org_deptnm", "v_org_hpno", "v_org_custdeptnm",
+            "v_org_telno", "v_org_sigun_gb", "v_org_addrdongnm", "v_org_postno", "v_org_addr", "v_org_buildingbun", "v_sndkey", "v_snd_compnm", "v_snd_deptnm", "v_snd_hpno",
+            "v_snd_custdeptnm", "v_snd_telno", "v_snd_sigun_gb", "v_snd_addrdongnm", "v_snd_postno", "v_snd_addr", "v_snd_buildingbun", "v_cust_key", "v_cust_cd", "v_cust_deptnm",
+            "v_cust_hpno", "v_cust_custdeptnm", "v_cust_telno", "v_cust_sigun_gb", "v_cust_addrdongnm", "v_cust_postno", "v_cust_roadaddr", "v_cookingtime", "v_takeyn", "v_becid",
+            "v_depositchk", "v_amt", "v_vatamt", "v_disamt", "v_salamt", "v_christmasamt", "v_invalsigunguamt", "v_invalsaleamt", "v_sigungudelyfee", "v_saledelyfee",
+            "v_rstractgbn", "v_taketime", "v_takedate", "v_delygbn2", "v_takegbn", "v_newmenuyn", "v_reservedate", "v_reservetime", "v_reservewaitingtime", "f_gbncd",
+            "v_gbn_front", "v_gbn", "v_paygbn", "v_paychk", "v_widkey", "v_widid", "v_woonchunbun", "v_addfee2", "v_regid", "v_regdte",
+            "v_edtid", "v_addfee2totamt", "v_addfee2gbn", "v_adddisamt", "v_edtdte", "v_cust_b_gbn", "v_blego_seq", "v_distance", "v_blego_code", "v_foodfee",
+            "v_eta", "v_delvyn", "v_f_lat", "v_f_lng", "v_cust_addr", "v_cust_addrbunji", "v_cust_addrbldg", "v_food_nm", "v_food_amt", "v_cust_addrdoro",
+            "v_g_lat", "v_g_lng", "v_delyfeecs", "v_delyfeeho", "v_urgen", "v_radius_gbn", "v_cust_bunaddr" };
+
+        /// <summary>
+        /// Saves a store's delivery order through pr_ordern_proc (new when the first value, the
+        /// order seq, is empty) on the open conn, and puts the saved order's key into
+        /// frmlogin.globals.G_ORDER_SEQ.
+        /// </summary>
+        public void RegisterOrderN(params string[] values)
+        {
+            SqlCommand comm = new SqlCommand("pr_ordern_proc", conn);
+            comm.CommandType = CommandType.StoredProcedure;
+            for (int i = 0; i < OrderNParams.Length; i++)
+            {
+                comm.Parameters.Add(new SqlParameter("@" + OrderNParams[i], SqlDbType.NVarChar) { Value = values[i] ?? "" });
+            }
+            frmlogin.globals.G_ORDER_SEQ = System.Convert.ToString(comm.ExecuteScalar());
+        }
+    }
+}

@@ -5,9 +5,6 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using AxLGUBASEOPENAPILib;
-using ObnoRia.KNet;
-using ObnoRia.pos;
 using System.Management;
 using System.IO.Ports;
 

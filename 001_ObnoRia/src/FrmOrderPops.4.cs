@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 using System.Web;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using AxLGUBASEOPENAPILib;
 using System.Drawing.Printing;
 using System.Net.NetworkInformation;
 using System.Management;

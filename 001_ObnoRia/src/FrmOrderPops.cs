@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Text;
-using AxLGUBASEOPENAPILib;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Security;
@@ -14,9 +13,47 @@ using System.Globalization;
 
 namespace ObnoRia
 {
+	[System.Runtime.InteropServices.ComVisible(true)]
 	public partial class FrmOrderPops : Form
 	{
-		
+		/// <summary>Raised after an order is saved (1 = delivery order); the opener subscribes.</summary>
+		public delegate void FormSendDataHandler(int orderKind);
+		public event FormSendDataHandler FormSendEvent;
+
+		/// <summary>Set by the opener: caller-ID phone, order seq to show, "1" to ring on save.</summary>
+		public string p_cidhpno = "", p_seq = "", p_chkvoice = "";
+		/// <summary>Zero until Load has filled the lists; the grid clicks wait for it.</summary>
+		public int count = 0;
+
+		CultureInfo invC = CultureInfo.InvariantCulture;
+		string F_CUST_ADDR2NM = "", F_CUST_ADDR2NMn = "", detailbungi = "", detaildong = "", g_bungi = "", g_lat = "", g_lng = "";
+		string p_CUSTOMER_ADDR = "", p_CUSTOMER_ADDRDONG = "", p_CUSTOMER_ADDRDONGNM = "", p_CUSTOMER_COMPNM = "", p_CUSTOMER_HPNO = "";
+		string p_CUSTOMER_POSTNO = "", p_CUSTOMER_SEQ = "", p_CUSTOMER_TELNO = "", p_FOOD_AMT = "", p_FOOD_NM = "", p_F_DISTANCE = "";
+		string p_ORDER_DELVFEE = "", p_ORDER_FOODFEE = "", p_PAY = "", ss_FEE_YN7 = "", v_ADDR_YN = "", v_amt11 = "", v_bunho = "";
+		string v_search = "", vv_lat1 = "", vv_lng1 = "";
+
+		public FrmOrderPops()
+		{
+			InitializeComponent();
+		}
+
+		private void FrmOrderPops_Load(object sender, EventArgs e)
+		{
+			// The map page calls Setlat/Setaddr/Setlatn back through window.external.
+			webBrowser1.ObjectForScripting = this;
+			R_TIME.SelectedIndex = 0;
+			s_gbn.SelectedIndex = 0;
+			T_CUST_HPNO.Text = p_cidhpno;
+			T_SEQ.Text = p_seq;
+			count = 1;
+			button7_Click(null, null);
+		}
+
+		/// <summary>Rebuilds the district list for the current initial after the address mode changes.</summary>
+		private void dataview1()
+		{
+			dataview1_clk();
+		}
 
 		private void dataGridView2_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
