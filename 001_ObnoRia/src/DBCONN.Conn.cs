@@ -54,10 +54,10 @@ namespace ObnoRia
             "v_cust_hpno", "v_cust_custdeptnm", "v_cust_telno", "v_cust_sigun_gb", "v_cust_addrdongnm", "v_cust_postno", "v_cust_roadaddr", "v_cookingtime", "v_takeyn", "v_becid",
             "v_depositchk", "v_amt", "v_vatamt", "v_disamt", "v_salamt", "v_christmasamt", "v_invalsigunguamt", "v_invalsaleamt", "v_sigungudelyfee", "v_saledelyfee",
             "v_rstractgbn", "v_taketime", "v_takedate", "v_delygbn2", "v_takegbn", "v_newmenuyn", "v_reservedate", "v_reservetime", "v_reservewaitingtime", "f_gbncd",
-            "v_gbn_front", "v_gbn", "v_paygbn", "v_paychk", "v_widkey", "v_widid", "v_woonchunbun", "v_addfee2", "v_regid", "v_regdte",
-            "v_edtid", "v_addfee2totamt", "v_addfee2gbn", "v_adddisamt", "v_edtdte", "v_cust_b_gbn", "v_blego_seq", "v_distance", "v_blego_code", "v_foodfee",
-            "v_eta", "v_delvyn", "v_f_lat", "v_f_lng", "v_cust_addr", "v_cust_addrbunji", "v_cust_addrbldg", "v_food_nm", "v_food_amt", "v_cust_addrdoro",
-            "v_g_lat", "v_g_lng", "v_delyfeecs", "v_delyfeeho", "v_urgen", "v_radius_gbn", "v_cust_bunaddr" };
+            "v_gbn_front", "v_gbn", "v_paygbn", "v_one", "v_widkey", "v_widid", "v_woonchunbun", "v_addfee2", "v_regid", "v_regdte",
+            "v_edtid", "v_addfee2totamt", "v_empty", "v_adddisamt", "v_edtdte", "v_cust_b_gbn", "v_blego_seq", "p_f_distance", "v_blego_code", "p_order_foodfee",
+            "p_order_eta", "p_order_delvyn", "v_f_lat", "v_f_lng", "p_customer_addr", "v_cust_addrbunji", "v_cust_addrbldg", "p_food_nm", "p_food_amt", "v_cust_addrdoro",
+            "g_lat", "g_lng", "v_delyfeecs", "v_delyfeeho", "urgen", "radius_gbn", "v_cust_bunaddr" };
 
         /// <summary>
         /// Saves a store's delivery order through pr_ordern_proc (new when the first value, the

@@ -994,6 +994,7 @@ namespace ObnoRia
                         {
                             p_ORDER_DELVFEE = CsData91.Tables[0].Rows[0]["f_amt"].ToString();
                         }
+                        Dbcon91.Close();
                     }
 
                     if (ss_gbn9 == "2") {

@@ -141,9 +141,7 @@ namespace ObnoRia
             {
                 urgen = "1";
             }
-            // ToShortDateString follows the current culture. Removing "-" yields yyyyMMdd only
-            // where that format uses hyphens, e.g. 2024-03-05 becomes 20240305.
-            string v_orderymd = datetime.ToShortDateString().Replace("-", "");
+            string v_orderymd = datetime.ToString("yyyyMMdd");
             // Both fee parts are defaulted to "0" here, before they are summed. Convert.ToInt32
             // throws on empty or non-numeric text.
             if (T_ORDER_DELVFEES.Text.Replace(",", "") == "")
@@ -335,8 +333,8 @@ namespace ObnoRia
                 if (v_reservetime.Length != 4)
                 {
                     MessageBox.Show("예약시간을 입력하세요 예)1210");
-                    T_ORDER_TIME.Text = "";
-                    T_ORDER_TIME.Focus();
+                    T_ORDER_RSVTIME.Text = "";
+                    T_ORDER_RSVTIME.Focus();
                     return;
                 }
 
@@ -827,7 +825,7 @@ namespace ObnoRia
                         dataGridView2.Rows[RowCnt].Cells["f_lat1"].Value = frmlogin.globals.datasetN_DELV_GU.Tables[0].Rows[i]["f_lat1"].ToString();
                         dataGridView2.Rows[RowCnt].Cells["f_lng1"].Value = frmlogin.globals.datasetN_DELV_GU.Tables[0].Rows[i]["f_lng1"].ToString();
                         dataGridView2.Rows[RowCnt].Cells["f_addr_name"].Value = frmlogin.globals.datasetN_DELV_GU.Tables[0].Rows[i]["f_addr_name"].ToString();
-                        dataGridView2.Rows[RowCnt].Cells["f_addamt"].Value = frmlogin.globals.datasetN_DELV_dong.Tables[0].Rows[i]["f_addamt"].ToString();
+                        dataGridView2.Rows[RowCnt].Cells["f_addamt"].Value = frmlogin.globals.datasetN_DELV_GU.Tables[0].Rows[i]["f_addamt"].ToString();
                     }
                 }
             }

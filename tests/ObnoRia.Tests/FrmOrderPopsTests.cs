@@ -1,0 +1,121 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace ObnoRia.Tests
+{
+    /// <summary>The store's delivery order pop-up, after a store session filled by frmlogin.FillStore.</summary>
+    public class FrmOrderPopsTests
+    {
+        const string Store = "990801";
+
+        /// <summary>A store at Gangnam station with the dong 역삼동 and two of its buildings; the
+        /// Kakao stand-in knows 역삼동 737 and not 역삼동 999. Fills the store session.</summary>
+        static void StoreLogin(string feeYn)
+        {
+            Ui.Sql("delete from n_customer where f_seq = '" + Store + "'; delete from n_delv_dong where f_custseq = '" + Store + "';"
+                + " delete from n_delv_dongdetailcust where f_custseq = '" + Store + "'; delete from n_delv_dong_bungi where f_custseq = '" + Store + "';"
+                + " delete from n_addr_code_1 where f_addr_cd = '11680';"
+                + " insert into n_addr_code_1 (f_addr_name, f_addr_cd) values ('서울특별시 강남구', '11680');"
+                + " insert into n_customer (f_seq, f_bran_cd, f_cust_compnm, f_cust_hpno, f_lat, f_lng, r_fee_yn, r_sale_method, r_basic_amt, r_basic_distance, r_add_meter, r_add_amt)"
+                + " values ('" + Store + "', '00001', '역삼분식', '01011112222', '37.497942', '127.027621', '" + feeYn + "', '2', 3000, 0.5, '100', 100);"
+                + " insert into n_delv_dong (f_custseq, f_bran_cd, f_buildingbun, f_dong_name, f_addr_code_1, f_addamt) values ('" + Store + "', '00001', '1168010100', '역삼동', '11680', 500);"
+                + " insert into n_delv_dong_bungi (f_bran_cd, f_custseq, f_dong_name, f_bungi1, f_bungi2, f_amt) values ('00001', '" + Store + "', '역삼동', '700', '799', 3000);"
+                + " insert into n_delv_dongdetailcust (f_custseq, f_bran_cd, f_gbn, f_bunho, f_dong_name, f_addr, f_bungi, f_buildingbun, f_addr_code_1)"
+                + " values ('" + Store + "', '00001', '1', '1', '역삼동', '', '737', '1168010100', '11680'), ('" + Store + "', '00001', '1', '2', '역삼동', '', '999', '1168010100', '11680')");
+            frmlogin.FillStore(Store);
+            frmlogin.global.v_F_POS_ADDRGBN = "Y";
+        }
+
+        /// <summary>Opens the pop-up and picks 역삼동 (listed under ㅇ) and then building row.</summary>
+        static FrmOrderPops Pick(int building)
+        {
+            var form = Ui.Open(new FrmOrderPops());
+            var dongs = Ui.Get<DataGridView>(form, "dataGridView2");
+            Assert.Equal("역삼동", dongs.Rows[0].Cells["f_dong_name"].Value);
+            Ui.Call(form, "dataGridView2_CellClick", dongs, new DataGridViewCellEventArgs(1, 0));
+            var buildings = Ui.Get<DataGridView>(form, "dataGridView4");
+            Assert.Equal(2, buildings.RowCount);
+            buildings.CurrentCell = buildings.Rows[building].Cells["f_bunho"];
+            Ui.Call(form, "dataGridView4_CellClick", buildings, new DataGridViewCellEventArgs(0, building));
+            return form;
+        }
+
+        [Fact]
+        public void LotNumberFeeIsComputedAndTheOrderSaved()
+        {
+            StoreLogin("5");
+            var form = Pick(0);
+            Assert.Equal("서울 강남구 역삼동 737", Ui.Get<TextBox>(form, "T_CUSTADDR").Text);
+            Assert.Equal("서울 강남구 테헤란로 152", Ui.Get<TextBox>(form, "T_CUSTADDR1").Text);
+            Assert.Equal("3,000", Ui.Get<TextBox>(form, "T_ORDER_DELVFEES").Text);
+            Assert.Equal("500", Ui.Get<TextBox>(form, "T_ORDER_DELVFEEH").Text);
+            Assert.Equal("3,500", Ui.Get<TextBox>(form, "T_ORDER_DELVFEE").Text);
+
+            int sent = 0;
+            form.FormSendEvent += kind => sent = kind;
+            Ui.Set(form, "T_CUST_HPNO", "01033334444");
+            Ui.Answer(() => Ui.Click(form, "button116"));
+
+            Assert.Equal(1, sent);
+            Assert.True(form.IsDisposed);
+            var order = Ui.Sql("select f_status, f_order_fee, f_cust_hpno2, f_order_dte from n_order where f_seq = '" + frmlogin.globals.G_ORDER_SEQ + "'").Rows[0];
+            Assert.Equal("01", order["f_status"]);
+            Assert.Equal(3500m, System.Convert.ToDecimal(order["f_order_fee"]));
+            Assert.Equal("01033334444", order["f_cust_hpno2"]);
+            Assert.Equal(System.DateTime.Now.ToString("yyyyMMdd"), order["f_order_dte"]);
+            Assert.Equal(1, Ui.Sql("select f_seq from n_customer_cust where f_seq = '" + Store + "' and f_cust_hpno = '01033334444'").Rows.Count);
+        }
+
+        [Fact]
+        public void DistanceFeeAddsAStepPerStartedHundredMetresPastTheBase()
+        {
+            StoreLogin("1");
+            var form = Pick(0);
+            // 0.81 km from the store, 0.31 km past the 0.5 km base: 3000 + 4 x 100, plus the dong's 500
+            Assert.Equal("0.81", Ui.Get<TextBox>(form, "T_ORDER_DISTANCE").Text);
+            Assert.Equal("3,400", Ui.Get<TextBox>(form, "T_ORDER_DELVFEES").Text);
+            Assert.Equal("3,900", Ui.Get<TextBox>(form, "T_ORDER_DELVFEE").Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void AnAddressTheGeocoderDoesNotKnowIsRefused()
+        {
+            StoreLogin("5");
+            FrmOrderPops form = null;
+            var shown = Ui.Answer(() => form = Pick(1));
+            Assert.Contains("없는 주소입니다. 다시확인해주세요", shown);
+            Assert.False(Ui.Get<Button>(form, "button116").Enabled);
+            form.Close();
+        }
+
+        [Fact]
+        public void CancelSetsTheOrderCancelledUnlessPickedUp()
+        {
+            StoreLogin("5");
+            Ui.Sql("insert into n_order (f_seq, f_status, f_bran_cd) values ('990901', '01', '00001'), ('990902', '04', '00001')");
+            var form = Ui.Open(new FrmOrderPops { p_seq = "990902" });
+            Assert.Contains("오더픽업되어서 취소할 수 없습니다", Ui.Answer(() => Ui.Click(form, "button39")));
+            form.Close();
+
+            form = Ui.Open(new FrmOrderPops { p_seq = "990901" });
+            Ui.Answer(() => Ui.Click(form, "button39"));
+            var order = Ui.Sql("select f_status, f_recv_seq from n_order where f_seq = '990901'").Rows[0];
+            Assert.Equal("18", order["f_status"]);
+            Assert.Equal(Store, order["f_recv_seq"]);
+            Assert.Equal("04", Ui.Sql("select f_status from n_order where f_seq = '990902'").Rows[0]["f_status"]);
+        }
+
+        [Fact]
+        public void KakaoGeoReadsTheStandInsAnswer()
+        {
+            var hit = KakaoGeo.AddressToCoord("서울특별시 강남구 역삼동  737");
+            Assert.True(hit.Ok);
+            Assert.Equal(37.500172, hit.Lat, 6);
+            Assert.Equal(127.036421, hit.Lng, 6);
+            var miss = KakaoGeo.AddressToCoord("서울특별시 강남구 역삼동 999");
+            Assert.True(miss.Ok);
+            Assert.Equal(0, miss.Lat);
+        }
+    }
+}
