@@ -908,6 +908,7 @@ namespace ObnoRia
             // 
             // T_ORDER_RSVDTE
             // 
+            this.T_ORDER_RSVDTE.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_ORDER_RSVDTE.Location = new System.Drawing.Point(724, 364);
             this.T_ORDER_RSVDTE.Name = "T_ORDER_RSVDTE";
             this.T_ORDER_RSVDTE.Size = new System.Drawing.Size(100, 21);

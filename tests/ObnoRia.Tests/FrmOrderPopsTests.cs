@@ -93,7 +93,7 @@ namespace ObnoRia.Tests
         public void CancelSetsTheOrderCancelledUnlessPickedUp()
         {
             StoreLogin("5");
-            Ui.Sql("insert into n_order (f_seq, f_status, f_bran_cd) values ('990901', '01', '00001'), ('990902', '04', '00001')");
+            Ui.Sql("delete from n_order where f_seq in ('990901', '990902'); insert into n_order (f_seq, f_status, f_bran_cd) values ('990901', '01', '00001'), ('990902', '04', '00001')");
             var form = Ui.Open(new FrmOrderPops { p_seq = "990902" });
             Assert.Contains("오더픽업되어서 취소할 수 없습니다", Ui.Answer(() => Ui.Click(form, "button39")));
             form.Close();
@@ -104,6 +104,52 @@ namespace ObnoRia.Tests
             Assert.Equal("18", order["f_status"]);
             Assert.Equal(Store, order["f_recv_seq"]);
             Assert.Equal("04", Ui.Sql("select f_status from n_order where f_seq = '990902'").Rows[0]["f_status"]);
+        }
+
+        [Fact]
+        public void TextSearchListsMatchingBuildingsOrSaysThereAreNone()
+        {
+            StoreLogin("5");
+            var form = Ui.Open(new FrmOrderPops());
+            Ui.Set(form, "T_CUST_HPNO1", "압구정");
+            Assert.Contains("검색 정보가 없습니다", Ui.Answer(() => Ui.Click(form, "cmdSave")));
+            Ui.Set(form, "T_CUST_HPNO1", "역삼");
+            Ui.Click(form, "cmdSave");
+            Assert.Equal(2, Ui.Get<DataGridView>(form, "dataGridView4").RowCount);
+            Assert.Equal("3,500", Ui.Get<TextBox>(form, "T_ORDER_DELVFEE").Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void SavedNoteIsKeptOnceAndPickedBackIntoTheOrder()
+        {
+            StoreLogin("5");
+            Ui.Sql("delete from n_bigo where f_custseq = '" + Store + "'");
+            var form = Ui.Open(new FrmOrderPops());
+            Ui.Set(form, "T_ORDER_BIGO", "문 앞에 두세요");
+            Ui.Click(form, "button73");
+            Ui.Click(form, "button73");
+            Ui.Set(form, "T_ORDER_BIGO", "");
+            Ui.Call(form, "pictureBox1_Click", null, System.EventArgs.Empty);
+            Assert.Equal("총 1 건", Ui.Get<Label>(form, "label36").Text);
+            Ui.Call(form, "dataGridView7_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal("문 앞에 두세요", Ui.Get<TextBox>(form, "T_ORDER_BIGO").Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void AddressBookFindsTheCustomerAndAddsANumber()
+        {
+            StoreLogin("5");
+            Ui.Sql("delete from n_customer_cust where f_seq = '" + Store + "'; insert into n_customer_cust (f_seq, f_cust_hpno, f_cust_addr) values ('" + Store + "', '01055556666', '역삼동 737')");
+            var form = Ui.Open(new FrmOrderPops { p_seq = "990901" });
+            Ui.Set(form, "T_CUST_HPNO", "5555");
+            Ui.Click(form, "button96");
+            Assert.Equal(1, Ui.Get<DataGridView>(form, "dataGridView6").RowCount);
+            Ui.Set(form, "textBox11", "02-1234-5678");
+            Assert.Contains("전화번호가 추가되었습니다", Ui.Answer(() => Ui.Click(form, "button53")));
+            Assert.Equal("0212345678", Ui.Sql("select f_cust_telno from n_customer_cust where f_seq = '" + Store + "'").Rows[0]["f_cust_telno"]);
+            form.Close();
         }
 
         [Fact]
