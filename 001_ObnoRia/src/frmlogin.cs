@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace ObnoRia
@@ -8,6 +10,99 @@ namespace ObnoRia
     /// </summary>
     public partial class frmlogin : Form
     {
+        public frmlogin()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Checks the ID and password: an operator (N_RECV) opens the order board, a store
+        /// (N_CUSTOMER) opens the store order pop-up; anything else stays here with a message.
+        /// </summary>
+        private void btnLogin_Click(object sender, EventArgs e)
+        {
+            DBCONN db = new DBCONN();
+            db.Open();
+            DataTable op = Query(db, "select r.f_seq, r.f_recv_id, r.f_recv_nm, r.f_recv_jobtype, c.f_bran_cd, c.f_bran_compnm, c.f_bran_gb, c.f_bran_callgb"
+                + " , c.f_comp_gbn, c.f_bran_addr, c.f_bran_amt, c.f_callcentercd, c.f_amt_modyn, c.f_b_chk, c.f_storeamtyn, c.f_store_view, c.f_store_mamtyn"
+                + " , isnull(m.f_save_compamt, 0) as f_save_compamt, isnull(f.f_order_fee, 0) as f_order_fee"
+                + " , isnull(b.f_auto_fee, 0) as f_auto_fee, isnull(b.f_damas_fee, 0) as f_damas_fee, isnull(b.f_van_fee, 0) as f_van_fee, isnull(b.f_ston_fee, 0) as f_ston_fee"
+                + " , isnull(b.f_lton_fee, 0) as f_lton_fee, isnull(b.f_depart_fee, 0) as f_depart_fee, isnull(b.f_quick_fee, 0) as f_quick_fee, isnull(b.f_daeri_fee, 0) as f_daeri_fee"
+                + " , isnull(b.f_hang_fee, 0) as f_hang_fee, isnull(b.f_food_fee, 0) as f_food_fee, isnull(b.f_subway_fee, 0) as f_subway_fee"
+                + " from N_RECV r join N_COMPANY c on c.F_BRAN_CD = r.F_BRAN_CD"
+                + " left join N_COMPANY_MANAGE m on m.F_BRAN_CD = c.F_BRAN_CD"
+                + " left join N_COMPANY_FEE f on f.F_BRAN_CD = c.F_BRAN_CD"
+                + " left join N_COMPANY_BRANFEE b on b.F_BRAN_CD = c.F_BRAN_CD"
+                + " where r.F_RECV_ID = @id and r.F_RECV_PWD = @pwd");
+            if (op.Rows.Count > 0)
+            {
+                DataRow r = op.Rows[0];
+                global.o_bran_cd = global.v_bran_cd = r["f_bran_cd"].ToString();
+                global.v_bran_nm = r["f_bran_compnm"].ToString();
+                global.v_bran_gb = r["f_bran_gb"].ToString();
+                global.v_BRAN_CALLGB = r["f_bran_callgb"].ToString();
+                global.v_F_COMP_GBN = r["f_comp_gbn"].ToString();
+                global.v_bran_addr = r["f_bran_addr"].ToString();
+                global.v_BRAN_AMT = r["f_bran_amt"].ToString();
+                global.v_callcentercd1 = r["f_callcentercd"].ToString();
+                global.v_recv_seq = r["f_seq"].ToString();
+                global.v_recv_id = r["f_recv_id"].ToString();
+                global.v_recv_nm = r["f_recv_nm"].ToString();
+                global.v_RECV_JOBTYPE = r["f_recv_jobtype"].ToString();
+                global.v_F_AMTMODYN = r["f_amt_modyn"].ToString();
+                global.v_F_B_CHK = r["f_b_chk"].ToString();
+                global.v_F_STOREAMTYN = r["f_storeamtyn"].ToString();
+                global.v_F_STOREAMT_YN = r["f_store_mamtyn"].ToString();
+                global.v_STORE_MAPVIEW = r["f_store_view"].ToString();
+                global.v_SAVE_COMPAMT = r["f_save_compamt"].ToString();
+                global.v_order_fee = r["f_order_fee"].ToString();
+                global.v_AUTO_FEE = r["f_auto_fee"].ToString();
+                global.v_DAMAS_FEE = r["f_damas_fee"].ToString();
+                global.v_VAN_FEE = r["f_van_fee"].ToString();
+                global.v_STON_FEE = r["f_ston_fee"].ToString();
+                global.v_LTON_FEE = r["f_lton_fee"].ToString();
+                global.v_DEPART_FEE = r["f_depart_fee"].ToString();
+                global.v_QUICK_FEE = r["f_quick_fee"].ToString();
+                global.v_DAERI_FEE = r["f_daeri_fee"].ToString();
+                global.v_HANG_FEE = r["f_hang_fee"].ToString();
+                global.v_FOOD_FEE = r["f_food_fee"].ToString();
+                global.v_SUBWAY_FEE = r["f_subway_fee"].ToString();
+                global.v_time = DateTime.Now.ToString("HHmm");
+                db.Close();
+                OpenMain(new frmOrder());
+                return;
+            }
+
+            DataTable st = Query(db, "select F_SEQ from N_CUSTOMER where F_CUST_ID = @id and F_CUST_PWD = HASHBYTES('SHA2_512', @pwd)");
+            db.Close();
+            if (st.Rows.Count > 0)
+            {
+                FillStore(st.Rows[0]["F_SEQ"].ToString());
+                OpenMain(new FrmOrderPops());
+                return;
+            }
+            MessageBox.Show("아이디 또는 비밀번호가 맞지 않습니다");
+            T_PWD.Focus();
+        }
+
+        private DataTable Query(DBCONN db, string sql)
+        {
+            SqlCommand cmd = new SqlCommand(sql, db.conn);
+            cmd.Parameters.AddWithValue("@id", T_ID.Text);
+            cmd.Parameters.AddWithValue("@pwd", T_PWD.Text);
+            DataTable dt = new DataTable();
+            new SqlDataAdapter(cmd).Fill(dt);
+            return dt;
+        }
+
+        /// <summary>The logged-in screen becomes the main window; closing it ends the program.</summary>
+        private void OpenMain(Form main)
+        {
+            Hide();
+            main.FormClosed += (s, ev) => Close();
+            main.Show();
+        }
+
         /// <summary>Operator / branch session, filled at login.</summary>
         public static class global
         {
