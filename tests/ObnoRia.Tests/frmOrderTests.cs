@@ -170,5 +170,20 @@ namespace ObnoRia.Tests
             Assert.Single(lines.Where(l => l.Split('\t')[10] == "엑셀상점" + Run));
             f.Close();
         }
+
+        [Fact]
+        public void EveryMenuItemOpensItsScreen()
+        {
+            var f = Open();
+            var menu = Ui.Get<MainMenu>(f, "mainMenu1");
+            foreach (MenuItem item in menu.MenuItems)
+            {
+                int before = Application.OpenForms.Count;
+                Ui.Answer(() => { item.PerformClick(); Application.DoEvents(); });
+                Assert.True(Application.OpenForms.Count > before, item.Text);
+                Application.OpenForms[Application.OpenForms.Count - 1].Close();
+            }
+            f.Close();
+        }
     }
 }
