@@ -8,6 +8,7 @@ using System.Security.Permissions;
 
 namespace ObnoRia
 {
+    [System.Runtime.InteropServices.ComVisible(true)]
     public partial class FrmKisa : Form
     {
         string Inq_Seq = "0";
@@ -460,6 +461,7 @@ namespace ObnoRia
             }
 
             DataSet ds1 = m_cnn.GetDataSet(mSql);
+            m_cnn.Close();
 
             if (ds1.Tables[0].Rows.Count > 0)
             {

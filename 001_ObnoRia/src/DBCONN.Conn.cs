@@ -76,3 +76,34 @@ namespace ObnoRia
         }
     }
 }
+
+namespace ObnoRia
+{
+    partial class DBCONN
+    {
+        /// <summary>Parameter names of pr_kisa_proc, in the order FrmKisa.cmdSave_Click passes its 96 values.</summary>
+        static readonly string[] KisaParams = {
+            "f_seq", "f_bran_cd", "f_kisa_id", "f_kisa_pwd", "f_kisa_nm", "f_kisa_bun", "f_kisa_jumin1", "f_kisa_jumin2", "f_kisa_group", "f_kisa_telno",
+            "f_kisa_hpno", "f_kisa_drvgb", "f_kisa_jobgb", "f_kisa_cargb", "f_kisa_jobtype", "f_kisa_postno", "f_kisa_addr", "f_kisa_bigo", "f_kisa_depno", "f_kisa_depnonm",
+            "f_kisa_bankcd", "f_kisa_fee", "f_kisa_outreq", "f_kisa_kdepno", "f_kisa_amt", "f_kisa_memo", "f_retiredte", "f_stopdte", "f_ipsadte", "f_delyn",
+            "f_carnum", "f_degree", "f_ins", "f_shincard", "f_stopcd", "f_junggp", "f_dayamt", "f_sex", "f_kisa_addrdong", "f_kisa_addrdongnm",
+            "kisa_certi", "f_kisa_compcd", "f_kisa_compnm", "f_faddrdongnm", "f_kisa_status", "f_kisa_kfee", "f_kisa_jfee", "f_kisa_kmin", "f_kisa_kcnt", "f_kisa_jmin",
+            "f_kisa_jcnt", "f_kisa_order1", "f_kisa_order2", "f_kisa_order3", "f_kisa_order4", "f_kisa_order5", "f_kisa_order6", "f_kisa_order7", "f_kisa_order8", "f_kisa_order9",
+            "f_kisa_order10", "f_kisa_mfee", "f_kisa_orderyn", "f_kisa_insdte", "f_kisa_contentdte", "f_kisa_order11", "f_kisa_order12", "skind", "f_kisa_taxyn", "f_dayend",
+            "f_addamt", "f_addend", "f_kisa_jfeeyn", "f_kisa_limitamt", "f_kisa_jfee1", "jknd", "f_day_cancelcnt", "f_kisa_jfeeflus", "f_kisa_jfeeflusa", "f_kisa_taxyn1",
+            "rknd", "f_kisa_taxyn2", "f_kisa_dayamt", "f_kisa_addamt", "f_kisa_dayend", "f_kisa_addend", "f_minus_dte", "jself", "gpson", "f_onwallcode",
+            "f_food_upno", "f_store_print", "f_dailyfee_yn", "f_regular", "f_kisa_kins", "f_taxnm" };
+
+        /// <summary>Saves a driver through pr_kisa_proc (new when the first value, f_seq, is empty) on the open conn.</summary>
+        public void RegisterKisa(params string[] values)
+        {
+            SqlCommand comm = new SqlCommand("pr_kisa_proc", conn);
+            comm.CommandType = CommandType.StoredProcedure;
+            for (int i = 0; i < KisaParams.Length; i++)
+            {
+                comm.Parameters.Add(new SqlParameter("@" + KisaParams[i], SqlDbType.NVarChar) { Value = values[i] ?? "" });
+            }
+            comm.ExecuteNonQuery();
+        }
+    }
+}
