@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# Starts ObnoRia with what it needs: PostgreSQL, the SQL Server stand-in and the DELV database.
+# Starts ObnoRia with what it needs: PostgreSQL, the SQL Server and Kakao address stand-ins and the
+# DELV database.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/services.sh DELV
