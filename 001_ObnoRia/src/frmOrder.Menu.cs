@@ -14,5 +14,10 @@ namespace ObnoRia
         {
             new FrmDaykisafee { p_seq = frmlogin.global.o_bran_cd }.Show(this);
         }
+
+        private void mnuKisa_Click(object sender, EventArgs e)
+        {
+            new FrmKisa().Show(this);
+        }
     }
 }
