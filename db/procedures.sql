@@ -571,8 +571,8 @@ $$;
 
 -- delivery fee of a store by area: the store's building row (N_DELV_DONGDETAILCUST) in dong
 -- p_dong with building name p_addr, or with building code p_addrdong; else its lot-number fee
--- (N_DELV_DONG_BUNGI, p_bungi between f_bungi1 and f_bungi2); else its dong fee
--- (N_DELV_DONG.f_addamt); NULL when none of them has the address
+-- (N_DELV_DONG_BUNGI, p_bungi between f_bungi1 and f_bungi2); NULL when neither has the address.
+-- The dong's own surcharge (N_DELV_DONG.f_addamt) is not part of it: the caller adds it (vf_addamt).
 create function pr_store_areaamt(p_bran_cd text, p_addr text, p_seq text, p_dong text, p_bungi text, p_addrdong text)
 returns numeric language sql stable as $$
     select coalesce(
@@ -586,9 +586,7 @@ returns numeric language sql stable as $$
           where b.f_custseq = p_seq and b.f_bran_cd = p_bran_cd and b.f_dong_name = p_dong
             and p_bungi ~ '^[0-9]+$' and b.f_bungi1 ~ '^[0-9]+$' and b.f_bungi2 ~ '^[0-9]+$'
             and p_bungi::numeric between b.f_bungi1::numeric and b.f_bungi2::numeric
-          order by b.f_seq limit 1),
-        (select g.f_addamt from n_delv_dong g
-          where g.f_custseq = p_seq and g.f_bran_cd = p_bran_cd and g.f_dong_name = p_dong limit 1))
+          order by b.f_seq limit 1))
 $$;
 
 -- delivery fee by dong + lot number (store fee method 5); '0' when not found
