@@ -19,5 +19,11 @@ namespace ObnoRia
         {
             new FrmKisa().Show(this);
         }
+
+        private void mnuOrderPop_Click(object sender, EventArgs e)
+        {
+            frmlogin.global.v_t_seq = "";
+            new FrmOrderPop().Show(this);
+        }
     }
 }
