@@ -176,7 +176,7 @@ namespace ObnoRia.Tests
         {
             var f = Open();
             var menu = Ui.Get<MainMenu>(f, "mainMenu1");
-            foreach (MenuItem item in menu.MenuItems)
+            foreach (MenuItem item in menu.MenuItems[0].MenuItems)
             {
                 int before = Application.OpenForms.Count;
                 Ui.Answer(() => { item.PerformClick(); Application.DoEvents(); });
