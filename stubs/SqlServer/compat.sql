@@ -1,7 +1,7 @@
 -- SQL Server compatibility objects the stand-in's translation relies on. They live in schema tds,
-set client_min_messages = warning;
 -- which the stand-in (re)creates in each database at its first connection; the connection's
 -- search_path is "public, tds" so that the operators below are found.
+set client_min_messages = warning;
 drop schema if exists tds cascade;
 create schema tds;
 
@@ -46,7 +46,19 @@ begin
   end loop;
 end $$;
 
--- Dates
+-- LIKE (made ILIKE: SQL Server's collation ignores case) on a number compares its text.
+create function tds.ilike_n(numeric, text) returns bool language sql immutable as 'select $1::text ilike $2';
+create function tds.notilike_n(numeric, text) returns bool language sql immutable as 'select $1::text not ilike $2';
+create operator tds.~~* (leftarg = numeric, rightarg = text, function = tds.ilike_n);
+create operator tds.!~~* (leftarg = numeric, rightarg = text, function = tds.notilike_n);
+
+-- Dates; datetime +/- a number adds/subtracts days.
+create function tds.ts_add(timestamp, numeric) returns timestamp language sql immutable as 'select $1 + $2 * interval ''1 day''';
+create function tds.ts_sub(timestamp, numeric) returns timestamp language sql immutable as 'select $1 - $2 * interval ''1 day''';
+create function tds.ts_radd(numeric, timestamp) returns timestamp language sql immutable as 'select $2 + $1 * interval ''1 day''';
+create operator tds.+ (leftarg = timestamp, rightarg = numeric, function = tds.ts_add);
+create operator tds.- (leftarg = timestamp, rightarg = numeric, function = tds.ts_sub);
+create operator tds.+ (leftarg = numeric, rightarg = timestamp, function = tds.ts_radd);
 create function tds.getdate() returns timestamp language sql stable as 'select localtimestamp(3)';
 create function tds.unit(text) returns text language sql immutable as $$
   select case lower($1)
@@ -69,11 +81,6 @@ create function tds.dateadd(text, numeric, timestamp) returns timestamp language
     when 'millisecond' then $3 + $2 * interval '1 millisecond'
     else $3 + $2 * ('1 ' || tds.unit($1))::interval end$$;
 create function tds.dateadd(text, numeric, text) returns timestamp language sql immutable as 'select tds.dateadd($1, $2, $3::timestamp)';
--- datetime + n / datetime - n add or take n days.
-create function tds.addd(timestamp, numeric) returns timestamp language sql immutable as 'select $1 + make_interval(days => $2::int)';
-create function tds.subd(timestamp, numeric) returns timestamp language sql immutable as 'select $1 - make_interval(days => $2::int)';
-create operator tds.+ (leftarg = timestamp, rightarg = numeric, function = tds.addd);
-create operator tds.- (leftarg = timestamp, rightarg = numeric, function = tds.subd);
 -- DATEPART(dw) counts Sunday as 1 (DATEFIRST 7, the us_english and Korean default).
 create function tds.datepart(text, timestamp) returns int language sql immutable as $$
   select case tds.unit($1)
@@ -127,11 +134,20 @@ create function tds.charindex(text, text, int) returns int language sql immutabl
 create function tds.isnumeric(text) returns int language sql immutable
   as $$select case when $1 ~ '^\s*[-+]?(\d+\.?\d*|\.\d+)([eE][-+]?\d+)?\s*$' then 1 else 0 end$$;
 create function tds.isnumeric(numeric) returns int language sql immutable as 'select 1';
+-- String functions given a number convert it to varchar first; ROUND given a varchar converts it to a number.
+create function tds."substring"(numeric, int, int) returns text language sql immutable as 'select substring($1::text, $2, $3)';
+create function tds."left"(numeric, int) returns text language sql immutable as 'select left($1::text, $2)';
+create function tds."right"(numeric, int) returns text language sql immutable as 'select right($1::text, $2)';
+create function tds.ltrim(numeric) returns text language sql immutable as 'select $1::text';
+create function tds.rtrim(numeric) returns text language sql immutable as 'select $1::text';
+create function tds.replace(numeric, text, text) returns text language sql immutable as 'select replace($1::text, $2, $3)';
+create function tds.round(text, int) returns numeric language sql immutable as 'select round(tds.tnum($1), $2)';
 create function tds.space(int) returns text language sql immutable as 'select repeat('' '', $1)';
 create function tds.replicate(text, int) returns text language sql immutable as 'select repeat($1, $2)';
-create function tds.hashbytes(text, text) returns bytea language sql immutable as $$
-  select case upper($1) when 'SHA2_512' then sha512(convert_to($2, 'UTF8')) when 'SHA2_256' then sha256(convert_to($2, 'UTF8'))
-    when 'MD5' then decode(md5(convert_to($2, 'UTF8')), 'hex') else sha512(convert_to($2, 'UTF8')) end$$;
+-- The hash as lower-case hex text, the form varchar columns such as N_CUSTOMER.F_CUST_PWD hold it in.
+create function tds.hashbytes(text, text) returns text language sql immutable as $$
+  select encode(case upper($1) when 'SHA2_512' then sha512(convert_to($2, 'UTF8')) when 'SHA2_256' then sha256(convert_to($2, 'UTF8'))
+    when 'MD5' then decode(md5(convert_to($2, 'UTF8')), 'hex') else sha512(convert_to($2, 'UTF8')) end, 'hex')$$;
 
 -- master..spt_values (type 'P': the numbers 0..2047)
 create view tds.spt_values as select null::varchar(35) as name, g as number, 'P'::varchar(3) as type, null::int as low, null::int as high, 0 as status
