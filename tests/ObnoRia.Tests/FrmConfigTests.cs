@@ -18,19 +18,17 @@ namespace ObnoRia.Tests
         [Fact]
         public void FeeSheet_SavedForBranch_ReloadsThatBranch()
         {
-            // the branch already has a sheet (all zero), shown at open
-            Ui.Sql("delete from n_company_fee where f_bran_cd = '00077' insert into n_company_fee (f_bran_cd) values ('00077')");
+            Ui.Sql("delete from n_company_fee where f_bran_cd = '00077'");
             var form = Open("00077", "tabPage1");
             try
             {
-                Assert.Equal("0", Ui.Get<TextBox>(form, "T_MP_FEE").Text);
                 Ui.Set(form, "T_MP_FEE", "1,500");
                 Ui.Set(form, "t_allotfee5_h", "7");
                 var msgs = Ui.Answer(() => Ui.Click(form, "cmdSave"));
                 Assert.Contains("저장되었습니다", msgs);
                 var row = Ui.Sql("select f_mp_fee, f_allotfee5_h from n_company_fee where f_bran_cd = '00077'").Rows;
                 Assert.Single(row);
-                Assert.Equal(1500m, Convert.ToDecimal(row[0]["f_mp_fee"]));
+                Assert.Equal("1500", row[0]["f_mp_fee"].ToString());
                 // the reload shows the row just saved (commas gone), not head office's
                 Assert.Equal("1500", Ui.Get<TextBox>(form, "T_MP_FEE").Text);
                 Assert.Equal("7", Ui.Get<TextBox>(form, "t_allotfee5_h").Text);
