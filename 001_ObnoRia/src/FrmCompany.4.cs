@@ -28,7 +28,9 @@ namespace ObnoRia
 
             T_BRAN_CD.Text = r["F_BRAN_CD"].ToString();
             T_BRAN_GB.SelectedValue = r["F_BRAN_GB"].ToString();
+            Pick(T_BRAN_GB, T_BRAN_GB.SelectedIndex);
             T_BRAN_COMPGB.SelectedValue = r["F_BRAN_COMPGB"].ToString();
+            Pick(T_BRAN_COMPGB, T_BRAN_COMPGB.SelectedIndex);
             T_BRAN_COMPNM.Text = r["F_BRAN_COMPNM"].ToString();
             T_BRAN_DEPNM.Text = r["F_BRAN_DEPNM"].ToString();
             T_BRAN_ID.Text = r["F_BRAN_ID"].ToString();
@@ -49,10 +51,11 @@ namespace ObnoRia
             T_BRAN_BIGO.Text = r["F_BRAN_BIGO"].ToString();
             T_BRAN_MEMO.Text = r["F_BRAN_MEMO"].ToString();
             T_BRAN_BANKCD.SelectedValue = r["F_BRAN_BANKCD"].ToString();
+            Pick(T_BRAN_BANKCD, T_BRAN_BANKCD.SelectedIndex);
             T_BRAN_DEPNO.Text = r["F_BRAN_DEPNO"].ToString();
             T_BRAN_DEPNO_NAME.Text = r["F_BRAN_DEPNO_NAME"].ToString();
             // The list query returns the second bank and the car type as names, not codes.
-            T_BRAN_BANKCD1.Text = r["F_BRAN_BANKCD1"].ToString();
+            Pick(T_BRAN_BANKCD1, T_BRAN_BANKCD1.FindStringExact(r["F_BRAN_BANKCD1"].ToString()));
             T_BRAN_DEPNO1.Text = r["F_BRAN_DEPNO1"].ToString();
             T_BRAN_DEPNO_NAME1.Text = r["F_BRAN_DEPNO_NAME1"].ToString();
             T_BRAN_OUTMONEYGB.Text = r["F_BRAN_OUTMONEYGB"].ToString() == "1" ? "YES" : "NO";
@@ -69,7 +72,7 @@ namespace ObnoRia
             T_BRAN_AMT.Text = r["F_BRAN_AMT"].ToString();
             T_BRAN_AMT1.Text = r["F_BRAN_AMT1"].ToString();
             T_BRAN_FEEOPT.Text = r["F_BRAN_FEEOPT"].ToString();
-            T_CARGB.Text = r["F_CARGB"].ToString();
+            Pick(T_CARGB, T_CARGB.FindStringExact(r["F_CARGB"].ToString()));
             int cardgb;
             T_BRAN_CARDGB.SelectedIndex = int.TryParse(r["F_BRAN_CARDGB"].ToString(), out cardgb) && cardgb < T_BRAN_CARDGB.Items.Count ? cardgb : 0;
             T_DELV_FEE.Text = r["F_DELV_FEE"].ToString();
@@ -86,6 +89,7 @@ namespace ObnoRia
             T_TAXBRAN_COMPNM.Text = r["F_TAXBRAN_COMPNM"].ToString();
             T_TAXBRAN_ADDR.Text = r["F_TAXBRAN_ADDR"].ToString();
             T_TAXBRAN_BANKCD.SelectedValue = r["F_TAXBRAN_BANKCD"].ToString();
+            Pick(T_TAXBRAN_BANKCD, T_TAXBRAN_BANKCD.SelectedIndex);
             T_TAXBRAN_DEPNO.Text = r["F_TAXBRAN_DEPNO"].ToString();
             T_TAXBRAN_DEPNO_NAME.Text = r["F_TAXBRAN_DEPNO_NAME"].ToString();
             T_TAXBRAN_COMPNO.Text = r["F_TAXBRAN_COMPNO"].ToString();
@@ -140,6 +144,18 @@ namespace ObnoRia
             T_KISACENTERCD.Text = r["F_KISACENTERCD"].ToString();
 
             dataview2();
+        }
+
+        /// <summary>
+        /// Selects item index, or the first item when the stored code is not in the list (the save
+        /// reads SelectedValue of these lists).
+        /// </summary>
+        private static void Pick(ComboBox combo, int index)
+        {
+            if (combo.Items.Count > 0)
+            {
+                combo.SelectedIndex = index >= 0 ? index : 0;
+            }
         }
 
         /// <summary>
