@@ -25,5 +25,15 @@ namespace ObnoRia
             frmlogin.global.v_t_seq = "";
             new FrmOrderPop().Show(this);
         }
+
+        private void mnuCompany_Click(object sender, EventArgs e)
+        {
+            new FrmCompany().Show(this);
+        }
+
+        private void mnuConfig_Click(object sender, EventArgs e)
+        {
+            new FrmConfig().Show(this);
+        }
     }
 }
