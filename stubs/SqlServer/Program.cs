@@ -241,6 +241,20 @@ class Session
         if (char.IsLetter(s[i]) || s[i] == '_')
         {
             while (i < s.Length && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || (s[i] == '.' && i + 1 < s.Length && char.IsLetter(s[i + 1])))) i++;
+            if (string.Equals(s[p..i], "case", StringComparison.OrdinalIgnoreCase))   // CASE … END, nested ones counted
+            {
+                for (int n = 1, q = 0; i < s.Length; i++)
+                {
+                    if (s[i] == '\'') { q ^= 1; continue; }
+                    if (q == 1 || !char.IsLetter(s[i]) || char.IsLetterOrDigit(s[i - 1]) || s[i - 1] == '_') continue;
+                    int k = i; while (k < s.Length && (char.IsLetterOrDigit(s[k]) || s[k] == '_')) k++;
+                    string w = s[i..k].ToLowerInvariant();
+                    if (w == "case") n++;
+                    else if (w == "end" && --n == 0) return k;
+                    i = k - 1;
+                }
+                return p;
+            }
             int j = i; while (j < s.Length && s[j] == ' ') j++;
             if (j >= s.Length || s[j] != '(') return i;
             i = j;
