@@ -345,42 +345,42 @@ namespace ObnoRia
         }
 
         /// <summary>
-        /// These wrappers all call the same page function by name. Each throws when the document is
-        /// not loaded, because Document is then null.
+        /// These wrappers all call the same page function by name. While no page is loaded (Document
+        /// is null) they do nothing, so the list, counts and fare still work without the map.
         /// </summary>
         private object MyInvokeScript5(string name, params object[] args)
         {
-            return webBrowser1.Document.InvokeScript(name, args);
+            return webBrowser1.Document?.InvokeScript(name, args);
         }
 
         private object MyInvokeScript6(string name, params object[] args)
         {
-            return webBrowser1.Document.InvokeScript(name, args);
+            return webBrowser1.Document?.InvokeScript(name, args);
         }
 
         private object MyInvokeScript7(string name, params object[] args)
         {
-            return webBrowser1.Document.InvokeScript(name, args);
+            return webBrowser1.Document?.InvokeScript(name, args);
         }
 
         private object MyInvokeScript8(string name, params object[] args)
         {
-            return webBrowser1.Document.InvokeScript(name, args);
+            return webBrowser1.Document?.InvokeScript(name, args);
         }
 
         private object MyInvokeScript9(string name, params object[] args)
         {
-            return webBrowser1.Document.InvokeScript(name, args);
+            return webBrowser1.Document?.InvokeScript(name, args);
         }
 
         private object MyInvokeScript10(string name, params object[] args)
         {
-            return webBrowser1.Document.InvokeScript(name, args);
+            return webBrowser1.Document?.InvokeScript(name, args);
         }
 
         private object MyInvokeScript11(string name, params object[] args)
         {
-            return webBrowser1.Document.InvokeScript(name, args);
+            return webBrowser1.Document?.InvokeScript(name, args);
         }
 
         private void button5_Click(object sender, System.EventArgs e)
@@ -637,7 +637,7 @@ namespace ObnoRia
 
         private object MyInvokeScript(string name, params object[] args)
         {
-            return webBrowser1.Document.InvokeScript(name, args);
+            return webBrowser1.Document?.InvokeScript(name, args);
         }
     }
 }

@@ -403,7 +403,7 @@ namespace ObnoRia
 
         private object MyInvokeScript1(string name, params object[] args)
         {
-            return webBrowser1.Document.InvokeScript(name, args);
+            return webBrowser1.Document?.InvokeScript(name, args);
         }
 
         private void T_CUST_ADDRDONGNM1_KeyPress(object sender, KeyPressEventArgs e)
@@ -438,7 +438,7 @@ namespace ObnoRia
 
         private object MyInvokeScript2(string name, params object[] args)
         {
-            return webBrowser1.Document.InvokeScript(name, args);
+            return webBrowser1.Document?.InvokeScript(name, args);
         }
 
         /// <summary>
@@ -590,7 +590,7 @@ namespace ObnoRia
 
         private object MyInvokeScript3(string name, params object[] args)
         {
-            return webBrowser1.Document.InvokeScript(name, args);
+            return webBrowser1.Document?.InvokeScript(name, args);
         }
 
         private void button16_Click(object sender, EventArgs e)
@@ -604,7 +604,7 @@ namespace ObnoRia
 
         private object MyInvokeScript4(string name, params object[] args)
         {
-            return webBrowser1.Document.InvokeScript(name, args);
+            return webBrowser1.Document?.InvokeScript(name, args);
         }
 
         private void button1_Click(object sender, EventArgs e)

@@ -8,7 +8,7 @@ namespace ObnoRia.Tests
         [Fact]
         public void Search_lists_on_duty_drivers_and_header_counts()
         {
-            Ui.Sql("delete from N_KISA where F_BRAN_CD = 'GM001'; delete from N_ORDER where F_BRAN_CD = 'GM001'; delete from N_COMPANY where F_BRAN_CD = 'GM001';"
+            Ui.Sql("delete from N_KISA where F_BRAN_CD = 'GM001'; delete from N_ORDER where F_BRAN_CD = 'GM001' or F_KISA_SEQ like 'GMK0%'; delete from N_COMPANY where F_BRAN_CD = 'GM001';"
                 + " insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_TELNO) values ('GM001', '관제지점', '0212345678');"
                 + " insert into N_KISA (F_SEQ, F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_STATUS, F_KISA_CARGB) values"
                 + " ('GMK01', 'GM001', '101', '관제가', '01011110001', '2', '03'), ('GMK02', 'GM001', '102', '관제나', '01011110002', '2', '04'),"
@@ -37,6 +37,15 @@ namespace ObnoRia.Tests
             Ui.Call(form, "OrderPop");
             Assert.Equal("갑상회", Common.order_global.G_CUST_COMPNM);
             Assert.Equal("GMK01", Common.order_global.G_KISA_SEQ);
+
+            // Auto-refresh: ticking 자동갱신 relists at once (no map page is loaded) and starts the 5 s timer.
+            Ui.Sql("insert into N_KISA (F_SEQ, F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_STATUS, F_KISA_CARGB) values ('GMK04', 'GM001', '104', '관제라', '01011110004', '2', '03')");
+            var auto = Ui.Get<CheckBox>(form, "chkAdd");
+            auto.Checked = true;
+            Ui.Call(form, "chkAdd_Click", auto, System.EventArgs.Empty);
+            Assert.Equal(3, drivers.Rows.Count);
+            Assert.True(Ui.Get<Timer>(form, "timer1").Enabled);
+            Assert.Equal(5000, Ui.Get<Timer>(form, "timer1").Interval);
             form.Close();
         }
     }

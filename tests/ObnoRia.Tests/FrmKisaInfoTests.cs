@@ -8,7 +8,7 @@ namespace ObnoRia.Tests
     {
         static FrmKisaInfo Open(string order, string status)
         {
-            Ui.Sql("delete from N_ORDER where F_BRAN_CD = 'GM002' or F_SEQ = '" + order + "'; delete from N_KISA where F_SEQ = 'GMK11'; delete from N_COMPANY where F_BRAN_CD = 'GM002';"
+            Ui.Sql("delete from N_ORDER where F_BRAN_CD = 'GM002' or F_KISA_SEQ = 'GMK11' or F_SEQ = '" + order + "'; delete from N_KISA where F_SEQ = 'GMK11'; delete from N_COMPANY where F_BRAN_CD = 'GM002';"
                 + " insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_TELNO) values ('GM002', '정보지점', '0211112222');"
                 + " insert into N_KISA (F_SEQ, F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_STATUS) values ('GMK11', 'GM002', '201', '정보기사', '01022220001', '2');"
                 + " insert into N_ORDER (F_SEQ, F_BRAN_CD, F_ORDER_DTE, F_ORDER_TIME, F_STATUS, F_KISA_SEQ, F_KISA_NM, F_PICK_TIME, F_CUST_COMPNM) values"
