@@ -11,6 +11,22 @@ namespace ObnoRia
 {
 	public partial class FrmAcc : System.Windows.Forms.Form
 	{
+		int s_cnt = 0;
+		System.Media.SoundPlayer player = new System.Media.SoundPlayer("ord.wav");
+
+		public FrmAcc()
+		{
+			InitializeComponent();
+			dataGridView6.AutoGenerateColumns = false;
+		}
+
+		private void FrmAcc_Load(object sender, EventArgs e)
+		{
+			dataview();
+			comboBox1.SelectedIndex = 0;
+			comboBox2.SelectedIndex = 0;
+		}
+
 		private void dataview()
 		{
 			DBCONN DB = new DBCONN();
@@ -500,7 +516,7 @@ namespace ObnoRia
 		private void dataview1()
 		{
 
-			dataGridView2.Rows.Clear();
+			dataGridView1.Rows.Clear();
 
             DBCONN DB = new DBCONN();
 			DB.Open();

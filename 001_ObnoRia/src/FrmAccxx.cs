@@ -293,9 +293,8 @@ namespace ObnoRia
         private void cmdInq2_Click(object sender, EventArgs e)
         {
             dataGridView3.Rows.Clear();
-            txtamt1.Text = "0";
-            txttotamt1.Text = "0";
-            txtfee1.Text = "0";
+            txttotamt2.Text = "0";
+            txtfee2.Text = "0";
             dataGridView3_cmdInq1();
         }
 
@@ -416,7 +415,7 @@ namespace ObnoRia
 
         /// <summary>
         /// This exports dataGridView4. Grid column 0 is skipped, and grid column n goes to the
-        /// Excel column lettered 'A' + n, so grid column 1 lands in column B.
+        /// Excel column n + 1, so grid column 1 lands in column B.
         /// </summary>
         private void ExportExcel(bool captions)
         {
@@ -450,10 +449,9 @@ namespace ObnoRia
                 {
                     // The header text is read through Rows[0], so the grid needs at least one row.
                     HeaderArr[i] = dataGridView4.Rows[0].Cells[i].OwningColumn.HeaderText.ToString();
-                    // Each column name is a single letter, for example i = 3 gives 68, which is
-                    // 'D'. This holds only up to i = 25 ('Z').
+                    // Grid column i goes to Excel column i + 1: 'B' to 'Z', then "AA", "AB", ...
                     int charInt = i + 65;
-                    HeaderName[i] = Convert.ToString((char)charInt);
+                    HeaderName[i] = (i > 25 ? Convert.ToString((char)(i / 26 + 64)) : "") + Convert.ToString((char)(charInt - i / 26 * 26));
                 }
 
                 try

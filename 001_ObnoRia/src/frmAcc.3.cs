@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;
-using static NicePayToNiceToNpg_SL.SOAP;
 using ObnoRia;
 using System.Data.SqlClient;
 
@@ -218,8 +217,6 @@ namespace ObnoRia
         private void button4_Click(object sender, System.EventArgs e)
         {
             button4.Enabled = false;
-
-            dataGridView1.Rows.Clear();
 
             dataviewcard();
             dataviewtot();
