@@ -562,8 +562,7 @@ namespace ObnoRia
             // 
             // T_REGDTE
             // 
-            this.T_REGDTE.CustomFormat = "yyyy-MM-dd";
-            this.T_REGDTE.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.T_REGDTE.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_REGDTE.Location = new System.Drawing.Point(66, 9);
             this.T_REGDTE.Name = "T_REGDTE";
             this.T_REGDTE.Size = new System.Drawing.Size(100, 21);
@@ -580,8 +579,7 @@ namespace ObnoRia
             // 
             // T_REGDTE1
             // 
-            this.T_REGDTE1.CustomFormat = "yyyy-MM-dd";
-            this.T_REGDTE1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.T_REGDTE1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_REGDTE1.Location = new System.Drawing.Point(184, 9);
             this.T_REGDTE1.Name = "T_REGDTE1";
             this.T_REGDTE1.Size = new System.Drawing.Size(100, 21);
@@ -847,8 +845,7 @@ namespace ObnoRia
             // 
             // T_REGDTEK
             // 
-            this.T_REGDTEK.CustomFormat = "yyyy-MM-dd";
-            this.T_REGDTEK.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.T_REGDTEK.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_REGDTEK.Location = new System.Drawing.Point(66, 9);
             this.T_REGDTEK.Name = "T_REGDTEK";
             this.T_REGDTEK.Size = new System.Drawing.Size(100, 21);
@@ -865,8 +862,7 @@ namespace ObnoRia
             // 
             // T_REGDTEK1
             // 
-            this.T_REGDTEK1.CustomFormat = "yyyy-MM-dd";
-            this.T_REGDTEK1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.T_REGDTEK1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_REGDTEK1.Location = new System.Drawing.Point(184, 9);
             this.T_REGDTEK1.Name = "T_REGDTEK1";
             this.T_REGDTEK1.Size = new System.Drawing.Size(100, 21);
@@ -1119,8 +1115,7 @@ namespace ObnoRia
             // 
             // T_REGDTEKB
             // 
-            this.T_REGDTEKB.CustomFormat = "yyyy-MM-dd";
-            this.T_REGDTEKB.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.T_REGDTEKB.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_REGDTEKB.Location = new System.Drawing.Point(66, 9);
             this.T_REGDTEKB.Name = "T_REGDTEKB";
             this.T_REGDTEKB.Size = new System.Drawing.Size(100, 21);
@@ -1137,8 +1132,7 @@ namespace ObnoRia
             // 
             // T_REGDTEKB1
             // 
-            this.T_REGDTEKB1.CustomFormat = "yyyy-MM-dd";
-            this.T_REGDTEKB1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.T_REGDTEKB1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_REGDTEKB1.Location = new System.Drawing.Point(184, 9);
             this.T_REGDTEKB1.Name = "T_REGDTEKB1";
             this.T_REGDTEKB1.Size = new System.Drawing.Size(100, 21);
@@ -1295,8 +1289,7 @@ namespace ObnoRia
             // 
             // dateTimePicker2
             // 
-            this.dateTimePicker2.CustomFormat = "yyyy-MM-dd";
-            this.dateTimePicker2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dateTimePicker2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker2.Location = new System.Drawing.Point(54, 9);
             this.dateTimePicker2.Name = "dateTimePicker2";
             this.dateTimePicker2.Size = new System.Drawing.Size(100, 21);
@@ -1313,8 +1306,7 @@ namespace ObnoRia
             // 
             // dateTimePicker1
             // 
-            this.dateTimePicker1.CustomFormat = "yyyy-MM-dd";
-            this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker1.Location = new System.Drawing.Point(172, 9);
             this.dateTimePicker1.Name = "dateTimePicker1";
             this.dateTimePicker1.Size = new System.Drawing.Size(100, 21);
@@ -1483,7 +1475,7 @@ namespace ObnoRia
             // label27
             // 
             this.label27.AutoSize = true;
-            this.label27.Location = new System.Drawing.Point(818, 101);
+            this.label27.Location = new System.Drawing.Point(818, 100);
             this.label27.Name = "label27";
             this.label27.Size = new System.Drawing.Size(54, 12);
             this.label27.TabIndex = 17;
@@ -1491,7 +1483,7 @@ namespace ObnoRia
             // 
             // T_CUST_COMPNO
             // 
-            this.T_CUST_COMPNO.Location = new System.Drawing.Point(900, 96);
+            this.T_CUST_COMPNO.Location = new System.Drawing.Point(900, 95);
             this.T_CUST_COMPNO.Name = "T_CUST_COMPNO";
             this.T_CUST_COMPNO.Size = new System.Drawing.Size(270, 21);
             this.T_CUST_COMPNO.TabIndex = 18;
@@ -1499,7 +1491,7 @@ namespace ObnoRia
             // label28
             // 
             this.label28.AutoSize = true;
-            this.label28.Location = new System.Drawing.Point(818, 127);
+            this.label28.Location = new System.Drawing.Point(818, 125);
             this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(30, 12);
             this.label28.TabIndex = 19;
@@ -1507,7 +1499,7 @@ namespace ObnoRia
             // 
             // T_TAX_NM
             // 
-            this.T_TAX_NM.Location = new System.Drawing.Point(900, 122);
+            this.T_TAX_NM.Location = new System.Drawing.Point(900, 120);
             this.T_TAX_NM.Name = "T_TAX_NM";
             this.T_TAX_NM.Size = new System.Drawing.Size(270, 21);
             this.T_TAX_NM.TabIndex = 20;
@@ -1515,7 +1507,7 @@ namespace ObnoRia
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.Location = new System.Drawing.Point(818, 153);
+            this.label29.Location = new System.Drawing.Point(818, 150);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(42, 12);
             this.label29.TabIndex = 21;
@@ -1523,7 +1515,7 @@ namespace ObnoRia
             // 
             // T_TAX_DEPNM
             // 
-            this.T_TAX_DEPNM.Location = new System.Drawing.Point(900, 148);
+            this.T_TAX_DEPNM.Location = new System.Drawing.Point(900, 145);
             this.T_TAX_DEPNM.Name = "T_TAX_DEPNM";
             this.T_TAX_DEPNM.Size = new System.Drawing.Size(270, 21);
             this.T_TAX_DEPNM.TabIndex = 22;
@@ -1531,7 +1523,7 @@ namespace ObnoRia
             // label30
             // 
             this.label30.AutoSize = true;
-            this.label30.Location = new System.Drawing.Point(818, 179);
+            this.label30.Location = new System.Drawing.Point(818, 175);
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(66, 12);
             this.label30.TabIndex = 23;
@@ -1539,7 +1531,7 @@ namespace ObnoRia
             // 
             // T_CUST_SAUPNO
             // 
-            this.T_CUST_SAUPNO.Location = new System.Drawing.Point(900, 174);
+            this.T_CUST_SAUPNO.Location = new System.Drawing.Point(900, 170);
             this.T_CUST_SAUPNO.Name = "T_CUST_SAUPNO";
             this.T_CUST_SAUPNO.Size = new System.Drawing.Size(270, 21);
             this.T_CUST_SAUPNO.TabIndex = 24;
@@ -1547,7 +1539,7 @@ namespace ObnoRia
             // label31
             // 
             this.label31.AutoSize = true;
-            this.label31.Location = new System.Drawing.Point(818, 205);
+            this.label31.Location = new System.Drawing.Point(818, 200);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(54, 12);
             this.label31.TabIndex = 25;
@@ -1555,7 +1547,7 @@ namespace ObnoRia
             // 
             // T_CUST_DAY
             // 
-            this.T_CUST_DAY.Location = new System.Drawing.Point(900, 200);
+            this.T_CUST_DAY.Location = new System.Drawing.Point(900, 195);
             this.T_CUST_DAY.Name = "T_CUST_DAY";
             this.T_CUST_DAY.Size = new System.Drawing.Size(270, 21);
             this.T_CUST_DAY.TabIndex = 26;
@@ -1563,7 +1555,7 @@ namespace ObnoRia
             // label32
             // 
             this.label32.AutoSize = true;
-            this.label32.Location = new System.Drawing.Point(818, 231);
+            this.label32.Location = new System.Drawing.Point(818, 225);
             this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(54, 12);
             this.label32.TabIndex = 27;
@@ -1571,7 +1563,7 @@ namespace ObnoRia
             // 
             // textBox6
             // 
-            this.textBox6.Location = new System.Drawing.Point(900, 226);
+            this.textBox6.Location = new System.Drawing.Point(900, 220);
             this.textBox6.Name = "textBox6";
             this.textBox6.Size = new System.Drawing.Size(270, 21);
             this.textBox6.TabIndex = 28;
@@ -1579,7 +1571,7 @@ namespace ObnoRia
             // label33
             // 
             this.label33.AutoSize = true;
-            this.label33.Location = new System.Drawing.Point(818, 257);
+            this.label33.Location = new System.Drawing.Point(818, 250);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(42, 12);
             this.label33.TabIndex = 29;
@@ -1587,7 +1579,7 @@ namespace ObnoRia
             // 
             // T_CUST_HPNO
             // 
-            this.T_CUST_HPNO.Location = new System.Drawing.Point(900, 252);
+            this.T_CUST_HPNO.Location = new System.Drawing.Point(900, 245);
             this.T_CUST_HPNO.Name = "T_CUST_HPNO";
             this.T_CUST_HPNO.Size = new System.Drawing.Size(270, 21);
             this.T_CUST_HPNO.TabIndex = 30;
@@ -1595,7 +1587,7 @@ namespace ObnoRia
             // label34
             // 
             this.label34.AutoSize = true;
-            this.label34.Location = new System.Drawing.Point(818, 283);
+            this.label34.Location = new System.Drawing.Point(818, 275);
             this.label34.Name = "label34";
             this.label34.Size = new System.Drawing.Size(30, 12);
             this.label34.TabIndex = 31;
@@ -1603,7 +1595,7 @@ namespace ObnoRia
             // 
             // T_CUST_ADDR
             // 
-            this.T_CUST_ADDR.Location = new System.Drawing.Point(900, 278);
+            this.T_CUST_ADDR.Location = new System.Drawing.Point(900, 270);
             this.T_CUST_ADDR.Name = "T_CUST_ADDR";
             this.T_CUST_ADDR.Size = new System.Drawing.Size(270, 21);
             this.T_CUST_ADDR.TabIndex = 32;
@@ -1611,7 +1603,7 @@ namespace ObnoRia
             // label35
             // 
             this.label35.AutoSize = true;
-            this.label35.Location = new System.Drawing.Point(818, 309);
+            this.label35.Location = new System.Drawing.Point(818, 300);
             this.label35.Name = "label35";
             this.label35.Size = new System.Drawing.Size(54, 12);
             this.label35.TabIndex = 33;
@@ -1619,7 +1611,7 @@ namespace ObnoRia
             // 
             // T_CUST_ADDR_DETAIL
             // 
-            this.T_CUST_ADDR_DETAIL.Location = new System.Drawing.Point(900, 304);
+            this.T_CUST_ADDR_DETAIL.Location = new System.Drawing.Point(900, 295);
             this.T_CUST_ADDR_DETAIL.Name = "T_CUST_ADDR_DETAIL";
             this.T_CUST_ADDR_DETAIL.Size = new System.Drawing.Size(270, 21);
             this.T_CUST_ADDR_DETAIL.TabIndex = 34;
@@ -1627,7 +1619,7 @@ namespace ObnoRia
             // label36
             // 
             this.label36.AutoSize = true;
-            this.label36.Location = new System.Drawing.Point(818, 335);
+            this.label36.Location = new System.Drawing.Point(818, 325);
             this.label36.Name = "label36";
             this.label36.Size = new System.Drawing.Size(30, 12);
             this.label36.TabIndex = 35;
@@ -1635,7 +1627,7 @@ namespace ObnoRia
             // 
             // T_CUST_UPT
             // 
-            this.T_CUST_UPT.Location = new System.Drawing.Point(900, 330);
+            this.T_CUST_UPT.Location = new System.Drawing.Point(900, 320);
             this.T_CUST_UPT.Name = "T_CUST_UPT";
             this.T_CUST_UPT.Size = new System.Drawing.Size(270, 21);
             this.T_CUST_UPT.TabIndex = 36;
@@ -1643,7 +1635,7 @@ namespace ObnoRia
             // label37
             // 
             this.label37.AutoSize = true;
-            this.label37.Location = new System.Drawing.Point(818, 361);
+            this.label37.Location = new System.Drawing.Point(818, 350);
             this.label37.Name = "label37";
             this.label37.Size = new System.Drawing.Size(30, 12);
             this.label37.TabIndex = 37;
@@ -1651,7 +1643,7 @@ namespace ObnoRia
             // 
             // T_CUST_MOK
             // 
-            this.T_CUST_MOK.Location = new System.Drawing.Point(900, 356);
+            this.T_CUST_MOK.Location = new System.Drawing.Point(900, 345);
             this.T_CUST_MOK.Name = "T_CUST_MOK";
             this.T_CUST_MOK.Size = new System.Drawing.Size(270, 21);
             this.T_CUST_MOK.TabIndex = 38;
@@ -1659,7 +1651,7 @@ namespace ObnoRia
             // label38
             // 
             this.label38.AutoSize = true;
-            this.label38.Location = new System.Drawing.Point(818, 387);
+            this.label38.Location = new System.Drawing.Point(818, 375);
             this.label38.Name = "label38";
             this.label38.Size = new System.Drawing.Size(54, 12);
             this.label38.TabIndex = 39;
@@ -1667,7 +1659,7 @@ namespace ObnoRia
             // 
             // T_BRAN_TELNO
             // 
-            this.T_BRAN_TELNO.Location = new System.Drawing.Point(900, 382);
+            this.T_BRAN_TELNO.Location = new System.Drawing.Point(900, 370);
             this.T_BRAN_TELNO.Name = "T_BRAN_TELNO";
             this.T_BRAN_TELNO.Size = new System.Drawing.Size(270, 21);
             this.T_BRAN_TELNO.TabIndex = 40;
@@ -1675,7 +1667,7 @@ namespace ObnoRia
             // label39
             // 
             this.label39.AutoSize = true;
-            this.label39.Location = new System.Drawing.Point(818, 413);
+            this.label39.Location = new System.Drawing.Point(818, 400);
             this.label39.Name = "label39";
             this.label39.Size = new System.Drawing.Size(66, 12);
             this.label39.TabIndex = 41;
@@ -1683,7 +1675,7 @@ namespace ObnoRia
             // 
             // T_BRAN_HPNO
             // 
-            this.T_BRAN_HPNO.Location = new System.Drawing.Point(900, 408);
+            this.T_BRAN_HPNO.Location = new System.Drawing.Point(900, 395);
             this.T_BRAN_HPNO.Name = "T_BRAN_HPNO";
             this.T_BRAN_HPNO.Size = new System.Drawing.Size(270, 21);
             this.T_BRAN_HPNO.TabIndex = 42;
@@ -1691,7 +1683,7 @@ namespace ObnoRia
             // label40
             // 
             this.label40.AutoSize = true;
-            this.label40.Location = new System.Drawing.Point(818, 439);
+            this.label40.Location = new System.Drawing.Point(818, 425);
             this.label40.Name = "label40";
             this.label40.Size = new System.Drawing.Size(42, 12);
             this.label40.TabIndex = 43;
@@ -1710,7 +1702,7 @@ namespace ObnoRia
             "마이프렌즈(이지체크)",
             "다우데이타",
             "KICC(이지체크)"});
-            this.comboBox3.Location = new System.Drawing.Point(900, 434);
+            this.comboBox3.Location = new System.Drawing.Point(900, 420);
             this.comboBox3.Name = "comboBox3";
             this.comboBox3.Size = new System.Drawing.Size(270, 20);
             this.comboBox3.TabIndex = 44;
@@ -1718,7 +1710,7 @@ namespace ObnoRia
             // label41
             // 
             this.label41.AutoSize = true;
-            this.label41.Location = new System.Drawing.Point(818, 465);
+            this.label41.Location = new System.Drawing.Point(818, 450);
             this.label41.Name = "label41";
             this.label41.Size = new System.Drawing.Size(30, 12);
             this.label41.TabIndex = 45;
@@ -1730,7 +1722,7 @@ namespace ObnoRia
             this.comboBox4.Items.AddRange(new object[] {
             "요청",
             "완료"});
-            this.comboBox4.Location = new System.Drawing.Point(900, 460);
+            this.comboBox4.Location = new System.Drawing.Point(900, 445);
             this.comboBox4.Name = "comboBox4";
             this.comboBox4.Size = new System.Drawing.Size(270, 20);
             this.comboBox4.TabIndex = 46;
@@ -1738,7 +1730,7 @@ namespace ObnoRia
             // label42
             // 
             this.label42.AutoSize = true;
-            this.label42.Location = new System.Drawing.Point(818, 491);
+            this.label42.Location = new System.Drawing.Point(818, 475);
             this.label42.Name = "label42";
             this.label42.Size = new System.Drawing.Size(42, 12);
             this.label42.TabIndex = 47;
@@ -1746,7 +1738,7 @@ namespace ObnoRia
             // 
             // T_TID
             // 
-            this.T_TID.Location = new System.Drawing.Point(900, 486);
+            this.T_TID.Location = new System.Drawing.Point(900, 470);
             this.T_TID.Name = "T_TID";
             this.T_TID.Size = new System.Drawing.Size(270, 21);
             this.T_TID.TabIndex = 48;
@@ -1754,7 +1746,7 @@ namespace ObnoRia
             // label43
             // 
             this.label43.AutoSize = true;
-            this.label43.Location = new System.Drawing.Point(818, 517);
+            this.label43.Location = new System.Drawing.Point(818, 500);
             this.label43.Name = "label43";
             this.label43.Size = new System.Drawing.Size(42, 12);
             this.label43.TabIndex = 49;
@@ -1762,7 +1754,7 @@ namespace ObnoRia
             // 
             // T_LOGIN
             // 
-            this.T_LOGIN.Location = new System.Drawing.Point(900, 512);
+            this.T_LOGIN.Location = new System.Drawing.Point(900, 495);
             this.T_LOGIN.Name = "T_LOGIN";
             this.T_LOGIN.Size = new System.Drawing.Size(270, 21);
             this.T_LOGIN.TabIndex = 50;
@@ -1770,7 +1762,7 @@ namespace ObnoRia
             // label44
             // 
             this.label44.AutoSize = true;
-            this.label44.Location = new System.Drawing.Point(818, 543);
+            this.label44.Location = new System.Drawing.Point(818, 525);
             this.label44.Name = "label44";
             this.label44.Size = new System.Drawing.Size(54, 12);
             this.label44.TabIndex = 51;
@@ -1778,7 +1770,7 @@ namespace ObnoRia
             // 
             // T_PWD
             // 
-            this.T_PWD.Location = new System.Drawing.Point(900, 538);
+            this.T_PWD.Location = new System.Drawing.Point(900, 520);
             this.T_PWD.Name = "T_PWD";
             this.T_PWD.Size = new System.Drawing.Size(270, 21);
             this.T_PWD.TabIndex = 52;
@@ -1786,7 +1778,7 @@ namespace ObnoRia
             // label45
             // 
             this.label45.AutoSize = true;
-            this.label45.Location = new System.Drawing.Point(818, 569);
+            this.label45.Location = new System.Drawing.Point(818, 550);
             this.label45.Name = "label45";
             this.label45.Size = new System.Drawing.Size(30, 12);
             this.label45.TabIndex = 53;
@@ -1795,7 +1787,7 @@ namespace ObnoRia
             // T_CUST_MEMO
             // 
             this.T_CUST_MEMO.Multiline = true;
-            this.T_CUST_MEMO.Location = new System.Drawing.Point(900, 564);
+            this.T_CUST_MEMO.Location = new System.Drawing.Point(900, 545);
             this.T_CUST_MEMO.Name = "T_CUST_MEMO";
             this.T_CUST_MEMO.Size = new System.Drawing.Size(270, 60);
             this.T_CUST_MEMO.TabIndex = 54;
@@ -1803,7 +1795,7 @@ namespace ObnoRia
             // button5
             // 
             this.button5.UseVisualStyleBackColor = true;
-            this.button5.Location = new System.Drawing.Point(900, 630);
+            this.button5.Location = new System.Drawing.Point(900, 610);
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(80, 25);
             this.button5.TabIndex = 55;
@@ -1813,7 +1805,7 @@ namespace ObnoRia
             // button7
             // 
             this.button7.UseVisualStyleBackColor = true;
-            this.button7.Location = new System.Drawing.Point(990, 630);
+            this.button7.Location = new System.Drawing.Point(990, 610);
             this.button7.Name = "button7";
             this.button7.Size = new System.Drawing.Size(100, 25);
             this.button7.TabIndex = 56;
