@@ -1,0 +1,39 @@
+using System;
+
+namespace ObnoRia
+{
+    /// <summary>The order board's main menu: it opens the screens that nothing else opens.</summary>
+    public partial class frmOrder
+    {
+        private void mnuJibunAmt_Click(object sender, EventArgs e)
+        {
+            new FrmjibunAmt { p_comp = frmlogin.global.o_bran_cd }.Show(this);
+        }
+
+        private void mnuDaykisafee_Click(object sender, EventArgs e)
+        {
+            new FrmDaykisafee { p_seq = frmlogin.global.o_bran_cd }.Show(this);
+        }
+
+        private void mnuKisa_Click(object sender, EventArgs e)
+        {
+            new FrmKisa().Show(this);
+        }
+
+        private void mnuOrderPop_Click(object sender, EventArgs e)
+        {
+            frmlogin.global.v_t_seq = "";
+            new FrmOrderPop().Show(this);
+        }
+
+        private void mnuCompany_Click(object sender, EventArgs e)
+        {
+            new FrmCompany().Show(this);
+        }
+
+        private void mnuConfig_Click(object sender, EventArgs e)
+        {
+            new FrmConfig().Show(this);
+        }
+    }
+}
