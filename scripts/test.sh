@@ -6,7 +6,7 @@ cd "$(dirname "$0")/.."
 bash scripts/services.sh DELV_TEST fresh
 dotnet build tests/ObnoRia.Tests -v q -nologo
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-export MONO_IOMAP=all
+export MONO_IOMAP=all LANG=ko_KR.UTF-8
 set +e
 xvfb-run -a mono "$runner" tests/ObnoRia.Tests/bin/Debug/net48/ObnoRia.Tests.dll -xml /tmp/obnoria-tests.xml -noshadow
 rc=$?

@@ -35,5 +35,10 @@ namespace ObnoRia
         {
             new FrmConfig().Show(this);
         }
+
+        private void mnuAcc_Click(object sender, EventArgs e)
+        {
+            new FrmAcc().Show(this);
+        }
     }
 }
