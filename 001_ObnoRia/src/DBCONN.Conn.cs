@@ -39,5 +39,23 @@ namespace ObnoRia
             adapter.Fill(dsData);
             return dsData;
         }
+
+        /// <summary>ExecuteSQL with the values passed as parameters (@name in the text).</summary>
+        public void ExecuteSQL(string sql, params SqlParameter[] prms)
+        {
+            SqlCommand cmd = new SqlCommand(sql, conn);
+            cmd.Parameters.AddRange(prms);
+            cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>GetDataSet with the values passed as parameters (@name in the text).</summary>
+        public DataSet GetDataSet(string sql, params SqlParameter[] prms)
+        {
+            SqlCommand cmd = new SqlCommand(sql, conn);
+            cmd.Parameters.AddRange(prms);
+            DataSet dsData = new DataSet();
+            new SqlDataAdapter(cmd).Fill(dsData);
+            return dsData;
+        }
     }
 }
