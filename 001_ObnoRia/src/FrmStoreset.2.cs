@@ -215,12 +215,11 @@ namespace ObnoRia
                     db2.Open();
                     string seq = "";
 
-                    // Every store in the grid has its whole distance table replaced. amt, k1 and
-                    // k2 are set before the loop and never reset inside it, so each later store
-                    // goes on from where the previous store's bands ended instead of starting
-                    // again from the base fee.
+                    // Every store in the grid has its whole distance table replaced, each starting
+                    // again from the base fee and the start km.
                     foreach (DataGridViewRow row in dataGridView2.Rows)
                     {
+                        amt = Convert.ToDouble(txtamt.Text); k1 = skm; k2 = akm;
                         // Column 0 of dataGridView2 is read as the store key F_SEQ, the same value
                         // the other handlers read by column name.
                         seq = dataGridView2.Rows[row.Index].Cells[0].Value.ToString();
@@ -265,7 +264,7 @@ namespace ObnoRia
 
         /// <summary>
         /// This is the single-store version of button20. It updates only the store selected in
-        /// dataGridView2, keyed by f_seq, and it always sets the surcharge mode to 1.
+        /// dataGridView2, keyed by f_seq.
         /// </summary>
         void button21_Click(object sender, EventArgs e)
         {
@@ -278,7 +277,6 @@ namespace ObnoRia
             qry = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
             qry += "    ,R_HAL_W = '" + SqlQuote(TR_HAL_W.Text.Replace(",", "")) + "'";
             qry += "    ,R_HAL_R = '" + SqlQuote(TR_HAL_R.Text.Replace(",", "")) + "'";
-            qry += "    ,R_HAL_UGBN = '1'";
             qry += "    ,F_INPUTDTE = getdate() ";
             qry += " where f_seq = '" + SqlQuote(seq) + "'";
             if (qry != "")
@@ -303,7 +301,6 @@ namespace ObnoRia
                 qry = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
                 qry += "    ,R_HAL_W = '" + SqlQuote(TR_HAL_W.Text.Replace(",", "")) + "'";
                 qry += "    ,R_HAL_R = '" + SqlQuote(TR_HAL_R.Text.Replace(",", "")) + "'";
-                qry += "    ,R_HAL_UGBN = '1'";
                 qry += "    ,F_INPUTDTE = getdate() ";
                 qry += " where f_bran_cd = '" + SqlQuote(code) + "'";
                 if (qry != "")
@@ -745,6 +742,7 @@ namespace ObnoRia
                     f_seq = ds.Tables[0].Rows[i]["f_seq"].ToString();
                 }
             }
+            qry = "";
 
             // slatlng is a list of vertices joined by '*', and each vertex is "lat^lng". Empty
             // pieces are skipped. A vertex with a missing part keeps the value from the previous

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Management;
-using AxLGUBASEOPENAPILib;
 using System.Security.Permissions;
 
 namespace ObnoRia
@@ -399,55 +398,55 @@ namespace ObnoRia
                     DBCONN19 db = new DBCONN19();
                     db.Open();
                     string ls_timeyn = "";
-                    if (dataGridView2.CurrentRow.Cells["f_time"].Value.ToString() == "즉시")
+                    if (t_time.Text == "즉시")
                     {
                         ls_timeyn = "01";
                     }
-                    if (dataGridView2.CurrentRow.Cells["f_time"].Value.ToString() == "5분")
+                    if (t_time.Text == "5분")
                     {
                         ls_timeyn = "02";
                     }
-                    if (dataGridView2.CurrentRow.Cells["f_time"].Value.ToString() == "10분")
+                    if (t_time.Text == "10분")
                     {
                         ls_timeyn = "03";
                     }
-                    if (dataGridView2.CurrentRow.Cells["f_time"].Value.ToString() == "15분")
+                    if (t_time.Text == "15분")
                     {
                         ls_timeyn = "04";
                     }
-                    if (dataGridView2.CurrentRow.Cells["f_time"].Value.ToString() == "20분")
+                    if (t_time.Text == "20분")
                     {
                         ls_timeyn = "05";
                     }
-                    if (dataGridView2.CurrentRow.Cells["f_time"].Value.ToString() == "25분")
+                    if (t_time.Text == "25분")
                     {
                         ls_timeyn = "06";
                     }
-                    if (dataGridView2.CurrentRow.Cells["f_time"].Value.ToString() == "30분")
+                    if (t_time.Text == "30분")
                     {
                         ls_timeyn = "07";
                     }
-                    if (dataGridView2.CurrentRow.Cells["f_time"].Value.ToString() == "35분")
+                    if (t_time.Text == "35분")
                     {
                         ls_timeyn = "08";
                     }
-                    if (dataGridView2.CurrentRow.Cells["f_time"].Value.ToString() == "40분")
+                    if (t_time.Text == "40분")
                     {
                         ls_timeyn = "09";
                     }
-                    if (dataGridView2.CurrentRow.Cells["f_time"].Value.ToString() == "45분")
+                    if (t_time.Text == "45분")
                     {
                         ls_timeyn = "10";
                     }
-                    if (dataGridView2.CurrentRow.Cells["f_time"].Value.ToString() == "50분")
+                    if (t_time.Text == "50분")
                     {
                         ls_timeyn = "11";
                     }
-                    if (dataGridView2.CurrentRow.Cells["f_time"].Value.ToString() == "55분")
+                    if (t_time.Text == "55분")
                     {
                         ls_timeyn = "12";
                     }
-                    if (dataGridView2.CurrentRow.Cells["f_time"].Value.ToString() == "60분")
+                    if (t_time.Text == "60분")
                     {
                         ls_timeyn = "13";
                     }
