@@ -35,9 +35,9 @@ namespace ObnoRia
             db.Open();
             string sql = " select b.F_CUST_COMPNM, a.f_dong_name, a.f_bun, a.f_buildingbun, a.f_addamt, a.f_kisaamt ";
             sql += " from N_DELV_dong a with(nolock) join N_CUSTOMER b with(nolock) on b.f_seq = a.f_custseq ";
-            sql += " where b.F_CUST_COMPNM like '%' + @nm + '%' ";
+            sql += " where b.F_CUST_COMPNM like @nm ";
             sql += " order by b.F_CUST_COMPNM, a.f_dong_name ";
-            DataSet ds = db.GetDataSet(sql, new SqlParameter("@nm", T_CUST_COMPNM.Text.Trim()));
+            DataSet ds = db.GetDataSet(sql, new SqlParameter("@nm", "%" + T_CUST_COMPNM.Text.Trim() + "%"));
             dataGridView1.DataSource = ds.Tables[0];
             db.Close();
         }
