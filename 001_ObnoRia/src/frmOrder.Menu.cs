@@ -40,5 +40,15 @@ namespace ObnoRia
         {
             new FrmAcc().Show(this);
         }
+
+        private void mnuStoreset_Click(object sender, EventArgs e)
+        {
+            new FrmStoreset().Show(this);
+        }
+
+        private void mnuMsg_Click(object sender, EventArgs e)
+        {
+            new FrmMsg().Show(this);
+        }
     }
 }
