@@ -26,12 +26,8 @@ namespace ObnoRia.Tests
                 + " ('GMO33', 'GM003', 'GMC01', '20260311', '1100', '18', 7000, 0), ('GMO34', 'GM003', 'GMC01', '20260401', '1100', '16', 9000, 0)");
             var form = Open();
             Ui.Get<ComboBox>(form, "s_company").SelectedValue = "GM003";
-            // Date preset from the calendar icon's menu; its dates are written in the short date form
-            // of the Korean locale the program runs under.
-            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ko-KR");
-            try { Ui.Get<PictureBox>(form, "imgCalendar").ContextMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "지난달").PerformClick(); }
-            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+            // Date preset from the calendar icon's menu.
+            Ui.Get<PictureBox>(form, "imgCalendar").ContextMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "지난달").PerformClick();
             var first = DateTime.Today.AddDays(1 - DateTime.Today.Day);
             Assert.Equal(first.AddMonths(-1), Ui.Get<DateTimePicker>(form, "T_REGDTE").Value.Date);
             Assert.Equal(first.AddDays(-1), Ui.Get<DateTimePicker>(form, "T_REGDTEK1").Value.Date);
