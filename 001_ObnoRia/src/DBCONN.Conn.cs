@@ -39,5 +39,23 @@ namespace ObnoRia
             adapter.Fill(dsData);
             return dsData;
         }
+
+        /// <summary>Runs SQL whose values travel as parameters (sent as sp_executesql).</summary>
+        public void ExecuteSQL(string sql, params SqlParameter[] ps)
+        {
+            SqlCommand cmd = new SqlCommand(sql, conn);
+            cmd.Parameters.AddRange(ps);
+            cmd.ExecuteNonQuery();
+        }
+
+        public DataSet GetDataSet(string sql, params SqlParameter[] ps)
+        {
+            SqlDataAdapter adapter = new SqlDataAdapter();
+            adapter.SelectCommand = new SqlCommand(sql, conn);
+            adapter.SelectCommand.Parameters.AddRange(ps);
+            DataSet dsData = new DataSet();
+            adapter.Fill(dsData);
+            return dsData;
+        }
     }
 }

@@ -6,26 +6,14 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using AxLGUBASEOPENAPILib;
 using System.Net.Sockets;
 using System.Drawing.Printing;
-using System.Management;
 using DataTable = System.Data.DataTable;
 
 namespace ObnoRia
 {
     public partial class FrmCustomer : Form
     {
-
-        /// <summary>
-        /// Doubles single quotes so a value can sit inside a '...' SQL literal built by
-        /// concatenation. Null passes through as null, which concatenates as an empty string.
-        /// Branch codes taken from frmlogin.global are appended without this escaping.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// Fills dataGridView16 with fee records for the date range T_DTE5..T_DTE6 and writes the

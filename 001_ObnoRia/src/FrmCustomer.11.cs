@@ -8,15 +8,6 @@ namespace ObnoRia
     public partial class FrmCustomer : Form
     {
         /// <summary>
-        /// Doubles each single quote so the value can sit inside a quoted SQL string literal, e.g.
-        /// O'Neil becomes O''Neil. A null input returns null, and concatenating null adds nothing,
-        /// so the literal ends up empty.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-        /// <summary>
         /// Exports the type '2' N_ALLOWANCE rows of the one customer in dataGridView13's current
         /// row. The query filters by the T_DTE..T_DTE1 date range and, optionally, by memo text.
         /// </summary>

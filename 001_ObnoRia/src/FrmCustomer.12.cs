@@ -14,8 +14,6 @@ using System.Net.Sockets;
 
 namespace ObnoRia
 {
-    [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
-    [ComVisibleAttribute(true)]
     public partial class FrmCustomer : Form
     {
         private void button77_Click(object sender, EventArgs e)

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net.Mail;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using System.Management;
 using System.Security.Permissions;
 
 namespace ObnoRia

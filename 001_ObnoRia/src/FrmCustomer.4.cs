@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 
 
 
-using System.Management;
 
 using System.Windows.Forms;
 

@@ -8,9 +8,7 @@ using System.Security;
 using System.Security.Cryptography;
 using System.Security.Permissions;
 
-using AxLGUBASEOPENAPILib;
 
-using System.Management;
 
 namespace ObnoRia
 {

@@ -12,7 +12,6 @@ using System.Security.Permissions;
 
 namespace ObnoRia
 {
-    [ComVisible(true), PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class FrmCustomer : Form
     {
 
