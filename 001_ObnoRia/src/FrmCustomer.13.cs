@@ -29,7 +29,6 @@ namespace ObnoRia
 
         private void FrmCustomer_Load(object sender, EventArgs e)
         {
-            List<SqlParameter> ps = new List<SqlParameter>();
             string sql = "";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
@@ -52,11 +51,10 @@ namespace ObnoRia
             {
                 sql = " Select F_BRAN_CD, F_BRAN_COMPNM, F_REGDTE from N_COMPANY with(nolock) where F_BRAN_CD = @o";
             }
-            ps.Add(new SqlParameter("@o", frmlogin.global.o_bran_cd));
             bool all = frmlogin.global.v_BRAN_CALLGB == "1" || frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03";
             foreach (ComboBox cb in new[] { s_company, s_company1, s_company2, s_company3, s_company4, s_company5, s_company6, s_company7, s_company8, s_company9, s_company10, comboBox2 })
             {
-                BindCombo(cb, sql, all && cb != comboBox2, ps.ToArray());
+                BindCombo(cb, sql, all && cb != comboBox2, new SqlParameter("@o", frmlogin.global.o_bran_cd));
             }
             string code = " Select f_code, f_codenm from N_CODE with(nolock) where f_gb = @g order by f_code";
             string[,] codes = { { "007", "T_CUST_GB" }, { "011", "T_CUST_CLASS" }, { "008", "T_PAY_GBN" }, { "012", "T_TAX_YN" }, { "009", "T_ORDER_GBN" }, { "010", "T_CUST_DC_STD" }, { "032", "T_CUST_FEETYPE" }, { "033", "T_CUST_AUTH" }, { "024", "T_CUST_CARGB" }, { "012", "T_CUST_OUTREQ" }, { "008", "s_pay_gbn" } };
@@ -298,7 +296,7 @@ namespace ObnoRia
             T_CUST_AMT1.Text = string.Format("{0:#,##0}", Convert.ToDouble(r["R_CUST_AMT"]));
             T_REGDTE.Text = r["F_REGDTE"].ToString();
             textBox6.Text = r["R_CONTRACT_USECNT"].ToString();
-            t_remonid.Text = r["F_REMONID"].ToString();
+            t_remonid.Text = r["F_REMON_ID"].ToString();
             comboBox2.SelectedValue = r["F_BRAN_CDS"].ToString();
             count = "1";
         }

@@ -759,7 +759,6 @@ namespace ObnoRia
             this.S_KISA_NM1 = new System.Windows.Forms.TextBox();
             this.button50 = new System.Windows.Forms.Button();
             this.dataGridView13 = new System.Windows.Forms.DataGridView();
-            this.R_CUST_AMTa = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_SEQa = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_BRAN_NMa = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_BRAN_CDa = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -825,6 +824,7 @@ namespace ObnoRia
             this.F_CUST_DEPNO_NAME1a = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_CUST_BANKCD1a = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_CUST_AMTa = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.R_CUST_AMTa = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_DEPTCNTa = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_CUST_ADDRDONGNM1a = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_CUST_ADDR_DETAILa = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -1044,7 +1044,7 @@ namespace ObnoRia
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Location = new System.Drawing.Point(0, 0);
             this.tabControl1.Name = "tabControl1";
-            this.tabControl1.Size = new System.Drawing.Size(1400, 900);
+            this.tabControl1.Size = new System.Drawing.Size(1360, 800);
             this.tabControl1.TabIndex = 0;
             this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             // 
@@ -1057,7 +1057,7 @@ namespace ObnoRia
             this.tabPage1.Controls.Add(this.tabControl2);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage1.Size = new System.Drawing.Size(1392, 874);
+            this.tabPage1.Size = new System.Drawing.Size(1352, 774);
             this.tabPage1.TabIndex = 0;
             this.tabPage1.Text = "고객관리";
             this.tabPage1.UseVisualStyleBackColor = true;
@@ -1085,7 +1085,7 @@ namespace ObnoRia
             this.panel15.Controls.Add(this.button86);
             this.panel15.Location = new System.Drawing.Point(3, 3);
             this.panel15.Name = "panel15";
-            this.panel15.Size = new System.Drawing.Size(1384, 32);
+            this.panel15.Size = new System.Drawing.Size(1344, 58);
             this.panel15.TabIndex = 0;
             this.panel15.Paint += new System.Windows.Forms.PaintEventHandler(this.panel15_Paint);
             // 
@@ -1246,7 +1246,7 @@ namespace ObnoRia
             this.label24.AutoSize = false;
             this.label24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label24.Location = new System.Drawing.Point(1241, 4);
+            this.label24.Location = new System.Drawing.Point(3, 31);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(122, 23);
             this.label24.TabIndex = 16;
@@ -1255,7 +1255,7 @@ namespace ObnoRia
             // 
             // button79
             // 
-            this.button79.Location = new System.Drawing.Point(3, 31);
+            this.button79.Location = new System.Drawing.Point(129, 31);
             this.button79.Name = "button79";
             this.button79.Size = new System.Drawing.Size(122, 23);
             this.button79.TabIndex = 17;
@@ -1264,7 +1264,7 @@ namespace ObnoRia
             // 
             // button86
             // 
-            this.button86.Location = new System.Drawing.Point(129, 31);
+            this.button86.Location = new System.Drawing.Point(255, 31);
             this.button86.Name = "button86";
             this.button86.Size = new System.Drawing.Size(80, 23);
             this.button86.TabIndex = 18;
@@ -1296,9 +1296,9 @@ namespace ObnoRia
             this.VAT_YN,
             this.CUST_ORDER_YN});
             this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView1.Location = new System.Drawing.Point(3, 38);
+            this.dataGridView1.Location = new System.Drawing.Point(3, 64);
             this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.Size = new System.Drawing.Size(640, 400);
+            this.dataGridView1.Size = new System.Drawing.Size(560, 374);
             this.dataGridView1.TabIndex = 1;
             this.dataGridView1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick_1);
             this.dataGridView1.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellContentClick_1);
@@ -1428,9 +1428,9 @@ namespace ObnoRia
             // 
             this.groupBox1.Controls.Add(this.panel1);
             this.groupBox1.Controls.Add(this.panel30);
-            this.groupBox1.Location = new System.Drawing.Point(648, 36);
+            this.groupBox1.Location = new System.Drawing.Point(566, 62);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(734, 402);
+            this.groupBox1.Size = new System.Drawing.Size(776, 376);
             this.groupBox1.TabIndex = 2;
             this.groupBox1.Text = "고객정보";
             // 
@@ -1564,9 +1564,10 @@ namespace ObnoRia
             this.panel1.Controls.Add(this.cmdNew);
             this.panel1.Controls.Add(this.cmdSave);
             this.panel1.Controls.Add(this.button36);
+            this.panel1.AutoScroll = true;
             this.panel1.Location = new System.Drawing.Point(4, 16);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(724, 382);
+            this.panel1.Size = new System.Drawing.Size(766, 356);
             this.panel1.TabIndex = 0;
             this.panel1.Paint += new System.Windows.Forms.PaintEventHandler(this.panel1_Paint);
             // 
@@ -1649,7 +1650,7 @@ namespace ObnoRia
             // label42
             // 
             this.label42.AutoSize = true;
-            this.label42.Location = new System.Drawing.Point(2, 31);
+            this.label42.Location = new System.Drawing.Point(590, 6);
             this.label42.Name = "label42";
             this.label42.Size = new System.Drawing.Size(62, 15);
             this.label42.TabIndex = 8;
@@ -1658,7 +1659,7 @@ namespace ObnoRia
             // 
             // T_REGDTE
             // 
-            this.T_REGDTE.Location = new System.Drawing.Point(68, 27);
+            this.T_REGDTE.Location = new System.Drawing.Point(656, 2);
             this.T_REGDTE.Name = "T_REGDTE";
             this.T_REGDTE.Size = new System.Drawing.Size(80, 21);
             this.T_REGDTE.TabIndex = 9;
@@ -1667,7 +1668,7 @@ namespace ObnoRia
             // label8
             // 
             this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(2, 56);
+            this.label8.Location = new System.Drawing.Point(2, 31);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(62, 15);
             this.label8.TabIndex = 10;
@@ -1676,7 +1677,7 @@ namespace ObnoRia
             // 
             // T_CUST_ID
             // 
-            this.T_CUST_ID.Location = new System.Drawing.Point(68, 52);
+            this.T_CUST_ID.Location = new System.Drawing.Point(68, 27);
             this.T_CUST_ID.Name = "T_CUST_ID";
             this.T_CUST_ID.Size = new System.Drawing.Size(100, 21);
             this.T_CUST_ID.TabIndex = 11;
@@ -1684,7 +1685,7 @@ namespace ObnoRia
             // 
             // cmdDup
             // 
-            this.cmdDup.Location = new System.Drawing.Point(174, 52);
+            this.cmdDup.Location = new System.Drawing.Point(174, 27);
             this.cmdDup.Name = "cmdDup";
             this.cmdDup.Size = new System.Drawing.Size(66, 23);
             this.cmdDup.TabIndex = 12;
@@ -1694,7 +1695,7 @@ namespace ObnoRia
             // label28
             // 
             this.label28.AutoSize = true;
-            this.label28.Location = new System.Drawing.Point(244, 56);
+            this.label28.Location = new System.Drawing.Point(244, 31);
             this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(62, 15);
             this.label28.TabIndex = 13;
@@ -1703,7 +1704,7 @@ namespace ObnoRia
             // 
             // T_CUST_PWD
             // 
-            this.T_CUST_PWD.Location = new System.Drawing.Point(310, 52);
+            this.T_CUST_PWD.Location = new System.Drawing.Point(310, 27);
             this.T_CUST_PWD.Name = "T_CUST_PWD";
             this.T_CUST_PWD.Size = new System.Drawing.Size(100, 21);
             this.T_CUST_PWD.TabIndex = 14;
@@ -1711,7 +1712,7 @@ namespace ObnoRia
             // 
             // button89
             // 
-            this.button89.Location = new System.Drawing.Point(416, 52);
+            this.button89.Location = new System.Drawing.Point(416, 27);
             this.button89.Name = "button89";
             this.button89.Size = new System.Drawing.Size(94, 23);
             this.button89.TabIndex = 15;
@@ -1721,7 +1722,7 @@ namespace ObnoRia
             // label11
             // 
             this.label11.AutoSize = true;
-            this.label11.Location = new System.Drawing.Point(514, 56);
+            this.label11.Location = new System.Drawing.Point(514, 31);
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(62, 15);
             this.label11.TabIndex = 16;
@@ -1732,7 +1733,7 @@ namespace ObnoRia
             // 
             this.T_CUST_AUTH.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.T_CUST_AUTH.FormattingEnabled = true;
-            this.T_CUST_AUTH.Location = new System.Drawing.Point(580, 52);
+            this.T_CUST_AUTH.Location = new System.Drawing.Point(580, 27);
             this.T_CUST_AUTH.Name = "T_CUST_AUTH";
             this.T_CUST_AUTH.Size = new System.Drawing.Size(80, 21);
             this.T_CUST_AUTH.TabIndex = 17;
@@ -1741,7 +1742,7 @@ namespace ObnoRia
             // label43
             // 
             this.label43.AutoSize = true;
-            this.label43.Location = new System.Drawing.Point(2, 81);
+            this.label43.Location = new System.Drawing.Point(2, 56);
             this.label43.Name = "label43";
             this.label43.Size = new System.Drawing.Size(62, 15);
             this.label43.TabIndex = 18;
@@ -1750,7 +1751,7 @@ namespace ObnoRia
             // 
             // T_CUST_COMPNM
             // 
-            this.T_CUST_COMPNM.Location = new System.Drawing.Point(68, 77);
+            this.T_CUST_COMPNM.Location = new System.Drawing.Point(68, 52);
             this.T_CUST_COMPNM.Name = "T_CUST_COMPNM";
             this.T_CUST_COMPNM.Size = new System.Drawing.Size(140, 21);
             this.T_CUST_COMPNM.TabIndex = 19;
@@ -1760,7 +1761,7 @@ namespace ObnoRia
             // label21
             // 
             this.label21.AutoSize = true;
-            this.label21.Location = new System.Drawing.Point(214, 81);
+            this.label21.Location = new System.Drawing.Point(214, 56);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(62, 15);
             this.label21.TabIndex = 20;
@@ -1769,7 +1770,7 @@ namespace ObnoRia
             // 
             // T_CUST_PRS
             // 
-            this.T_CUST_PRS.Location = new System.Drawing.Point(280, 77);
+            this.T_CUST_PRS.Location = new System.Drawing.Point(280, 52);
             this.T_CUST_PRS.Name = "T_CUST_PRS";
             this.T_CUST_PRS.Size = new System.Drawing.Size(90, 21);
             this.T_CUST_PRS.TabIndex = 21;
@@ -1778,7 +1779,7 @@ namespace ObnoRia
             // label35
             // 
             this.label35.AutoSize = true;
-            this.label35.Location = new System.Drawing.Point(376, 81);
+            this.label35.Location = new System.Drawing.Point(376, 56);
             this.label35.Name = "label35";
             this.label35.Size = new System.Drawing.Size(62, 15);
             this.label35.TabIndex = 22;
@@ -1787,7 +1788,7 @@ namespace ObnoRia
             // 
             // T_CUST_DEPT
             // 
-            this.T_CUST_DEPT.Location = new System.Drawing.Point(442, 77);
+            this.T_CUST_DEPT.Location = new System.Drawing.Point(442, 52);
             this.T_CUST_DEPT.Name = "T_CUST_DEPT";
             this.T_CUST_DEPT.Size = new System.Drawing.Size(90, 21);
             this.T_CUST_DEPT.TabIndex = 23;
@@ -1796,7 +1797,7 @@ namespace ObnoRia
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.Location = new System.Drawing.Point(2, 106);
+            this.label16.Location = new System.Drawing.Point(2, 81);
             this.label16.Name = "label16";
             this.label16.Size = new System.Drawing.Size(62, 15);
             this.label16.TabIndex = 24;
@@ -1805,7 +1806,7 @@ namespace ObnoRia
             // 
             // T_CUST_TELNO
             // 
-            this.T_CUST_TELNO.Location = new System.Drawing.Point(68, 102);
+            this.T_CUST_TELNO.Location = new System.Drawing.Point(68, 77);
             this.T_CUST_TELNO.Name = "T_CUST_TELNO";
             this.T_CUST_TELNO.Size = new System.Drawing.Size(100, 21);
             this.T_CUST_TELNO.TabIndex = 25;
@@ -1814,7 +1815,7 @@ namespace ObnoRia
             // label114
             // 
             this.label114.AutoSize = true;
-            this.label114.Location = new System.Drawing.Point(174, 106);
+            this.label114.Location = new System.Drawing.Point(174, 81);
             this.label114.Name = "label114";
             this.label114.Size = new System.Drawing.Size(62, 15);
             this.label114.TabIndex = 26;
@@ -1823,7 +1824,7 @@ namespace ObnoRia
             // 
             // T_CUST_TELNO_S
             // 
-            this.T_CUST_TELNO_S.Location = new System.Drawing.Point(240, 102);
+            this.T_CUST_TELNO_S.Location = new System.Drawing.Point(240, 77);
             this.T_CUST_TELNO_S.Name = "T_CUST_TELNO_S";
             this.T_CUST_TELNO_S.Size = new System.Drawing.Size(50, 21);
             this.T_CUST_TELNO_S.TabIndex = 27;
@@ -1832,7 +1833,7 @@ namespace ObnoRia
             // label15
             // 
             this.label15.AutoSize = true;
-            this.label15.Location = new System.Drawing.Point(296, 106);
+            this.label15.Location = new System.Drawing.Point(296, 81);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(62, 15);
             this.label15.TabIndex = 28;
@@ -1841,7 +1842,7 @@ namespace ObnoRia
             // 
             // T_CUST_HPNO
             // 
-            this.T_CUST_HPNO.Location = new System.Drawing.Point(362, 102);
+            this.T_CUST_HPNO.Location = new System.Drawing.Point(362, 77);
             this.T_CUST_HPNO.Name = "T_CUST_HPNO";
             this.T_CUST_HPNO.Size = new System.Drawing.Size(100, 21);
             this.T_CUST_HPNO.TabIndex = 29;
@@ -1850,7 +1851,7 @@ namespace ObnoRia
             // label27
             // 
             this.label27.AutoSize = true;
-            this.label27.Location = new System.Drawing.Point(468, 106);
+            this.label27.Location = new System.Drawing.Point(468, 81);
             this.label27.Name = "label27";
             this.label27.Size = new System.Drawing.Size(62, 15);
             this.label27.TabIndex = 30;
@@ -1859,7 +1860,7 @@ namespace ObnoRia
             // 
             // T_CUST_FAXNO
             // 
-            this.T_CUST_FAXNO.Location = new System.Drawing.Point(534, 102);
+            this.T_CUST_FAXNO.Location = new System.Drawing.Point(534, 77);
             this.T_CUST_FAXNO.Name = "T_CUST_FAXNO";
             this.T_CUST_FAXNO.Size = new System.Drawing.Size(100, 21);
             this.T_CUST_FAXNO.TabIndex = 31;
@@ -1868,7 +1869,7 @@ namespace ObnoRia
             // label191
             // 
             this.label191.AutoSize = true;
-            this.label191.Location = new System.Drawing.Point(2, 131);
+            this.label191.Location = new System.Drawing.Point(2, 106);
             this.label191.Name = "label191";
             this.label191.Size = new System.Drawing.Size(62, 15);
             this.label191.TabIndex = 32;
@@ -1877,7 +1878,7 @@ namespace ObnoRia
             // 
             // T_CUST_POSTNO
             // 
-            this.T_CUST_POSTNO.Location = new System.Drawing.Point(68, 127);
+            this.T_CUST_POSTNO.Location = new System.Drawing.Point(68, 102);
             this.T_CUST_POSTNO.Name = "T_CUST_POSTNO";
             this.T_CUST_POSTNO.Size = new System.Drawing.Size(60, 21);
             this.T_CUST_POSTNO.TabIndex = 33;
@@ -1886,16 +1887,16 @@ namespace ObnoRia
             // label117
             // 
             this.label117.AutoSize = true;
-            this.label117.Location = new System.Drawing.Point(134, 131);
+            this.label117.Location = new System.Drawing.Point(134, 106);
             this.label117.Name = "label117";
-            this.label117.Size = new System.Drawing.Size(62, 15);
+            this.label117.Size = new System.Drawing.Size(68, 15);
             this.label117.TabIndex = 34;
             this.label117.Text = "주소동코드";
             this.label117.Click += new System.EventHandler(this.label117_Click);
             // 
             // T_CUST_ADDRDONG
             // 
-            this.T_CUST_ADDRDONG.Location = new System.Drawing.Point(200, 127);
+            this.T_CUST_ADDRDONG.Location = new System.Drawing.Point(206, 102);
             this.T_CUST_ADDRDONG.Name = "T_CUST_ADDRDONG";
             this.T_CUST_ADDRDONG.Size = new System.Drawing.Size(80, 21);
             this.T_CUST_ADDRDONG.TabIndex = 35;
@@ -1904,7 +1905,7 @@ namespace ObnoRia
             // label40
             // 
             this.label40.AutoSize = true;
-            this.label40.Location = new System.Drawing.Point(286, 131);
+            this.label40.Location = new System.Drawing.Point(292, 106);
             this.label40.Name = "label40";
             this.label40.Size = new System.Drawing.Size(62, 15);
             this.label40.TabIndex = 36;
@@ -1913,7 +1914,7 @@ namespace ObnoRia
             // 
             // T_CUST_ADDRDONGNM1
             // 
-            this.T_CUST_ADDRDONGNM1.Location = new System.Drawing.Point(352, 127);
+            this.T_CUST_ADDRDONGNM1.Location = new System.Drawing.Point(358, 102);
             this.T_CUST_ADDRDONGNM1.Name = "T_CUST_ADDRDONGNM1";
             this.T_CUST_ADDRDONGNM1.Size = new System.Drawing.Size(100, 21);
             this.T_CUST_ADDRDONGNM1.TabIndex = 37;
@@ -1922,7 +1923,7 @@ namespace ObnoRia
             // label67
             // 
             this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(458, 131);
+            this.label67.Location = new System.Drawing.Point(464, 106);
             this.label67.Name = "label67";
             this.label67.Size = new System.Drawing.Size(62, 15);
             this.label67.TabIndex = 38;
@@ -1931,7 +1932,7 @@ namespace ObnoRia
             // 
             // T_CUST_BUNGI
             // 
-            this.T_CUST_BUNGI.Location = new System.Drawing.Point(524, 127);
+            this.T_CUST_BUNGI.Location = new System.Drawing.Point(530, 102);
             this.T_CUST_BUNGI.Name = "T_CUST_BUNGI";
             this.T_CUST_BUNGI.Size = new System.Drawing.Size(70, 21);
             this.T_CUST_BUNGI.TabIndex = 39;
@@ -1940,7 +1941,7 @@ namespace ObnoRia
             // label6
             // 
             this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(2, 156);
+            this.label6.Location = new System.Drawing.Point(2, 131);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(62, 15);
             this.label6.TabIndex = 40;
@@ -1949,7 +1950,7 @@ namespace ObnoRia
             // 
             // T_CUST_ADDR
             // 
-            this.T_CUST_ADDR.Location = new System.Drawing.Point(68, 152);
+            this.T_CUST_ADDR.Location = new System.Drawing.Point(68, 127);
             this.T_CUST_ADDR.Name = "T_CUST_ADDR";
             this.T_CUST_ADDR.Size = new System.Drawing.Size(230, 21);
             this.T_CUST_ADDR.TabIndex = 41;
@@ -1958,7 +1959,7 @@ namespace ObnoRia
             // label10
             // 
             this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(304, 156);
+            this.label10.Location = new System.Drawing.Point(304, 131);
             this.label10.Name = "label10";
             this.label10.Size = new System.Drawing.Size(62, 15);
             this.label10.TabIndex = 42;
@@ -1967,7 +1968,7 @@ namespace ObnoRia
             // 
             // T_CUST_ADDR_DETAIL
             // 
-            this.T_CUST_ADDR_DETAIL.Location = new System.Drawing.Point(370, 152);
+            this.T_CUST_ADDR_DETAIL.Location = new System.Drawing.Point(370, 127);
             this.T_CUST_ADDR_DETAIL.Name = "T_CUST_ADDR_DETAIL";
             this.T_CUST_ADDR_DETAIL.Size = new System.Drawing.Size(160, 21);
             this.T_CUST_ADDR_DETAIL.TabIndex = 43;
@@ -1976,7 +1977,7 @@ namespace ObnoRia
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.Location = new System.Drawing.Point(2, 181);
+            this.label13.Location = new System.Drawing.Point(2, 156);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(62, 15);
             this.label13.TabIndex = 44;
@@ -1985,14 +1986,14 @@ namespace ObnoRia
             // 
             // T_CUST_ADDR1
             // 
-            this.T_CUST_ADDR1.Location = new System.Drawing.Point(68, 177);
+            this.T_CUST_ADDR1.Location = new System.Drawing.Point(68, 152);
             this.T_CUST_ADDR1.Name = "T_CUST_ADDR1";
             this.T_CUST_ADDR1.Size = new System.Drawing.Size(230, 21);
             this.T_CUST_ADDR1.TabIndex = 45;
             // 
             // cmdMap1
             // 
-            this.cmdMap1.Location = new System.Drawing.Point(304, 177);
+            this.cmdMap1.Location = new System.Drawing.Point(304, 152);
             this.cmdMap1.Name = "cmdMap1";
             this.cmdMap1.Size = new System.Drawing.Size(60, 23);
             this.cmdMap1.TabIndex = 46;
@@ -2001,7 +2002,7 @@ namespace ObnoRia
             // 
             // button24
             // 
-            this.button24.Location = new System.Drawing.Point(368, 177);
+            this.button24.Location = new System.Drawing.Point(368, 152);
             this.button24.Name = "button24";
             this.button24.Size = new System.Drawing.Size(66, 23);
             this.button24.TabIndex = 47;
@@ -2010,7 +2011,7 @@ namespace ObnoRia
             // 
             // button23
             // 
-            this.button23.Location = new System.Drawing.Point(438, 177);
+            this.button23.Location = new System.Drawing.Point(438, 152);
             this.button23.Name = "button23";
             this.button23.Size = new System.Drawing.Size(60, 23);
             this.button23.TabIndex = 48;
@@ -2019,7 +2020,7 @@ namespace ObnoRia
             // 
             // button42
             // 
-            this.button42.Location = new System.Drawing.Point(502, 177);
+            this.button42.Location = new System.Drawing.Point(502, 152);
             this.button42.Name = "button42";
             this.button42.Size = new System.Drawing.Size(66, 23);
             this.button42.TabIndex = 49;
@@ -2029,7 +2030,7 @@ namespace ObnoRia
             // label55
             // 
             this.label55.AutoSize = true;
-            this.label55.Location = new System.Drawing.Point(2, 206);
+            this.label55.Location = new System.Drawing.Point(2, 181);
             this.label55.Name = "label55";
             this.label55.Size = new System.Drawing.Size(62, 15);
             this.label55.TabIndex = 50;
@@ -2040,7 +2041,7 @@ namespace ObnoRia
             // 
             this.T_PAY_GBN.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.T_PAY_GBN.FormattingEnabled = true;
-            this.T_PAY_GBN.Location = new System.Drawing.Point(68, 202);
+            this.T_PAY_GBN.Location = new System.Drawing.Point(68, 177);
             this.T_PAY_GBN.Name = "T_PAY_GBN";
             this.T_PAY_GBN.Size = new System.Drawing.Size(80, 21);
             this.T_PAY_GBN.TabIndex = 51;
@@ -2049,7 +2050,7 @@ namespace ObnoRia
             // label56
             // 
             this.label56.AutoSize = true;
-            this.label56.Location = new System.Drawing.Point(154, 206);
+            this.label56.Location = new System.Drawing.Point(154, 181);
             this.label56.Name = "label56";
             this.label56.Size = new System.Drawing.Size(62, 15);
             this.label56.TabIndex = 52;
@@ -2060,7 +2061,7 @@ namespace ObnoRia
             // 
             this.T_TAX_YN.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.T_TAX_YN.FormattingEnabled = true;
-            this.T_TAX_YN.Location = new System.Drawing.Point(220, 202);
+            this.T_TAX_YN.Location = new System.Drawing.Point(220, 177);
             this.T_TAX_YN.Name = "T_TAX_YN";
             this.T_TAX_YN.Size = new System.Drawing.Size(60, 21);
             this.T_TAX_YN.TabIndex = 53;
@@ -2069,7 +2070,7 @@ namespace ObnoRia
             // label53
             // 
             this.label53.AutoSize = true;
-            this.label53.Location = new System.Drawing.Point(286, 206);
+            this.label53.Location = new System.Drawing.Point(286, 181);
             this.label53.Name = "label53";
             this.label53.Size = new System.Drawing.Size(62, 15);
             this.label53.TabIndex = 54;
@@ -2080,7 +2081,7 @@ namespace ObnoRia
             // 
             this.T_ORDER_GBN.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.T_ORDER_GBN.FormattingEnabled = true;
-            this.T_ORDER_GBN.Location = new System.Drawing.Point(352, 202);
+            this.T_ORDER_GBN.Location = new System.Drawing.Point(352, 177);
             this.T_ORDER_GBN.Name = "T_ORDER_GBN";
             this.T_ORDER_GBN.Size = new System.Drawing.Size(80, 21);
             this.T_ORDER_GBN.TabIndex = 55;
@@ -2089,7 +2090,7 @@ namespace ObnoRia
             // label41
             // 
             this.label41.AutoSize = true;
-            this.label41.Location = new System.Drawing.Point(438, 206);
+            this.label41.Location = new System.Drawing.Point(438, 181);
             this.label41.Name = "label41";
             this.label41.Size = new System.Drawing.Size(62, 15);
             this.label41.TabIndex = 56;
@@ -2100,7 +2101,7 @@ namespace ObnoRia
             // 
             this.T_CUST_OUTREQ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.T_CUST_OUTREQ.FormattingEnabled = true;
-            this.T_CUST_OUTREQ.Location = new System.Drawing.Point(504, 202);
+            this.T_CUST_OUTREQ.Location = new System.Drawing.Point(504, 177);
             this.T_CUST_OUTREQ.Name = "T_CUST_OUTREQ";
             this.T_CUST_OUTREQ.Size = new System.Drawing.Size(60, 21);
             this.T_CUST_OUTREQ.TabIndex = 57;
@@ -2109,7 +2110,7 @@ namespace ObnoRia
             // T_CUST_B_GBN
             // 
             this.T_CUST_B_GBN.AutoSize = true;
-            this.T_CUST_B_GBN.Location = new System.Drawing.Point(570, 204);
+            this.T_CUST_B_GBN.Location = new System.Drawing.Point(570, 179);
             this.T_CUST_B_GBN.Name = "T_CUST_B_GBN";
             this.T_CUST_B_GBN.Size = new System.Drawing.Size(53, 20);
             this.T_CUST_B_GBN.TabIndex = 58;
@@ -2119,7 +2120,7 @@ namespace ObnoRia
             // T_CUST_E_GBN
             // 
             this.T_CUST_E_GBN.AutoSize = true;
-            this.T_CUST_E_GBN.Location = new System.Drawing.Point(625, 204);
+            this.T_CUST_E_GBN.Location = new System.Drawing.Point(625, 179);
             this.T_CUST_E_GBN.Name = "T_CUST_E_GBN";
             this.T_CUST_E_GBN.Size = new System.Drawing.Size(95, 20);
             this.T_CUST_E_GBN.TabIndex = 59;
@@ -2129,7 +2130,7 @@ namespace ObnoRia
             // label39
             // 
             this.label39.AutoSize = true;
-            this.label39.Location = new System.Drawing.Point(2, 231);
+            this.label39.Location = new System.Drawing.Point(2, 206);
             this.label39.Name = "label39";
             this.label39.Size = new System.Drawing.Size(62, 15);
             this.label39.TabIndex = 60;
@@ -2140,7 +2141,7 @@ namespace ObnoRia
             // 
             this.T_CUST_FEETYPE.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.T_CUST_FEETYPE.FormattingEnabled = true;
-            this.T_CUST_FEETYPE.Location = new System.Drawing.Point(68, 227);
+            this.T_CUST_FEETYPE.Location = new System.Drawing.Point(68, 202);
             this.T_CUST_FEETYPE.Name = "T_CUST_FEETYPE";
             this.T_CUST_FEETYPE.Size = new System.Drawing.Size(80, 21);
             this.T_CUST_FEETYPE.TabIndex = 61;
@@ -2149,7 +2150,7 @@ namespace ObnoRia
             // label52
             // 
             this.label52.AutoSize = true;
-            this.label52.Location = new System.Drawing.Point(154, 231);
+            this.label52.Location = new System.Drawing.Point(154, 206);
             this.label52.Name = "label52";
             this.label52.Size = new System.Drawing.Size(62, 15);
             this.label52.TabIndex = 62;
@@ -2158,7 +2159,7 @@ namespace ObnoRia
             // 
             // T_CUST_FEE
             // 
-            this.T_CUST_FEE.Location = new System.Drawing.Point(220, 227);
+            this.T_CUST_FEE.Location = new System.Drawing.Point(220, 202);
             this.T_CUST_FEE.Name = "T_CUST_FEE";
             this.T_CUST_FEE.Size = new System.Drawing.Size(60, 21);
             this.T_CUST_FEE.TabIndex = 63;
@@ -2167,7 +2168,7 @@ namespace ObnoRia
             // label51
             // 
             this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(286, 231);
+            this.label51.Location = new System.Drawing.Point(286, 206);
             this.label51.Name = "label51";
             this.label51.Size = new System.Drawing.Size(62, 15);
             this.label51.TabIndex = 64;
@@ -2176,7 +2177,7 @@ namespace ObnoRia
             // 
             // T_CUST_DC
             // 
-            this.T_CUST_DC.Location = new System.Drawing.Point(352, 227);
+            this.T_CUST_DC.Location = new System.Drawing.Point(352, 202);
             this.T_CUST_DC.Name = "T_CUST_DC";
             this.T_CUST_DC.Size = new System.Drawing.Size(50, 21);
             this.T_CUST_DC.TabIndex = 65;
@@ -2185,7 +2186,7 @@ namespace ObnoRia
             // label36
             // 
             this.label36.AutoSize = true;
-            this.label36.Location = new System.Drawing.Point(408, 231);
+            this.label36.Location = new System.Drawing.Point(408, 206);
             this.label36.Name = "label36";
             this.label36.Size = new System.Drawing.Size(62, 15);
             this.label36.TabIndex = 66;
@@ -2196,7 +2197,7 @@ namespace ObnoRia
             // 
             this.T_CUST_DC_STD.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.T_CUST_DC_STD.FormattingEnabled = true;
-            this.T_CUST_DC_STD.Location = new System.Drawing.Point(474, 227);
+            this.T_CUST_DC_STD.Location = new System.Drawing.Point(474, 202);
             this.T_CUST_DC_STD.Name = "T_CUST_DC_STD";
             this.T_CUST_DC_STD.Size = new System.Drawing.Size(70, 21);
             this.T_CUST_DC_STD.TabIndex = 67;
@@ -2205,7 +2206,7 @@ namespace ObnoRia
             // label50
             // 
             this.label50.AutoSize = true;
-            this.label50.Location = new System.Drawing.Point(550, 231);
+            this.label50.Location = new System.Drawing.Point(550, 206);
             this.label50.Name = "label50";
             this.label50.Size = new System.Drawing.Size(62, 15);
             this.label50.TabIndex = 68;
@@ -2214,7 +2215,7 @@ namespace ObnoRia
             // 
             // T_CUST_COUPON
             // 
-            this.T_CUST_COUPON.Location = new System.Drawing.Point(616, 227);
+            this.T_CUST_COUPON.Location = new System.Drawing.Point(616, 202);
             this.T_CUST_COUPON.Name = "T_CUST_COUPON";
             this.T_CUST_COUPON.Size = new System.Drawing.Size(50, 21);
             this.T_CUST_COUPON.TabIndex = 69;
@@ -2223,7 +2224,7 @@ namespace ObnoRia
             // label32
             // 
             this.label32.AutoSize = true;
-            this.label32.Location = new System.Drawing.Point(2, 256);
+            this.label32.Location = new System.Drawing.Point(2, 231);
             this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(62, 15);
             this.label32.TabIndex = 70;
@@ -2232,7 +2233,7 @@ namespace ObnoRia
             // 
             // T_CUST_COUPON_STD
             // 
-            this.T_CUST_COUPON_STD.Location = new System.Drawing.Point(68, 252);
+            this.T_CUST_COUPON_STD.Location = new System.Drawing.Point(68, 227);
             this.T_CUST_COUPON_STD.Name = "T_CUST_COUPON_STD";
             this.T_CUST_COUPON_STD.Size = new System.Drawing.Size(50, 21);
             this.T_CUST_COUPON_STD.TabIndex = 71;
@@ -2241,7 +2242,7 @@ namespace ObnoRia
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.Location = new System.Drawing.Point(2, 281);
+            this.label18.Location = new System.Drawing.Point(2, 256);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(62, 15);
             this.label18.TabIndex = 72;
@@ -2250,7 +2251,7 @@ namespace ObnoRia
             // 
             // T_CUST_SUGUM
             // 
-            this.T_CUST_SUGUM.Location = new System.Drawing.Point(68, 277);
+            this.T_CUST_SUGUM.Location = new System.Drawing.Point(68, 252);
             this.T_CUST_SUGUM.Name = "T_CUST_SUGUM";
             this.T_CUST_SUGUM.Size = new System.Drawing.Size(60, 21);
             this.T_CUST_SUGUM.TabIndex = 73;
@@ -2259,7 +2260,7 @@ namespace ObnoRia
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(134, 281);
+            this.label5.Location = new System.Drawing.Point(134, 256);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(62, 15);
             this.label5.TabIndex = 74;
@@ -2268,7 +2269,7 @@ namespace ObnoRia
             // 
             // T_CUST_MAGAMS
             // 
-            this.T_CUST_MAGAMS.Location = new System.Drawing.Point(200, 277);
+            this.T_CUST_MAGAMS.Location = new System.Drawing.Point(200, 252);
             this.T_CUST_MAGAMS.Name = "T_CUST_MAGAMS";
             this.T_CUST_MAGAMS.Size = new System.Drawing.Size(50, 21);
             this.T_CUST_MAGAMS.TabIndex = 75;
@@ -2277,7 +2278,7 @@ namespace ObnoRia
             // label46
             // 
             this.label46.AutoSize = true;
-            this.label46.Location = new System.Drawing.Point(256, 281);
+            this.label46.Location = new System.Drawing.Point(256, 256);
             this.label46.Name = "label46";
             this.label46.Size = new System.Drawing.Size(62, 15);
             this.label46.TabIndex = 76;
@@ -2286,7 +2287,7 @@ namespace ObnoRia
             // 
             // T_CUST_MAGAME
             // 
-            this.T_CUST_MAGAME.Location = new System.Drawing.Point(322, 277);
+            this.T_CUST_MAGAME.Location = new System.Drawing.Point(322, 252);
             this.T_CUST_MAGAME.Name = "T_CUST_MAGAME";
             this.T_CUST_MAGAME.Size = new System.Drawing.Size(50, 21);
             this.T_CUST_MAGAME.TabIndex = 77;
@@ -2295,7 +2296,7 @@ namespace ObnoRia
             // label57
             // 
             this.label57.AutoSize = true;
-            this.label57.Location = new System.Drawing.Point(378, 281);
+            this.label57.Location = new System.Drawing.Point(378, 256);
             this.label57.Name = "label57";
             this.label57.Size = new System.Drawing.Size(62, 15);
             this.label57.TabIndex = 78;
@@ -2304,7 +2305,7 @@ namespace ObnoRia
             // 
             // T_CUST_KOIL
             // 
-            this.T_CUST_KOIL.Location = new System.Drawing.Point(444, 277);
+            this.T_CUST_KOIL.Location = new System.Drawing.Point(444, 252);
             this.T_CUST_KOIL.Name = "T_CUST_KOIL";
             this.T_CUST_KOIL.Size = new System.Drawing.Size(60, 21);
             this.T_CUST_KOIL.TabIndex = 79;
@@ -2313,7 +2314,7 @@ namespace ObnoRia
             // label20
             // 
             this.label20.AutoSize = true;
-            this.label20.Location = new System.Drawing.Point(2, 306);
+            this.label20.Location = new System.Drawing.Point(510, 256);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(62, 15);
             this.label20.TabIndex = 80;
@@ -2322,7 +2323,7 @@ namespace ObnoRia
             // 
             // T_CUST_EMAIL
             // 
-            this.T_CUST_EMAIL.Location = new System.Drawing.Point(68, 302);
+            this.T_CUST_EMAIL.Location = new System.Drawing.Point(576, 252);
             this.T_CUST_EMAIL.Name = "T_CUST_EMAIL";
             this.T_CUST_EMAIL.Size = new System.Drawing.Size(150, 21);
             this.T_CUST_EMAIL.TabIndex = 81;
@@ -2331,7 +2332,7 @@ namespace ObnoRia
             // label31
             // 
             this.label31.AutoSize = true;
-            this.label31.Location = new System.Drawing.Point(224, 306);
+            this.label31.Location = new System.Drawing.Point(2, 281);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(62, 15);
             this.label31.TabIndex = 82;
@@ -2340,7 +2341,7 @@ namespace ObnoRia
             // 
             // T_CUST_HP
             // 
-            this.T_CUST_HP.Location = new System.Drawing.Point(290, 302);
+            this.T_CUST_HP.Location = new System.Drawing.Point(68, 277);
             this.T_CUST_HP.Name = "T_CUST_HP";
             this.T_CUST_HP.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_HP.TabIndex = 83;
@@ -2349,16 +2350,16 @@ namespace ObnoRia
             // label65
             // 
             this.label65.AutoSize = true;
-            this.label65.Location = new System.Drawing.Point(2, 331);
+            this.label65.Location = new System.Drawing.Point(2, 306);
             this.label65.Name = "label65";
-            this.label65.Size = new System.Drawing.Size(62, 15);
+            this.label65.Size = new System.Drawing.Size(92, 15);
             this.label65.TabIndex = 84;
             this.label65.Text = "세금계산서상호";
             this.label65.Click += new System.EventHandler(this.label65_Click);
             // 
             // T_TAX_NM
             // 
-            this.T_TAX_NM.Location = new System.Drawing.Point(68, 327);
+            this.T_TAX_NM.Location = new System.Drawing.Point(98, 302);
             this.T_TAX_NM.Name = "T_TAX_NM";
             this.T_TAX_NM.Size = new System.Drawing.Size(120, 21);
             this.T_TAX_NM.TabIndex = 85;
@@ -2367,16 +2368,16 @@ namespace ObnoRia
             // label64
             // 
             this.label64.AutoSize = true;
-            this.label64.Location = new System.Drawing.Point(194, 331);
+            this.label64.Location = new System.Drawing.Point(224, 306);
             this.label64.Name = "label64";
-            this.label64.Size = new System.Drawing.Size(62, 15);
+            this.label64.Size = new System.Drawing.Size(68, 15);
             this.label64.TabIndex = 86;
             this.label64.Text = "세금담당자";
             this.label64.Click += new System.EventHandler(this.label64_Click);
             // 
             // T_TAX_DEPNM
             // 
-            this.T_TAX_DEPNM.Location = new System.Drawing.Point(260, 327);
+            this.T_TAX_DEPNM.Location = new System.Drawing.Point(296, 302);
             this.T_TAX_DEPNM.Name = "T_TAX_DEPNM";
             this.T_TAX_DEPNM.Size = new System.Drawing.Size(80, 21);
             this.T_TAX_DEPNM.TabIndex = 87;
@@ -2385,16 +2386,16 @@ namespace ObnoRia
             // label63
             // 
             this.label63.AutoSize = true;
-            this.label63.Location = new System.Drawing.Point(346, 331);
+            this.label63.Location = new System.Drawing.Point(382, 306);
             this.label63.Name = "label63";
-            this.label63.Size = new System.Drawing.Size(62, 15);
+            this.label63.Size = new System.Drawing.Size(68, 15);
             this.label63.TabIndex = 88;
             this.label63.Text = "사업자번호";
             this.label63.Click += new System.EventHandler(this.label63_Click);
             // 
             // T_CUST_SAUPNO
             // 
-            this.T_CUST_SAUPNO.Location = new System.Drawing.Point(412, 327);
+            this.T_CUST_SAUPNO.Location = new System.Drawing.Point(454, 302);
             this.T_CUST_SAUPNO.Name = "T_CUST_SAUPNO";
             this.T_CUST_SAUPNO.Size = new System.Drawing.Size(100, 21);
             this.T_CUST_SAUPNO.TabIndex = 89;
@@ -2403,7 +2404,7 @@ namespace ObnoRia
             // label62
             // 
             this.label62.AutoSize = true;
-            this.label62.Location = new System.Drawing.Point(518, 331);
+            this.label62.Location = new System.Drawing.Point(560, 306);
             this.label62.Name = "label62";
             this.label62.Size = new System.Drawing.Size(62, 15);
             this.label62.TabIndex = 90;
@@ -2412,7 +2413,7 @@ namespace ObnoRia
             // 
             // T_CUST_COMPNO
             // 
-            this.T_CUST_COMPNO.Location = new System.Drawing.Point(584, 327);
+            this.T_CUST_COMPNO.Location = new System.Drawing.Point(626, 302);
             this.T_CUST_COMPNO.Name = "T_CUST_COMPNO";
             this.T_CUST_COMPNO.Size = new System.Drawing.Size(100, 21);
             this.T_CUST_COMPNO.TabIndex = 91;
@@ -2421,7 +2422,7 @@ namespace ObnoRia
             // label61
             // 
             this.label61.AutoSize = true;
-            this.label61.Location = new System.Drawing.Point(2, 356);
+            this.label61.Location = new System.Drawing.Point(2, 331);
             this.label61.Name = "label61";
             this.label61.Size = new System.Drawing.Size(62, 15);
             this.label61.TabIndex = 92;
@@ -2430,7 +2431,7 @@ namespace ObnoRia
             // 
             // T_CUST_UPT
             // 
-            this.T_CUST_UPT.Location = new System.Drawing.Point(68, 352);
+            this.T_CUST_UPT.Location = new System.Drawing.Point(68, 327);
             this.T_CUST_UPT.Name = "T_CUST_UPT";
             this.T_CUST_UPT.Size = new System.Drawing.Size(90, 21);
             this.T_CUST_UPT.TabIndex = 93;
@@ -2439,7 +2440,7 @@ namespace ObnoRia
             // label60
             // 
             this.label60.AutoSize = true;
-            this.label60.Location = new System.Drawing.Point(164, 356);
+            this.label60.Location = new System.Drawing.Point(164, 331);
             this.label60.Name = "label60";
             this.label60.Size = new System.Drawing.Size(62, 15);
             this.label60.TabIndex = 94;
@@ -2448,7 +2449,7 @@ namespace ObnoRia
             // 
             // T_CUST_MOK
             // 
-            this.T_CUST_MOK.Location = new System.Drawing.Point(230, 352);
+            this.T_CUST_MOK.Location = new System.Drawing.Point(230, 327);
             this.T_CUST_MOK.Name = "T_CUST_MOK";
             this.T_CUST_MOK.Size = new System.Drawing.Size(90, 21);
             this.T_CUST_MOK.TabIndex = 95;
@@ -2457,7 +2458,7 @@ namespace ObnoRia
             // label58
             // 
             this.label58.AutoSize = true;
-            this.label58.Location = new System.Drawing.Point(326, 356);
+            this.label58.Location = new System.Drawing.Point(326, 331);
             this.label58.Name = "label58";
             this.label58.Size = new System.Drawing.Size(62, 15);
             this.label58.TabIndex = 96;
@@ -2468,7 +2469,7 @@ namespace ObnoRia
             // 
             this.T_CUST_BANKCD.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.T_CUST_BANKCD.FormattingEnabled = true;
-            this.T_CUST_BANKCD.Location = new System.Drawing.Point(392, 352);
+            this.T_CUST_BANKCD.Location = new System.Drawing.Point(392, 327);
             this.T_CUST_BANKCD.Name = "T_CUST_BANKCD";
             this.T_CUST_BANKCD.Size = new System.Drawing.Size(90, 21);
             this.T_CUST_BANKCD.TabIndex = 97;
@@ -2477,7 +2478,7 @@ namespace ObnoRia
             // label23
             // 
             this.label23.AutoSize = true;
-            this.label23.Location = new System.Drawing.Point(488, 356);
+            this.label23.Location = new System.Drawing.Point(488, 331);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(62, 15);
             this.label23.TabIndex = 98;
@@ -2486,7 +2487,7 @@ namespace ObnoRia
             // 
             // T_CUST_DEPNO
             // 
-            this.T_CUST_DEPNO.Location = new System.Drawing.Point(554, 352);
+            this.T_CUST_DEPNO.Location = new System.Drawing.Point(554, 327);
             this.T_CUST_DEPNO.Name = "T_CUST_DEPNO";
             this.T_CUST_DEPNO.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_DEPNO.TabIndex = 99;
@@ -2495,7 +2496,7 @@ namespace ObnoRia
             // label54
             // 
             this.label54.AutoSize = true;
-            this.label54.Location = new System.Drawing.Point(2, 381);
+            this.label54.Location = new System.Drawing.Point(2, 356);
             this.label54.Name = "label54";
             this.label54.Size = new System.Drawing.Size(62, 15);
             this.label54.TabIndex = 100;
@@ -2504,7 +2505,7 @@ namespace ObnoRia
             // 
             // T_CUST_DEPNO_NAME
             // 
-            this.T_CUST_DEPNO_NAME.Location = new System.Drawing.Point(68, 377);
+            this.T_CUST_DEPNO_NAME.Location = new System.Drawing.Point(68, 352);
             this.T_CUST_DEPNO_NAME.Name = "T_CUST_DEPNO_NAME";
             this.T_CUST_DEPNO_NAME.Size = new System.Drawing.Size(70, 21);
             this.T_CUST_DEPNO_NAME.TabIndex = 101;
@@ -2513,9 +2514,9 @@ namespace ObnoRia
             // label25
             // 
             this.label25.AutoSize = true;
-            this.label25.Location = new System.Drawing.Point(2, 406);
+            this.label25.Location = new System.Drawing.Point(2, 381);
             this.label25.Name = "label25";
-            this.label25.Size = new System.Drawing.Size(62, 15);
+            this.label25.Size = new System.Drawing.Size(80, 15);
             this.label25.TabIndex = 102;
             this.label25.Text = "가상계좌은행";
             this.label25.Click += new System.EventHandler(this.label25_Click);
@@ -2524,7 +2525,7 @@ namespace ObnoRia
             // 
             this.T_CUST_BANKCD1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.T_CUST_BANKCD1.FormattingEnabled = true;
-            this.T_CUST_BANKCD1.Location = new System.Drawing.Point(68, 402);
+            this.T_CUST_BANKCD1.Location = new System.Drawing.Point(86, 377);
             this.T_CUST_BANKCD1.Name = "T_CUST_BANKCD1";
             this.T_CUST_BANKCD1.Size = new System.Drawing.Size(90, 21);
             this.T_CUST_BANKCD1.TabIndex = 103;
@@ -2533,7 +2534,7 @@ namespace ObnoRia
             // label49
             // 
             this.label49.AutoSize = true;
-            this.label49.Location = new System.Drawing.Point(164, 406);
+            this.label49.Location = new System.Drawing.Point(182, 381);
             this.label49.Name = "label49";
             this.label49.Size = new System.Drawing.Size(62, 15);
             this.label49.TabIndex = 104;
@@ -2542,7 +2543,7 @@ namespace ObnoRia
             // 
             // T_CUST_DEPNO1
             // 
-            this.T_CUST_DEPNO1.Location = new System.Drawing.Point(230, 402);
+            this.T_CUST_DEPNO1.Location = new System.Drawing.Point(248, 377);
             this.T_CUST_DEPNO1.Name = "T_CUST_DEPNO1";
             this.T_CUST_DEPNO1.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_DEPNO1.TabIndex = 105;
@@ -2551,16 +2552,16 @@ namespace ObnoRia
             // label14
             // 
             this.label14.AutoSize = true;
-            this.label14.Location = new System.Drawing.Point(346, 406);
+            this.label14.Location = new System.Drawing.Point(364, 381);
             this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(62, 15);
+            this.label14.Size = new System.Drawing.Size(92, 15);
             this.label14.TabIndex = 106;
             this.label14.Text = "가상계좌예금주";
             this.label14.Click += new System.EventHandler(this.label14_Click);
             // 
             // T_CUST_DEPNO_NAME1
             // 
-            this.T_CUST_DEPNO_NAME1.Location = new System.Drawing.Point(412, 402);
+            this.T_CUST_DEPNO_NAME1.Location = new System.Drawing.Point(460, 377);
             this.T_CUST_DEPNO_NAME1.Name = "T_CUST_DEPNO_NAME1";
             this.T_CUST_DEPNO_NAME1.Size = new System.Drawing.Size(70, 21);
             this.T_CUST_DEPNO_NAME1.TabIndex = 107;
@@ -2568,7 +2569,7 @@ namespace ObnoRia
             // 
             // button10
             // 
-            this.button10.Location = new System.Drawing.Point(488, 402);
+            this.button10.Location = new System.Drawing.Point(536, 377);
             this.button10.Name = "button10";
             this.button10.Size = new System.Drawing.Size(94, 23);
             this.button10.TabIndex = 108;
@@ -2577,7 +2578,7 @@ namespace ObnoRia
             // 
             // button65
             // 
-            this.button65.Location = new System.Drawing.Point(586, 402);
+            this.button65.Location = new System.Drawing.Point(634, 377);
             this.button65.Name = "button65";
             this.button65.Size = new System.Drawing.Size(94, 23);
             this.button65.TabIndex = 109;
@@ -2587,7 +2588,7 @@ namespace ObnoRia
             // label37
             // 
             this.label37.AutoSize = true;
-            this.label37.Location = new System.Drawing.Point(2, 431);
+            this.label37.Location = new System.Drawing.Point(2, 406);
             this.label37.Name = "label37";
             this.label37.Size = new System.Drawing.Size(62, 15);
             this.label37.TabIndex = 110;
@@ -2596,7 +2597,7 @@ namespace ObnoRia
             // 
             // T_CUST_AMT
             // 
-            this.T_CUST_AMT.Location = new System.Drawing.Point(68, 427);
+            this.T_CUST_AMT.Location = new System.Drawing.Point(68, 402);
             this.T_CUST_AMT.Name = "T_CUST_AMT";
             this.T_CUST_AMT.Size = new System.Drawing.Size(70, 21);
             this.T_CUST_AMT.TabIndex = 111;
@@ -2605,23 +2606,23 @@ namespace ObnoRia
             // label30
             // 
             this.label30.AutoSize = true;
-            this.label30.Location = new System.Drawing.Point(144, 431);
+            this.label30.Location = new System.Drawing.Point(144, 406);
             this.label30.Name = "label30";
-            this.label30.Size = new System.Drawing.Size(62, 15);
+            this.label30.Size = new System.Drawing.Size(68, 15);
             this.label30.TabIndex = 112;
             this.label30.Text = "포인트잔액";
             this.label30.Click += new System.EventHandler(this.label30_Click);
             // 
             // T_CUST_AMT1
             // 
-            this.T_CUST_AMT1.Location = new System.Drawing.Point(210, 427);
+            this.T_CUST_AMT1.Location = new System.Drawing.Point(216, 402);
             this.T_CUST_AMT1.Name = "T_CUST_AMT1";
             this.T_CUST_AMT1.Size = new System.Drawing.Size(80, 21);
             this.T_CUST_AMT1.TabIndex = 113;
             // 
             // button30
             // 
-            this.button30.Location = new System.Drawing.Point(296, 427);
+            this.button30.Location = new System.Drawing.Point(302, 402);
             this.button30.Name = "button30";
             this.button30.Size = new System.Drawing.Size(66, 23);
             this.button30.TabIndex = 114;
@@ -2631,7 +2632,7 @@ namespace ObnoRia
             // label44
             // 
             this.label44.AutoSize = true;
-            this.label44.Location = new System.Drawing.Point(366, 431);
+            this.label44.Location = new System.Drawing.Point(372, 406);
             this.label44.Name = "label44";
             this.label44.Size = new System.Drawing.Size(62, 15);
             this.label44.TabIndex = 115;
@@ -2640,7 +2641,7 @@ namespace ObnoRia
             // 
             // T_BIGO
             // 
-            this.T_BIGO.Location = new System.Drawing.Point(432, 427);
+            this.T_BIGO.Location = new System.Drawing.Point(438, 402);
             this.T_BIGO.Name = "T_BIGO";
             this.T_BIGO.Size = new System.Drawing.Size(100, 21);
             this.T_BIGO.TabIndex = 116;
@@ -2649,7 +2650,7 @@ namespace ObnoRia
             // label59
             // 
             this.label59.AutoSize = true;
-            this.label59.Location = new System.Drawing.Point(538, 431);
+            this.label59.Location = new System.Drawing.Point(544, 406);
             this.label59.Name = "label59";
             this.label59.Size = new System.Drawing.Size(62, 15);
             this.label59.TabIndex = 117;
@@ -2658,7 +2659,7 @@ namespace ObnoRia
             // 
             // T_AMT
             // 
-            this.T_AMT.Location = new System.Drawing.Point(604, 427);
+            this.T_AMT.Location = new System.Drawing.Point(610, 402);
             this.T_AMT.Name = "T_AMT";
             this.T_AMT.Size = new System.Drawing.Size(60, 21);
             this.T_AMT.TabIndex = 118;
@@ -2667,7 +2668,7 @@ namespace ObnoRia
             // label33
             // 
             this.label33.AutoSize = true;
-            this.label33.Location = new System.Drawing.Point(2, 456);
+            this.label33.Location = new System.Drawing.Point(2, 431);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(62, 15);
             this.label33.TabIndex = 119;
@@ -2676,7 +2677,7 @@ namespace ObnoRia
             // 
             // T_CUST_YAKDO
             // 
-            this.T_CUST_YAKDO.Location = new System.Drawing.Point(68, 452);
+            this.T_CUST_YAKDO.Location = new System.Drawing.Point(68, 427);
             this.T_CUST_YAKDO.Name = "T_CUST_YAKDO";
             this.T_CUST_YAKDO.Size = new System.Drawing.Size(250, 21);
             this.T_CUST_YAKDO.TabIndex = 120;
@@ -2685,7 +2686,7 @@ namespace ObnoRia
             // label34
             // 
             this.label34.AutoSize = true;
-            this.label34.Location = new System.Drawing.Point(324, 456);
+            this.label34.Location = new System.Drawing.Point(324, 431);
             this.label34.Name = "label34";
             this.label34.Size = new System.Drawing.Size(62, 15);
             this.label34.TabIndex = 121;
@@ -2695,7 +2696,7 @@ namespace ObnoRia
             // T_CUST_BIGO
             // 
             this.T_CUST_BIGO.Multiline = true;
-            this.T_CUST_BIGO.Location = new System.Drawing.Point(390, 452);
+            this.T_CUST_BIGO.Location = new System.Drawing.Point(390, 427);
             this.T_CUST_BIGO.Name = "T_CUST_BIGO";
             this.T_CUST_BIGO.Size = new System.Drawing.Size(250, 21);
             this.T_CUST_BIGO.TabIndex = 122;
@@ -2705,7 +2706,7 @@ namespace ObnoRia
             // label38
             // 
             this.label38.AutoSize = true;
-            this.label38.Location = new System.Drawing.Point(2, 481);
+            this.label38.Location = new System.Drawing.Point(2, 456);
             this.label38.Name = "label38";
             this.label38.Size = new System.Drawing.Size(62, 15);
             this.label38.TabIndex = 123;
@@ -2715,7 +2716,7 @@ namespace ObnoRia
             // T_CUST_MEMO
             // 
             this.T_CUST_MEMO.Multiline = true;
-            this.T_CUST_MEMO.Location = new System.Drawing.Point(68, 477);
+            this.T_CUST_MEMO.Location = new System.Drawing.Point(68, 452);
             this.T_CUST_MEMO.Name = "T_CUST_MEMO";
             this.T_CUST_MEMO.Size = new System.Drawing.Size(560, 21);
             this.T_CUST_MEMO.TabIndex = 124;
@@ -2724,7 +2725,7 @@ namespace ObnoRia
             // 
             // cmdNew
             // 
-            this.cmdNew.Location = new System.Drawing.Point(2, 502);
+            this.cmdNew.Location = new System.Drawing.Point(2, 477);
             this.cmdNew.Name = "cmdNew";
             this.cmdNew.Size = new System.Drawing.Size(60, 23);
             this.cmdNew.TabIndex = 125;
@@ -2733,7 +2734,7 @@ namespace ObnoRia
             // 
             // cmdSave
             // 
-            this.cmdSave.Location = new System.Drawing.Point(66, 502);
+            this.cmdSave.Location = new System.Drawing.Point(66, 477);
             this.cmdSave.Name = "cmdSave";
             this.cmdSave.Size = new System.Drawing.Size(60, 23);
             this.cmdSave.TabIndex = 126;
@@ -2742,7 +2743,7 @@ namespace ObnoRia
             // 
             // button36
             // 
-            this.button36.Location = new System.Drawing.Point(130, 502);
+            this.button36.Location = new System.Drawing.Point(130, 477);
             this.button36.Name = "button36";
             this.button36.Size = new System.Drawing.Size(60, 23);
             this.button36.TabIndex = 127;
@@ -2819,9 +2820,9 @@ namespace ObnoRia
             // 
             // webBrowser1
             // 
-            this.webBrowser1.Location = new System.Drawing.Point(648, 40);
+            this.webBrowser1.Location = new System.Drawing.Point(566, 64);
             this.webBrowser1.Name = "webBrowser1";
-            this.webBrowser1.Size = new System.Drawing.Size(734, 398);
+            this.webBrowser1.Size = new System.Drawing.Size(776, 374);
             this.webBrowser1.TabIndex = 3;
             this.webBrowser1.Visible = false;
             // 
@@ -2834,7 +2835,7 @@ namespace ObnoRia
             this.tabControl2.SelectedIndex = 0;
             this.tabControl2.Location = new System.Drawing.Point(3, 442);
             this.tabControl2.Name = "tabControl2";
-            this.tabControl2.Size = new System.Drawing.Size(1384, 406);
+            this.tabControl2.Size = new System.Drawing.Size(1344, 306);
             this.tabControl2.TabIndex = 4;
             this.tabControl2.SelectedIndexChanged += new System.EventHandler(this.tabControl2_SelectedIndexChanged);
             // 
@@ -2871,7 +2872,7 @@ namespace ObnoRia
             this.tabPage11.Controls.Add(this.button40);
             this.tabPage11.Name = "tabPage11";
             this.tabPage11.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage11.Size = new System.Drawing.Size(1376, 380);
+            this.tabPage11.Size = new System.Drawing.Size(1336, 280);
             this.tabPage11.TabIndex = 0;
             this.tabPage11.Text = "거리/무게/계약요금";
             this.tabPage11.UseVisualStyleBackColor = true;
@@ -2887,7 +2888,7 @@ namespace ObnoRia
             this.F_DELVAMT});
             this.dataGridView9.Location = new System.Drawing.Point(3, 3);
             this.dataGridView9.Name = "dataGridView9";
-            this.dataGridView9.Size = new System.Drawing.Size(330, 340);
+            this.dataGridView9.Size = new System.Drawing.Size(330, 240);
             this.dataGridView9.TabIndex = 0;
             this.dataGridView9.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView9_CellClick);
             // 
@@ -2921,14 +2922,14 @@ namespace ObnoRia
             this.label9.AutoSize = true;
             this.label9.Location = new System.Drawing.Point(340, 7);
             this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(46, 15);
+            this.label9.Size = new System.Drawing.Size(56, 15);
             this.label9.TabIndex = 1;
             this.label9.Text = "시작km";
             this.label9.Click += new System.EventHandler(this.label9_Click);
             // 
             // T_S_KM
             // 
-            this.T_S_KM.Location = new System.Drawing.Point(390, 3);
+            this.T_S_KM.Location = new System.Drawing.Point(400, 3);
             this.T_S_KM.Name = "T_S_KM";
             this.T_S_KM.Size = new System.Drawing.Size(60, 21);
             this.T_S_KM.TabIndex = 2;
@@ -2936,16 +2937,16 @@ namespace ObnoRia
             // label12
             // 
             this.label12.AutoSize = true;
-            this.label12.Location = new System.Drawing.Point(456, 7);
+            this.label12.Location = new System.Drawing.Point(466, 7);
             this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(46, 15);
+            this.label12.Size = new System.Drawing.Size(56, 15);
             this.label12.TabIndex = 3;
             this.label12.Text = "종료km";
             this.label12.Click += new System.EventHandler(this.label12_Click);
             // 
             // T_E_KM
             // 
-            this.T_E_KM.Location = new System.Drawing.Point(506, 3);
+            this.T_E_KM.Location = new System.Drawing.Point(526, 3);
             this.T_E_KM.Name = "T_E_KM";
             this.T_E_KM.Size = new System.Drawing.Size(60, 21);
             this.T_E_KM.TabIndex = 4;
@@ -2953,7 +2954,7 @@ namespace ObnoRia
             // label7
             // 
             this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(572, 7);
+            this.label7.Location = new System.Drawing.Point(592, 7);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(46, 15);
             this.label7.TabIndex = 5;
@@ -2962,7 +2963,7 @@ namespace ObnoRia
             // 
             // T_DELVAMT
             // 
-            this.T_DELVAMT.Location = new System.Drawing.Point(622, 3);
+            this.T_DELVAMT.Location = new System.Drawing.Point(642, 3);
             this.T_DELVAMT.Name = "T_DELVAMT";
             this.T_DELVAMT.Size = new System.Drawing.Size(70, 21);
             this.T_DELVAMT.TabIndex = 6;
@@ -3058,14 +3059,14 @@ namespace ObnoRia
             this.label3.AutoSize = true;
             this.label3.Location = new System.Drawing.Point(3, 7);
             this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(51, 15);
+            this.label3.Size = new System.Drawing.Size(56, 15);
             this.label3.TabIndex = 0;
             this.label3.Text = "기본km";
             this.label3.Click += new System.EventHandler(this.label3_Click);
             // 
             // txtkm
             // 
-            this.txtkm.Location = new System.Drawing.Point(58, 3);
+            this.txtkm.Location = new System.Drawing.Point(63, 3);
             this.txtkm.Name = "txtkm";
             this.txtkm.Size = new System.Drawing.Size(50, 21);
             this.txtkm.TabIndex = 1;
@@ -3073,16 +3074,16 @@ namespace ObnoRia
             // label139
             // 
             this.label139.AutoSize = true;
-            this.label139.Location = new System.Drawing.Point(114, 7);
+            this.label139.Location = new System.Drawing.Point(119, 7);
             this.label139.Name = "label139";
-            this.label139.Size = new System.Drawing.Size(51, 15);
+            this.label139.Size = new System.Drawing.Size(56, 15);
             this.label139.TabIndex = 2;
             this.label139.Text = "시작km";
             this.label139.Click += new System.EventHandler(this.label139_Click);
             // 
             // txtskm
             // 
-            this.txtskm.Location = new System.Drawing.Point(169, 3);
+            this.txtskm.Location = new System.Drawing.Point(179, 3);
             this.txtskm.Name = "txtskm";
             this.txtskm.Size = new System.Drawing.Size(50, 21);
             this.txtskm.TabIndex = 3;
@@ -3090,16 +3091,16 @@ namespace ObnoRia
             // label142
             // 
             this.label142.AutoSize = true;
-            this.label142.Location = new System.Drawing.Point(225, 7);
+            this.label142.Location = new System.Drawing.Point(235, 7);
             this.label142.Name = "label142";
-            this.label142.Size = new System.Drawing.Size(51, 15);
+            this.label142.Size = new System.Drawing.Size(56, 15);
             this.label142.TabIndex = 4;
             this.label142.Text = "종료km";
             this.label142.Click += new System.EventHandler(this.label142_Click);
             // 
             // txtekm
             // 
-            this.txtekm.Location = new System.Drawing.Point(280, 3);
+            this.txtekm.Location = new System.Drawing.Point(295, 3);
             this.txtekm.Name = "txtekm";
             this.txtekm.Size = new System.Drawing.Size(50, 21);
             this.txtekm.TabIndex = 5;
@@ -3109,14 +3110,14 @@ namespace ObnoRia
             this.label85.AutoSize = true;
             this.label85.Location = new System.Drawing.Point(3, 34);
             this.label85.Name = "label85";
-            this.label85.Size = new System.Drawing.Size(51, 15);
+            this.label85.Size = new System.Drawing.Size(56, 15);
             this.label85.TabIndex = 6;
             this.label85.Text = "간격km";
             this.label85.Click += new System.EventHandler(this.label85_Click);
             // 
             // txtakm
             // 
-            this.txtakm.Location = new System.Drawing.Point(58, 30);
+            this.txtakm.Location = new System.Drawing.Point(63, 30);
             this.txtakm.Name = "txtakm";
             this.txtakm.Size = new System.Drawing.Size(50, 21);
             this.txtakm.TabIndex = 7;
@@ -3124,16 +3125,16 @@ namespace ObnoRia
             // label80
             // 
             this.label80.AutoSize = true;
-            this.label80.Location = new System.Drawing.Point(114, 34);
+            this.label80.Location = new System.Drawing.Point(119, 34);
             this.label80.Name = "label80";
-            this.label80.Size = new System.Drawing.Size(51, 15);
+            this.label80.Size = new System.Drawing.Size(56, 15);
             this.label80.TabIndex = 8;
             this.label80.Text = "기본요금";
             this.label80.Click += new System.EventHandler(this.label80_Click);
             // 
             // txtamt
             // 
-            this.txtamt.Location = new System.Drawing.Point(169, 30);
+            this.txtamt.Location = new System.Drawing.Point(179, 30);
             this.txtamt.Name = "txtamt";
             this.txtamt.Size = new System.Drawing.Size(60, 21);
             this.txtamt.TabIndex = 9;
@@ -3141,16 +3142,16 @@ namespace ObnoRia
             // label75
             // 
             this.label75.AutoSize = true;
-            this.label75.Location = new System.Drawing.Point(235, 34);
+            this.label75.Location = new System.Drawing.Point(245, 34);
             this.label75.Name = "label75";
-            this.label75.Size = new System.Drawing.Size(51, 15);
+            this.label75.Size = new System.Drawing.Size(56, 15);
             this.label75.TabIndex = 10;
             this.label75.Text = "추가요금";
             this.label75.Click += new System.EventHandler(this.label75_Click);
             // 
             // txtamt1
             // 
-            this.txtamt1.Location = new System.Drawing.Point(290, 30);
+            this.txtamt1.Location = new System.Drawing.Point(305, 30);
             this.txtamt1.Name = "txtamt1";
             this.txtamt1.Size = new System.Drawing.Size(60, 21);
             this.txtamt1.TabIndex = 11;
@@ -3182,7 +3183,7 @@ namespace ObnoRia
             this.F_DELVAMT1});
             this.dataGridView10.Location = new System.Drawing.Point(750, 3);
             this.dataGridView10.Name = "dataGridView10";
-            this.dataGridView10.Size = new System.Drawing.Size(250, 340);
+            this.dataGridView10.Size = new System.Drawing.Size(250, 240);
             this.dataGridView10.TabIndex = 15;
             this.dataGridView10.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView10_CellClick);
             // 
@@ -3258,7 +3259,7 @@ namespace ObnoRia
             this.f_mon_amt});
             this.dataGridView11.Location = new System.Drawing.Point(1005, 70);
             this.dataGridView11.Name = "dataGridView11";
-            this.dataGridView11.Size = new System.Drawing.Size(250, 270);
+            this.dataGridView11.Size = new System.Drawing.Size(250, 170);
             this.dataGridView11.TabIndex = 22;
             this.dataGridView11.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView11_CellClick);
             // 
@@ -3341,7 +3342,7 @@ namespace ObnoRia
             this.tabPage13.Controls.Add(this.button47);
             this.tabPage13.Name = "tabPage13";
             this.tabPage13.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage13.Size = new System.Drawing.Size(1376, 380);
+            this.tabPage13.Size = new System.Drawing.Size(1336, 280);
             this.tabPage13.TabIndex = 1;
             this.tabPage13.Text = "동별요금";
             this.tabPage13.UseVisualStyleBackColor = true;
@@ -3368,7 +3369,7 @@ namespace ObnoRia
             this.dataGridView12.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView12.Location = new System.Drawing.Point(3, 3);
             this.dataGridView12.Name = "dataGridView12";
-            this.dataGridView12.Size = new System.Drawing.Size(900, 340);
+            this.dataGridView12.Size = new System.Drawing.Size(900, 240);
             this.dataGridView12.TabIndex = 0;
             this.dataGridView12.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView12_CellClick);
             // 
@@ -3613,7 +3614,7 @@ namespace ObnoRia
             this.tabPage14.Controls.Add(this.C_AMT_YN);
             this.tabPage14.Name = "tabPage14";
             this.tabPage14.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage14.Size = new System.Drawing.Size(1376, 380);
+            this.tabPage14.Size = new System.Drawing.Size(1336, 280);
             this.tabPage14.TabIndex = 2;
             this.tabPage14.Text = "업무/할증설정";
             this.tabPage14.UseVisualStyleBackColor = true;
@@ -3660,13 +3661,13 @@ namespace ObnoRia
             this.label239.AutoSize = true;
             this.label239.Location = new System.Drawing.Point(255, 7);
             this.label239.Name = "label239";
-            this.label239.Size = new System.Drawing.Size(66, 15);
+            this.label239.Size = new System.Drawing.Size(68, 15);
             this.label239.TabIndex = 4;
             this.label239.Text = "업무시작2";
             // 
             // TR_OPEN_TIMEF1
             // 
-            this.TR_OPEN_TIMEF1.Location = new System.Drawing.Point(325, 3);
+            this.TR_OPEN_TIMEF1.Location = new System.Drawing.Point(327, 3);
             this.TR_OPEN_TIMEF1.Name = "TR_OPEN_TIMEF1";
             this.TR_OPEN_TIMEF1.Size = new System.Drawing.Size(50, 21);
             this.TR_OPEN_TIMEF1.TabIndex = 5;
@@ -3674,22 +3675,22 @@ namespace ObnoRia
             // label240
             // 
             this.label240.AutoSize = true;
-            this.label240.Location = new System.Drawing.Point(381, 7);
+            this.label240.Location = new System.Drawing.Point(383, 7);
             this.label240.Name = "label240";
-            this.label240.Size = new System.Drawing.Size(66, 15);
+            this.label240.Size = new System.Drawing.Size(68, 15);
             this.label240.TabIndex = 6;
             this.label240.Text = "업무종료2";
             // 
             // TR_OPEN_TIMEE1
             // 
-            this.TR_OPEN_TIMEE1.Location = new System.Drawing.Point(451, 3);
+            this.TR_OPEN_TIMEE1.Location = new System.Drawing.Point(455, 3);
             this.TR_OPEN_TIMEE1.Name = "TR_OPEN_TIMEE1";
             this.TR_OPEN_TIMEE1.Size = new System.Drawing.Size(50, 21);
             this.TR_OPEN_TIMEE1.TabIndex = 7;
             // 
             // button29
             // 
-            this.button29.Location = new System.Drawing.Point(507, 3);
+            this.button29.Location = new System.Drawing.Point(511, 3);
             this.button29.Name = "button29";
             this.button29.Size = new System.Drawing.Size(94, 23);
             this.button29.TabIndex = 8;
@@ -3698,7 +3699,7 @@ namespace ObnoRia
             // 
             // button78
             // 
-            this.button78.Location = new System.Drawing.Point(605, 3);
+            this.button78.Location = new System.Drawing.Point(609, 3);
             this.button78.Name = "button78";
             this.button78.Size = new System.Drawing.Size(108, 23);
             this.button78.TabIndex = 9;
@@ -3708,7 +3709,7 @@ namespace ObnoRia
             // label241
             // 
             this.label241.AutoSize = true;
-            this.label241.Location = new System.Drawing.Point(717, 7);
+            this.label241.Location = new System.Drawing.Point(721, 7);
             this.label241.Name = "label241";
             this.label241.Size = new System.Drawing.Size(66, 15);
             this.label241.TabIndex = 10;
@@ -3743,7 +3744,7 @@ namespace ObnoRia
             "21:00",
             "22:00",
             "23:00"});
-            this.TR_NHT1_TIMEF.Location = new System.Drawing.Point(787, 3);
+            this.TR_NHT1_TIMEF.Location = new System.Drawing.Point(791, 3);
             this.TR_NHT1_TIMEF.Name = "TR_NHT1_TIMEF";
             this.TR_NHT1_TIMEF.Size = new System.Drawing.Size(60, 21);
             this.TR_NHT1_TIMEF.TabIndex = 11;
@@ -3752,7 +3753,7 @@ namespace ObnoRia
             // label242
             // 
             this.label242.AutoSize = true;
-            this.label242.Location = new System.Drawing.Point(853, 7);
+            this.label242.Location = new System.Drawing.Point(857, 7);
             this.label242.Name = "label242";
             this.label242.Size = new System.Drawing.Size(66, 15);
             this.label242.TabIndex = 12;
@@ -3787,7 +3788,7 @@ namespace ObnoRia
             "21:00",
             "22:00",
             "23:00"});
-            this.TR_NHT1_TIMEE.Location = new System.Drawing.Point(923, 3);
+            this.TR_NHT1_TIMEE.Location = new System.Drawing.Point(927, 3);
             this.TR_NHT1_TIMEE.Name = "TR_NHT1_TIMEE";
             this.TR_NHT1_TIMEE.Size = new System.Drawing.Size(60, 21);
             this.TR_NHT1_TIMEE.TabIndex = 13;
@@ -3795,7 +3796,7 @@ namespace ObnoRia
             // 
             // button33
             // 
-            this.button33.Location = new System.Drawing.Point(989, 3);
+            this.button33.Location = new System.Drawing.Point(993, 3);
             this.button33.Name = "button33";
             this.button33.Size = new System.Drawing.Size(94, 23);
             this.button33.TabIndex = 14;
@@ -3804,7 +3805,7 @@ namespace ObnoRia
             // 
             // button77
             // 
-            this.button77.Location = new System.Drawing.Point(1087, 3);
+            this.button77.Location = new System.Drawing.Point(1091, 3);
             this.button77.Name = "button77";
             this.button77.Size = new System.Drawing.Size(108, 23);
             this.button77.TabIndex = 15;
@@ -3942,13 +3943,13 @@ namespace ObnoRia
             this.label248.AutoSize = true;
             this.label248.Location = new System.Drawing.Point(2, 6);
             this.label248.Name = "label248";
-            this.label248.Size = new System.Drawing.Size(66, 15);
+            this.label248.Size = new System.Drawing.Size(68, 15);
             this.label248.TabIndex = 0;
             this.label248.Text = "비/눈할증";
             // 
             // TR_HAL_RAIN
             // 
-            this.TR_HAL_RAIN.Location = new System.Drawing.Point(72, 2);
+            this.TR_HAL_RAIN.Location = new System.Drawing.Point(74, 2);
             this.TR_HAL_RAIN.Name = "TR_HAL_RAIN";
             this.TR_HAL_RAIN.Size = new System.Drawing.Size(60, 21);
             this.TR_HAL_RAIN.TabIndex = 1;
@@ -3958,7 +3959,7 @@ namespace ObnoRia
             // label249
             // 
             this.label249.AutoSize = true;
-            this.label249.Location = new System.Drawing.Point(138, 6);
+            this.label249.Location = new System.Drawing.Point(140, 6);
             this.label249.Name = "label249";
             this.label249.Size = new System.Drawing.Size(66, 15);
             this.label249.TabIndex = 2;
@@ -3966,7 +3967,7 @@ namespace ObnoRia
             // 
             // TR_HAL_SNOW
             // 
-            this.TR_HAL_SNOW.Location = new System.Drawing.Point(208, 2);
+            this.TR_HAL_SNOW.Location = new System.Drawing.Point(210, 2);
             this.TR_HAL_SNOW.Name = "TR_HAL_SNOW";
             this.TR_HAL_SNOW.Size = new System.Drawing.Size(30, 21);
             this.TR_HAL_SNOW.TabIndex = 3;
@@ -3975,16 +3976,16 @@ namespace ObnoRia
             // C_HAL_SNOW
             // 
             this.C_HAL_SNOW.AutoSize = true;
-            this.C_HAL_SNOW.Location = new System.Drawing.Point(244, 4);
+            this.C_HAL_SNOW.Location = new System.Drawing.Point(246, 4);
             this.C_HAL_SNOW.Name = "C_HAL_SNOW";
-            this.C_HAL_SNOW.Size = new System.Drawing.Size(165, 20);
+            this.C_HAL_SNOW.Size = new System.Drawing.Size(45, 20);
             this.C_HAL_SNOW.TabIndex = 4;
-            this.C_HAL_SNOW.Text = "C_HAL_SNOW";
+            this.C_HAL_SNOW.Text = "눈";
             // 
             // R_DELV1
             // 
             this.R_DELV1.AutoSize = true;
-            this.R_DELV1.Location = new System.Drawing.Point(411, 4);
+            this.R_DELV1.Location = new System.Drawing.Point(293, 4);
             this.R_DELV1.Name = "R_DELV1";
             this.R_DELV1.Size = new System.Drawing.Size(45, 20);
             this.R_DELV1.TabIndex = 5;
@@ -3993,7 +3994,7 @@ namespace ObnoRia
             // R_DELV2
             // 
             this.R_DELV2.AutoSize = true;
-            this.R_DELV2.Location = new System.Drawing.Point(458, 4);
+            this.R_DELV2.Location = new System.Drawing.Point(340, 4);
             this.R_DELV2.Name = "R_DELV2";
             this.R_DELV2.Size = new System.Drawing.Size(45, 20);
             this.R_DELV2.TabIndex = 6;
@@ -4001,7 +4002,7 @@ namespace ObnoRia
             // 
             // button37
             // 
-            this.button37.Location = new System.Drawing.Point(505, 2);
+            this.button37.Location = new System.Drawing.Point(387, 2);
             this.button37.Name = "button37";
             this.button37.Size = new System.Drawing.Size(80, 23);
             this.button37.TabIndex = 7;
@@ -4014,7 +4015,7 @@ namespace ObnoRia
             this.label102.AutoSize = false;
             this.label102.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label102.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label102.Location = new System.Drawing.Point(2, 29);
+            this.label102.Location = new System.Drawing.Point(471, 2);
             this.label102.Name = "label102";
             this.label102.Size = new System.Drawing.Size(66, 23);
             this.label102.TabIndex = 8;
@@ -4078,15 +4079,15 @@ namespace ObnoRia
             this.C_HAL_H.AutoSize = true;
             this.C_HAL_H.Location = new System.Drawing.Point(244, 4);
             this.C_HAL_H.Name = "C_HAL_H";
-            this.C_HAL_H.Size = new System.Drawing.Size(123, 20);
+            this.C_HAL_H.Size = new System.Drawing.Size(53, 20);
             this.C_HAL_H.TabIndex = 4;
-            this.C_HAL_H.Text = "C_HAL_H";
+            this.C_HAL_H.Text = "휴일";
             this.C_HAL_H.CheckedChanged += new System.EventHandler(this.C_HAL_H_CheckedChanged);
             // 
             // radioButton2
             // 
             this.radioButton2.AutoSize = true;
-            this.radioButton2.Location = new System.Drawing.Point(369, 4);
+            this.radioButton2.Location = new System.Drawing.Point(299, 4);
             this.radioButton2.Name = "radioButton2";
             this.radioButton2.Size = new System.Drawing.Size(45, 20);
             this.radioButton2.TabIndex = 5;
@@ -4095,7 +4096,7 @@ namespace ObnoRia
             // radioButton1
             // 
             this.radioButton1.AutoSize = true;
-            this.radioButton1.Location = new System.Drawing.Point(416, 4);
+            this.radioButton1.Location = new System.Drawing.Point(346, 4);
             this.radioButton1.Name = "radioButton1";
             this.radioButton1.Size = new System.Drawing.Size(45, 20);
             this.radioButton1.TabIndex = 6;
@@ -4103,7 +4104,7 @@ namespace ObnoRia
             // 
             // button38
             // 
-            this.button38.Location = new System.Drawing.Point(463, 2);
+            this.button38.Location = new System.Drawing.Point(393, 2);
             this.button38.Name = "button38";
             this.button38.Size = new System.Drawing.Size(66, 23);
             this.button38.TabIndex = 7;
@@ -4116,7 +4117,7 @@ namespace ObnoRia
             this.label103.AutoSize = false;
             this.label103.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label103.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label103.Location = new System.Drawing.Point(533, 2);
+            this.label103.Location = new System.Drawing.Point(463, 2);
             this.label103.Name = "label103";
             this.label103.Size = new System.Drawing.Size(66, 23);
             this.label103.TabIndex = 8;
@@ -4180,15 +4181,15 @@ namespace ObnoRia
             this.C_HAL_NHT.AutoSize = true;
             this.C_HAL_NHT.Location = new System.Drawing.Point(244, 4);
             this.C_HAL_NHT.Name = "C_HAL_NHT";
-            this.C_HAL_NHT.Size = new System.Drawing.Size(151, 20);
+            this.C_HAL_NHT.Size = new System.Drawing.Size(53, 20);
             this.C_HAL_NHT.TabIndex = 4;
-            this.C_HAL_NHT.Text = "C_HAL_NHT";
+            this.C_HAL_NHT.Text = "심야";
             this.C_HAL_NHT.CheckedChanged += new System.EventHandler(this.C_HAL_NHT_CheckedChanged);
             // 
             // radioButton6
             // 
             this.radioButton6.AutoSize = true;
-            this.radioButton6.Location = new System.Drawing.Point(397, 4);
+            this.radioButton6.Location = new System.Drawing.Point(299, 4);
             this.radioButton6.Name = "radioButton6";
             this.radioButton6.Size = new System.Drawing.Size(45, 20);
             this.radioButton6.TabIndex = 5;
@@ -4197,7 +4198,7 @@ namespace ObnoRia
             // radioButton7
             // 
             this.radioButton7.AutoSize = true;
-            this.radioButton7.Location = new System.Drawing.Point(444, 4);
+            this.radioButton7.Location = new System.Drawing.Point(346, 4);
             this.radioButton7.Name = "radioButton7";
             this.radioButton7.Size = new System.Drawing.Size(45, 20);
             this.radioButton7.TabIndex = 6;
@@ -4206,7 +4207,7 @@ namespace ObnoRia
             // 
             // button39
             // 
-            this.button39.Location = new System.Drawing.Point(491, 2);
+            this.button39.Location = new System.Drawing.Point(393, 2);
             this.button39.Name = "button39";
             this.button39.Size = new System.Drawing.Size(66, 23);
             this.button39.TabIndex = 7;
@@ -4219,7 +4220,7 @@ namespace ObnoRia
             this.label105.AutoSize = false;
             this.label105.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label105.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label105.Location = new System.Drawing.Point(561, 2);
+            this.label105.Location = new System.Drawing.Point(463, 2);
             this.label105.Name = "label105";
             this.label105.Size = new System.Drawing.Size(66, 23);
             this.label105.TabIndex = 8;
@@ -4263,15 +4264,15 @@ namespace ObnoRia
             this.C_HAL_ICE.AutoSize = true;
             this.C_HAL_ICE.Location = new System.Drawing.Point(138, 4);
             this.C_HAL_ICE.Name = "C_HAL_ICE";
-            this.C_HAL_ICE.Size = new System.Drawing.Size(151, 20);
+            this.C_HAL_ICE.Size = new System.Drawing.Size(53, 20);
             this.C_HAL_ICE.TabIndex = 2;
-            this.C_HAL_ICE.Text = "C_HAL_ICE";
+            this.C_HAL_ICE.Text = "결빙";
             this.C_HAL_ICE.CheckedChanged += new System.EventHandler(this.C_HAL_ICE_CheckedChanged);
             // 
             // radioButton13
             // 
             this.radioButton13.AutoSize = true;
-            this.radioButton13.Location = new System.Drawing.Point(291, 4);
+            this.radioButton13.Location = new System.Drawing.Point(193, 4);
             this.radioButton13.Name = "radioButton13";
             this.radioButton13.Size = new System.Drawing.Size(45, 20);
             this.radioButton13.TabIndex = 3;
@@ -4281,7 +4282,7 @@ namespace ObnoRia
             // radioButton14
             // 
             this.radioButton14.AutoSize = true;
-            this.radioButton14.Location = new System.Drawing.Point(338, 4);
+            this.radioButton14.Location = new System.Drawing.Point(240, 4);
             this.radioButton14.Name = "radioButton14";
             this.radioButton14.Size = new System.Drawing.Size(45, 20);
             this.radioButton14.TabIndex = 4;
@@ -4289,7 +4290,7 @@ namespace ObnoRia
             // 
             // button76
             // 
-            this.button76.Location = new System.Drawing.Point(385, 2);
+            this.button76.Location = new System.Drawing.Point(287, 2);
             this.button76.Name = "button76";
             this.button76.Size = new System.Drawing.Size(66, 23);
             this.button76.TabIndex = 5;
@@ -4302,7 +4303,7 @@ namespace ObnoRia
             this.label184.AutoSize = false;
             this.label184.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label184.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label184.Location = new System.Drawing.Point(455, 2);
+            this.label184.Location = new System.Drawing.Point(357, 2);
             this.label184.Name = "label184";
             this.label184.Size = new System.Drawing.Size(66, 23);
             this.label184.TabIndex = 6;
@@ -4506,6 +4507,8 @@ namespace ObnoRia
             // 
             // TR_CONTRACT_DTES
             // 
+            this.TR_CONTRACT_DTES.CustomFormat = "yyyy-MM-dd";
+            this.TR_CONTRACT_DTES.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.TR_CONTRACT_DTES.Location = new System.Drawing.Point(365, 150);
             this.TR_CONTRACT_DTES.Name = "TR_CONTRACT_DTES";
             this.TR_CONTRACT_DTES.Size = new System.Drawing.Size(100, 21);
@@ -4595,7 +4598,7 @@ namespace ObnoRia
             this.label265.AutoSize = true;
             this.label265.Location = new System.Drawing.Point(255, 181);
             this.label265.Name = "label265";
-            this.label265.Size = new System.Drawing.Size(66, 15);
+            this.label265.Size = new System.Drawing.Size(68, 15);
             this.label265.TabIndex = 48;
             this.label265.Text = "인터넷중지";
             // 
@@ -4603,7 +4606,7 @@ namespace ObnoRia
             // 
             this.T_INTERNETSTOP_TIME1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.T_INTERNETSTOP_TIME1.FormattingEnabled = true;
-            this.T_INTERNETSTOP_TIME1.Location = new System.Drawing.Point(325, 177);
+            this.T_INTERNETSTOP_TIME1.Location = new System.Drawing.Point(327, 177);
             this.T_INTERNETSTOP_TIME1.Name = "T_INTERNETSTOP_TIME1";
             this.T_INTERNETSTOP_TIME1.Size = new System.Drawing.Size(90, 21);
             this.T_INTERNETSTOP_TIME1.TabIndex = 49;
@@ -4612,7 +4615,7 @@ namespace ObnoRia
             // C_AMT_YN
             // 
             this.C_AMT_YN.AutoSize = true;
-            this.C_AMT_YN.Location = new System.Drawing.Point(421, 179);
+            this.C_AMT_YN.Location = new System.Drawing.Point(423, 179);
             this.C_AMT_YN.Name = "C_AMT_YN";
             this.C_AMT_YN.Size = new System.Drawing.Size(81, 20);
             this.C_AMT_YN.TabIndex = 50;
@@ -4654,10 +4657,9 @@ namespace ObnoRia
             this.tabPage15.Controls.Add(this.button69);
             this.tabPage15.Controls.Add(this.label82);
             this.tabPage15.Controls.Add(this.panel48);
-            this.tabPage15.Controls.Add(this.label173);
             this.tabPage15.Name = "tabPage15";
             this.tabPage15.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage15.Size = new System.Drawing.Size(1376, 380);
+            this.tabPage15.Size = new System.Drawing.Size(1336, 280);
             this.tabPage15.TabIndex = 3;
             this.tabPage15.Text = "상점설정";
             this.tabPage15.UseVisualStyleBackColor = true;
@@ -4850,20 +4852,20 @@ namespace ObnoRia
             this.label271.AutoSize = true;
             this.label271.Location = new System.Drawing.Point(3, 61);
             this.label271.Name = "label271";
-            this.label271.Size = new System.Drawing.Size(76, 15);
+            this.label271.Size = new System.Drawing.Size(80, 15);
             this.label271.TabIndex = 18;
             this.label271.Text = "계약사용건수";
             // 
             // textBox6
             // 
-            this.textBox6.Location = new System.Drawing.Point(83, 57);
+            this.textBox6.Location = new System.Drawing.Point(87, 57);
             this.textBox6.Name = "textBox6";
             this.textBox6.Size = new System.Drawing.Size(60, 21);
             this.textBox6.TabIndex = 19;
             // 
             // button73
             // 
-            this.button73.Location = new System.Drawing.Point(149, 57);
+            this.button73.Location = new System.Drawing.Point(153, 57);
             this.button73.Name = "button73";
             this.button73.Size = new System.Drawing.Size(60, 23);
             this.button73.TabIndex = 20;
@@ -4873,7 +4875,7 @@ namespace ObnoRia
             // label272
             // 
             this.label272.AutoSize = true;
-            this.label272.Location = new System.Drawing.Point(213, 61);
+            this.label272.Location = new System.Drawing.Point(217, 61);
             this.label272.Name = "label272";
             this.label272.Size = new System.Drawing.Size(76, 15);
             this.label272.TabIndex = 21;
@@ -4883,7 +4885,7 @@ namespace ObnoRia
             // 
             this.comboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox2.FormattingEnabled = true;
-            this.comboBox2.Location = new System.Drawing.Point(293, 57);
+            this.comboBox2.Location = new System.Drawing.Point(297, 57);
             this.comboBox2.Name = "comboBox2";
             this.comboBox2.Size = new System.Drawing.Size(150, 21);
             this.comboBox2.TabIndex = 22;
@@ -4892,7 +4894,7 @@ namespace ObnoRia
             // 
             // button74
             // 
-            this.button74.Location = new System.Drawing.Point(449, 57);
+            this.button74.Location = new System.Drawing.Point(453, 57);
             this.button74.Name = "button74";
             this.button74.Size = new System.Drawing.Size(60, 23);
             this.button74.TabIndex = 23;
@@ -4901,7 +4903,7 @@ namespace ObnoRia
             // 
             // button75
             // 
-            this.button75.Location = new System.Drawing.Point(513, 57);
+            this.button75.Location = new System.Drawing.Point(517, 57);
             this.button75.Name = "button75";
             this.button75.Size = new System.Drawing.Size(108, 23);
             this.button75.TabIndex = 24;
@@ -5017,16 +5019,17 @@ namespace ObnoRia
             this.panel48.Controls.Add(this.t_monfee6);
             this.panel48.Controls.Add(this.button87);
             this.panel48.Controls.Add(this.button88);
+            this.panel48.Controls.Add(this.label173);
             this.panel48.Location = new System.Drawing.Point(910, 3);
             this.panel48.Name = "panel48";
-            this.panel48.Size = new System.Drawing.Size(460, 175);
+            this.panel48.Size = new System.Drawing.Size(430, 195);
             this.panel48.TabIndex = 32;
             this.panel48.Visible = false;
             // 
             // label274
             // 
             this.label274.AutoSize = true;
-            this.label274.Location = new System.Drawing.Point(3, 7);
+            this.label274.Location = new System.Drawing.Point(3, 26);
             this.label274.Name = "label274";
             this.label274.Size = new System.Drawing.Size(46, 15);
             this.label274.TabIndex = 0;
@@ -5034,7 +5037,7 @@ namespace ObnoRia
             // 
             // t_cntf1
             // 
-            this.t_cntf1.Location = new System.Drawing.Point(53, 3);
+            this.t_cntf1.Location = new System.Drawing.Point(53, 22);
             this.t_cntf1.Name = "t_cntf1";
             this.t_cntf1.Size = new System.Drawing.Size(60, 21);
             this.t_cntf1.TabIndex = 1;
@@ -5042,7 +5045,7 @@ namespace ObnoRia
             // label275
             // 
             this.label275.AutoSize = true;
-            this.label275.Location = new System.Drawing.Point(119, 7);
+            this.label275.Location = new System.Drawing.Point(119, 26);
             this.label275.Name = "label275";
             this.label275.Size = new System.Drawing.Size(16, 15);
             this.label275.TabIndex = 2;
@@ -5050,7 +5053,7 @@ namespace ObnoRia
             // 
             // t_cnte1
             // 
-            this.t_cnte1.Location = new System.Drawing.Point(139, 3);
+            this.t_cnte1.Location = new System.Drawing.Point(139, 22);
             this.t_cnte1.Name = "t_cnte1";
             this.t_cnte1.Size = new System.Drawing.Size(60, 21);
             this.t_cnte1.TabIndex = 3;
@@ -5058,7 +5061,7 @@ namespace ObnoRia
             // label276
             // 
             this.label276.AutoSize = true;
-            this.label276.Location = new System.Drawing.Point(205, 7);
+            this.label276.Location = new System.Drawing.Point(205, 26);
             this.label276.Name = "label276";
             this.label276.Size = new System.Drawing.Size(46, 15);
             this.label276.TabIndex = 4;
@@ -5066,7 +5069,7 @@ namespace ObnoRia
             // 
             // t_monfee1
             // 
-            this.t_monfee1.Location = new System.Drawing.Point(255, 3);
+            this.t_monfee1.Location = new System.Drawing.Point(255, 22);
             this.t_monfee1.Name = "t_monfee1";
             this.t_monfee1.Size = new System.Drawing.Size(80, 21);
             this.t_monfee1.TabIndex = 5;
@@ -5074,7 +5077,7 @@ namespace ObnoRia
             // label277
             // 
             this.label277.AutoSize = true;
-            this.label277.Location = new System.Drawing.Point(3, 31);
+            this.label277.Location = new System.Drawing.Point(3, 50);
             this.label277.Name = "label277";
             this.label277.Size = new System.Drawing.Size(46, 15);
             this.label277.TabIndex = 6;
@@ -5082,7 +5085,7 @@ namespace ObnoRia
             // 
             // t_cntf2
             // 
-            this.t_cntf2.Location = new System.Drawing.Point(53, 27);
+            this.t_cntf2.Location = new System.Drawing.Point(53, 46);
             this.t_cntf2.Name = "t_cntf2";
             this.t_cntf2.Size = new System.Drawing.Size(60, 21);
             this.t_cntf2.TabIndex = 7;
@@ -5090,7 +5093,7 @@ namespace ObnoRia
             // label278
             // 
             this.label278.AutoSize = true;
-            this.label278.Location = new System.Drawing.Point(119, 31);
+            this.label278.Location = new System.Drawing.Point(119, 50);
             this.label278.Name = "label278";
             this.label278.Size = new System.Drawing.Size(16, 15);
             this.label278.TabIndex = 8;
@@ -5098,7 +5101,7 @@ namespace ObnoRia
             // 
             // t_cnte2
             // 
-            this.t_cnte2.Location = new System.Drawing.Point(139, 27);
+            this.t_cnte2.Location = new System.Drawing.Point(139, 46);
             this.t_cnte2.Name = "t_cnte2";
             this.t_cnte2.Size = new System.Drawing.Size(60, 21);
             this.t_cnte2.TabIndex = 9;
@@ -5106,7 +5109,7 @@ namespace ObnoRia
             // label279
             // 
             this.label279.AutoSize = true;
-            this.label279.Location = new System.Drawing.Point(205, 31);
+            this.label279.Location = new System.Drawing.Point(205, 50);
             this.label279.Name = "label279";
             this.label279.Size = new System.Drawing.Size(46, 15);
             this.label279.TabIndex = 10;
@@ -5114,7 +5117,7 @@ namespace ObnoRia
             // 
             // t_monfee2
             // 
-            this.t_monfee2.Location = new System.Drawing.Point(255, 27);
+            this.t_monfee2.Location = new System.Drawing.Point(255, 46);
             this.t_monfee2.Name = "t_monfee2";
             this.t_monfee2.Size = new System.Drawing.Size(80, 21);
             this.t_monfee2.TabIndex = 11;
@@ -5122,7 +5125,7 @@ namespace ObnoRia
             // label280
             // 
             this.label280.AutoSize = true;
-            this.label280.Location = new System.Drawing.Point(3, 55);
+            this.label280.Location = new System.Drawing.Point(3, 74);
             this.label280.Name = "label280";
             this.label280.Size = new System.Drawing.Size(46, 15);
             this.label280.TabIndex = 12;
@@ -5130,7 +5133,7 @@ namespace ObnoRia
             // 
             // t_cntf3
             // 
-            this.t_cntf3.Location = new System.Drawing.Point(53, 51);
+            this.t_cntf3.Location = new System.Drawing.Point(53, 70);
             this.t_cntf3.Name = "t_cntf3";
             this.t_cntf3.Size = new System.Drawing.Size(60, 21);
             this.t_cntf3.TabIndex = 13;
@@ -5138,7 +5141,7 @@ namespace ObnoRia
             // label281
             // 
             this.label281.AutoSize = true;
-            this.label281.Location = new System.Drawing.Point(119, 55);
+            this.label281.Location = new System.Drawing.Point(119, 74);
             this.label281.Name = "label281";
             this.label281.Size = new System.Drawing.Size(16, 15);
             this.label281.TabIndex = 14;
@@ -5146,7 +5149,7 @@ namespace ObnoRia
             // 
             // t_cnte3
             // 
-            this.t_cnte3.Location = new System.Drawing.Point(139, 51);
+            this.t_cnte3.Location = new System.Drawing.Point(139, 70);
             this.t_cnte3.Name = "t_cnte3";
             this.t_cnte3.Size = new System.Drawing.Size(60, 21);
             this.t_cnte3.TabIndex = 15;
@@ -5154,7 +5157,7 @@ namespace ObnoRia
             // label282
             // 
             this.label282.AutoSize = true;
-            this.label282.Location = new System.Drawing.Point(205, 55);
+            this.label282.Location = new System.Drawing.Point(205, 74);
             this.label282.Name = "label282";
             this.label282.Size = new System.Drawing.Size(46, 15);
             this.label282.TabIndex = 16;
@@ -5162,7 +5165,7 @@ namespace ObnoRia
             // 
             // t_monfee3
             // 
-            this.t_monfee3.Location = new System.Drawing.Point(255, 51);
+            this.t_monfee3.Location = new System.Drawing.Point(255, 70);
             this.t_monfee3.Name = "t_monfee3";
             this.t_monfee3.Size = new System.Drawing.Size(80, 21);
             this.t_monfee3.TabIndex = 17;
@@ -5170,7 +5173,7 @@ namespace ObnoRia
             // label283
             // 
             this.label283.AutoSize = true;
-            this.label283.Location = new System.Drawing.Point(3, 79);
+            this.label283.Location = new System.Drawing.Point(3, 98);
             this.label283.Name = "label283";
             this.label283.Size = new System.Drawing.Size(46, 15);
             this.label283.TabIndex = 18;
@@ -5178,7 +5181,7 @@ namespace ObnoRia
             // 
             // t_cntf4
             // 
-            this.t_cntf4.Location = new System.Drawing.Point(53, 75);
+            this.t_cntf4.Location = new System.Drawing.Point(53, 94);
             this.t_cntf4.Name = "t_cntf4";
             this.t_cntf4.Size = new System.Drawing.Size(60, 21);
             this.t_cntf4.TabIndex = 19;
@@ -5186,7 +5189,7 @@ namespace ObnoRia
             // label284
             // 
             this.label284.AutoSize = true;
-            this.label284.Location = new System.Drawing.Point(119, 79);
+            this.label284.Location = new System.Drawing.Point(119, 98);
             this.label284.Name = "label284";
             this.label284.Size = new System.Drawing.Size(16, 15);
             this.label284.TabIndex = 20;
@@ -5194,7 +5197,7 @@ namespace ObnoRia
             // 
             // t_cnte4
             // 
-            this.t_cnte4.Location = new System.Drawing.Point(139, 75);
+            this.t_cnte4.Location = new System.Drawing.Point(139, 94);
             this.t_cnte4.Name = "t_cnte4";
             this.t_cnte4.Size = new System.Drawing.Size(60, 21);
             this.t_cnte4.TabIndex = 21;
@@ -5202,7 +5205,7 @@ namespace ObnoRia
             // label285
             // 
             this.label285.AutoSize = true;
-            this.label285.Location = new System.Drawing.Point(205, 79);
+            this.label285.Location = new System.Drawing.Point(205, 98);
             this.label285.Name = "label285";
             this.label285.Size = new System.Drawing.Size(46, 15);
             this.label285.TabIndex = 22;
@@ -5210,7 +5213,7 @@ namespace ObnoRia
             // 
             // t_monfee4
             // 
-            this.t_monfee4.Location = new System.Drawing.Point(255, 75);
+            this.t_monfee4.Location = new System.Drawing.Point(255, 94);
             this.t_monfee4.Name = "t_monfee4";
             this.t_monfee4.Size = new System.Drawing.Size(80, 21);
             this.t_monfee4.TabIndex = 23;
@@ -5218,7 +5221,7 @@ namespace ObnoRia
             // label286
             // 
             this.label286.AutoSize = true;
-            this.label286.Location = new System.Drawing.Point(3, 103);
+            this.label286.Location = new System.Drawing.Point(3, 122);
             this.label286.Name = "label286";
             this.label286.Size = new System.Drawing.Size(46, 15);
             this.label286.TabIndex = 24;
@@ -5226,7 +5229,7 @@ namespace ObnoRia
             // 
             // t_cntf5
             // 
-            this.t_cntf5.Location = new System.Drawing.Point(53, 99);
+            this.t_cntf5.Location = new System.Drawing.Point(53, 118);
             this.t_cntf5.Name = "t_cntf5";
             this.t_cntf5.Size = new System.Drawing.Size(60, 21);
             this.t_cntf5.TabIndex = 25;
@@ -5234,7 +5237,7 @@ namespace ObnoRia
             // label287
             // 
             this.label287.AutoSize = true;
-            this.label287.Location = new System.Drawing.Point(119, 103);
+            this.label287.Location = new System.Drawing.Point(119, 122);
             this.label287.Name = "label287";
             this.label287.Size = new System.Drawing.Size(16, 15);
             this.label287.TabIndex = 26;
@@ -5242,7 +5245,7 @@ namespace ObnoRia
             // 
             // t_cnte5
             // 
-            this.t_cnte5.Location = new System.Drawing.Point(139, 99);
+            this.t_cnte5.Location = new System.Drawing.Point(139, 118);
             this.t_cnte5.Name = "t_cnte5";
             this.t_cnte5.Size = new System.Drawing.Size(60, 21);
             this.t_cnte5.TabIndex = 27;
@@ -5250,7 +5253,7 @@ namespace ObnoRia
             // label288
             // 
             this.label288.AutoSize = true;
-            this.label288.Location = new System.Drawing.Point(205, 103);
+            this.label288.Location = new System.Drawing.Point(205, 122);
             this.label288.Name = "label288";
             this.label288.Size = new System.Drawing.Size(46, 15);
             this.label288.TabIndex = 28;
@@ -5258,7 +5261,7 @@ namespace ObnoRia
             // 
             // t_monfee5
             // 
-            this.t_monfee5.Location = new System.Drawing.Point(255, 99);
+            this.t_monfee5.Location = new System.Drawing.Point(255, 118);
             this.t_monfee5.Name = "t_monfee5";
             this.t_monfee5.Size = new System.Drawing.Size(80, 21);
             this.t_monfee5.TabIndex = 29;
@@ -5266,7 +5269,7 @@ namespace ObnoRia
             // label289
             // 
             this.label289.AutoSize = true;
-            this.label289.Location = new System.Drawing.Point(3, 127);
+            this.label289.Location = new System.Drawing.Point(3, 146);
             this.label289.Name = "label289";
             this.label289.Size = new System.Drawing.Size(46, 15);
             this.label289.TabIndex = 30;
@@ -5274,7 +5277,7 @@ namespace ObnoRia
             // 
             // t_cntf6
             // 
-            this.t_cntf6.Location = new System.Drawing.Point(53, 123);
+            this.t_cntf6.Location = new System.Drawing.Point(53, 142);
             this.t_cntf6.Name = "t_cntf6";
             this.t_cntf6.Size = new System.Drawing.Size(60, 21);
             this.t_cntf6.TabIndex = 31;
@@ -5282,7 +5285,7 @@ namespace ObnoRia
             // label290
             // 
             this.label290.AutoSize = true;
-            this.label290.Location = new System.Drawing.Point(119, 127);
+            this.label290.Location = new System.Drawing.Point(119, 146);
             this.label290.Name = "label290";
             this.label290.Size = new System.Drawing.Size(16, 15);
             this.label290.TabIndex = 32;
@@ -5290,7 +5293,7 @@ namespace ObnoRia
             // 
             // t_cnte6
             // 
-            this.t_cnte6.Location = new System.Drawing.Point(139, 123);
+            this.t_cnte6.Location = new System.Drawing.Point(139, 142);
             this.t_cnte6.Name = "t_cnte6";
             this.t_cnte6.Size = new System.Drawing.Size(60, 21);
             this.t_cnte6.TabIndex = 33;
@@ -5298,7 +5301,7 @@ namespace ObnoRia
             // label291
             // 
             this.label291.AutoSize = true;
-            this.label291.Location = new System.Drawing.Point(205, 127);
+            this.label291.Location = new System.Drawing.Point(205, 146);
             this.label291.Name = "label291";
             this.label291.Size = new System.Drawing.Size(46, 15);
             this.label291.TabIndex = 34;
@@ -5306,14 +5309,14 @@ namespace ObnoRia
             // 
             // t_monfee6
             // 
-            this.t_monfee6.Location = new System.Drawing.Point(255, 123);
+            this.t_monfee6.Location = new System.Drawing.Point(255, 142);
             this.t_monfee6.Name = "t_monfee6";
             this.t_monfee6.Size = new System.Drawing.Size(80, 21);
             this.t_monfee6.TabIndex = 35;
             // 
             // button87
             // 
-            this.button87.Location = new System.Drawing.Point(3, 147);
+            this.button87.Location = new System.Drawing.Point(3, 166);
             this.button87.Name = "button87";
             this.button87.Size = new System.Drawing.Size(60, 23);
             this.button87.TabIndex = 36;
@@ -5322,7 +5325,7 @@ namespace ObnoRia
             // 
             // button88
             // 
-            this.button88.Location = new System.Drawing.Point(67, 147);
+            this.button88.Location = new System.Drawing.Point(67, 166);
             this.button88.Name = "button88";
             this.button88.Size = new System.Drawing.Size(60, 23);
             this.button88.TabIndex = 37;
@@ -5332,10 +5335,10 @@ namespace ObnoRia
             // label173
             // 
             this.label173.AutoSize = true;
-            this.label173.Location = new System.Drawing.Point(910, 182);
+            this.label173.Location = new System.Drawing.Point(3, 4);
             this.label173.Name = "label173";
             this.label173.Size = new System.Drawing.Size(110, 15);
-            this.label173.TabIndex = 33;
+            this.label173.TabIndex = 38;
             this.label173.Text = "월회비 구간별 요금";
             this.label173.Click += new System.EventHandler(this.label173_Click);
             // 
@@ -5345,7 +5348,7 @@ namespace ObnoRia
             this.tabPage7.Controls.Add(this.dataGridView2);
             this.tabPage7.Name = "tabPage7";
             this.tabPage7.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage7.Size = new System.Drawing.Size(1392, 874);
+            this.tabPage7.Size = new System.Drawing.Size(1352, 774);
             this.tabPage7.TabIndex = 1;
             this.tabPage7.Text = "세금계산서고객";
             this.tabPage7.UseVisualStyleBackColor = true;
@@ -5368,7 +5371,7 @@ namespace ObnoRia
             this.panel4.Controls.Add(this.button3);
             this.panel4.Location = new System.Drawing.Point(3, 3);
             this.panel4.Name = "panel4";
-            this.panel4.Size = new System.Drawing.Size(1384, 32);
+            this.panel4.Size = new System.Drawing.Size(1344, 32);
             this.panel4.TabIndex = 0;
             this.panel4.Paint += new System.Windows.Forms.PaintEventHandler(this.panel4_Paint);
             // 
@@ -5559,7 +5562,7 @@ namespace ObnoRia
             this.F_CUST_OUTREQ1});
             this.dataGridView2.Location = new System.Drawing.Point(3, 38);
             this.dataGridView2.Name = "dataGridView2";
-            this.dataGridView2.Size = new System.Drawing.Size(1384, 806);
+            this.dataGridView2.Size = new System.Drawing.Size(1344, 706);
             this.dataGridView2.TabIndex = 1;
             this.dataGridView2.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView2_CellContentClick);
             // 
@@ -5929,7 +5932,7 @@ namespace ObnoRia
             this.tabPage5.Controls.Add(this.dataGridView3);
             this.tabPage5.Name = "tabPage5";
             this.tabPage5.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage5.Size = new System.Drawing.Size(1392, 874);
+            this.tabPage5.Size = new System.Drawing.Size(1352, 774);
             this.tabPage5.TabIndex = 2;
             this.tabPage5.Text = "동별고객";
             this.tabPage5.UseVisualStyleBackColor = true;
@@ -5951,7 +5954,7 @@ namespace ObnoRia
             this.panel5.Controls.Add(this.cmdInq2);
             this.panel5.Location = new System.Drawing.Point(3, 3);
             this.panel5.Name = "panel5";
-            this.panel5.Size = new System.Drawing.Size(1384, 32);
+            this.panel5.Size = new System.Drawing.Size(1344, 32);
             this.panel5.TabIndex = 0;
             this.panel5.Paint += new System.Windows.Forms.PaintEventHandler(this.panel5_Paint);
             // 
@@ -6082,7 +6085,7 @@ namespace ObnoRia
             this.b_CUST_ADDR});
             this.dataGridView3.Location = new System.Drawing.Point(3, 38);
             this.dataGridView3.Name = "dataGridView3";
-            this.dataGridView3.Size = new System.Drawing.Size(1384, 806);
+            this.dataGridView3.Size = new System.Drawing.Size(1344, 706);
             this.dataGridView3.TabIndex = 1;
             this.dataGridView3.Scroll += new System.Windows.Forms.ScrollEventHandler(this.dataGridView3_Scroll);
             this.dataGridView3.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView3_CellContentClick);
@@ -6147,7 +6150,7 @@ namespace ObnoRia
             this.tabPage6.Controls.Add(this.dataGridView4);
             this.tabPage6.Name = "tabPage6";
             this.tabPage6.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage6.Size = new System.Drawing.Size(1392, 874);
+            this.tabPage6.Size = new System.Drawing.Size(1352, 774);
             this.tabPage6.TabIndex = 3;
             this.tabPage6.Text = "오더고객";
             this.tabPage6.UseVisualStyleBackColor = true;
@@ -6173,7 +6176,7 @@ namespace ObnoRia
             this.panel13.Controls.Add(this.button5);
             this.panel13.Location = new System.Drawing.Point(3, 3);
             this.panel13.Name = "panel13";
-            this.panel13.Size = new System.Drawing.Size(1384, 32);
+            this.panel13.Size = new System.Drawing.Size(1344, 32);
             this.panel13.TabIndex = 0;
             this.panel13.Paint += new System.Windows.Forms.PaintEventHandler(this.panel13_Paint);
             // 
@@ -6284,14 +6287,16 @@ namespace ObnoRia
             this.label88.AutoSize = true;
             this.label88.Location = new System.Drawing.Point(872, 8);
             this.label88.Name = "label88";
-            this.label88.Size = new System.Drawing.Size(51, 15);
+            this.label88.Size = new System.Drawing.Size(56, 15);
             this.label88.TabIndex = 11;
             this.label88.Text = "오더기간";
             this.label88.Click += new System.EventHandler(this.label88_Click);
             // 
             // T_REGDTE2
             // 
-            this.T_REGDTE2.Location = new System.Drawing.Point(927, 4);
+            this.T_REGDTE2.CustomFormat = "yyyy-MM-dd";
+            this.T_REGDTE2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.T_REGDTE2.Location = new System.Drawing.Point(932, 4);
             this.T_REGDTE2.Name = "T_REGDTE2";
             this.T_REGDTE2.Size = new System.Drawing.Size(100, 21);
             this.T_REGDTE2.TabIndex = 12;
@@ -6300,7 +6305,7 @@ namespace ObnoRia
             // label87
             // 
             this.label87.AutoSize = true;
-            this.label87.Location = new System.Drawing.Point(1033, 8);
+            this.label87.Location = new System.Drawing.Point(1038, 8);
             this.label87.Name = "label87";
             this.label87.Size = new System.Drawing.Size(16, 15);
             this.label87.TabIndex = 13;
@@ -6309,7 +6314,9 @@ namespace ObnoRia
             // 
             // T_REGDTE1
             // 
-            this.T_REGDTE1.Location = new System.Drawing.Point(1053, 4);
+            this.T_REGDTE1.CustomFormat = "yyyy-MM-dd";
+            this.T_REGDTE1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.T_REGDTE1.Location = new System.Drawing.Point(1058, 4);
             this.T_REGDTE1.Name = "T_REGDTE1";
             this.T_REGDTE1.Size = new System.Drawing.Size(100, 21);
             this.T_REGDTE1.TabIndex = 14;
@@ -6317,7 +6324,7 @@ namespace ObnoRia
             // 
             // button5
             // 
-            this.button5.Location = new System.Drawing.Point(1159, 4);
+            this.button5.Location = new System.Drawing.Point(1164, 4);
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(60, 23);
             this.button5.TabIndex = 15;
@@ -6392,7 +6399,7 @@ namespace ObnoRia
             this.a_CUST_OUTREQ1});
             this.dataGridView4.Location = new System.Drawing.Point(3, 38);
             this.dataGridView4.Name = "dataGridView4";
-            this.dataGridView4.Size = new System.Drawing.Size(1384, 806);
+            this.dataGridView4.Size = new System.Drawing.Size(1344, 706);
             this.dataGridView4.TabIndex = 1;
             this.dataGridView4.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView4_CellContentClick);
             // 
@@ -6768,7 +6775,7 @@ namespace ObnoRia
             this.tabPage4.Controls.Add(this.dataGridView5);
             this.tabPage4.Name = "tabPage4";
             this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage4.Size = new System.Drawing.Size(1392, 874);
+            this.tabPage4.Size = new System.Drawing.Size(1352, 774);
             this.tabPage4.TabIndex = 4;
             this.tabPage4.Text = "고객목록";
             this.tabPage4.UseVisualStyleBackColor = true;
@@ -6791,7 +6798,7 @@ namespace ObnoRia
             this.panel14.Controls.Add(this.button6);
             this.panel14.Location = new System.Drawing.Point(3, 3);
             this.panel14.Name = "panel14";
-            this.panel14.Size = new System.Drawing.Size(1384, 32);
+            this.panel14.Size = new System.Drawing.Size(1344, 32);
             this.panel14.TabIndex = 0;
             this.panel14.Paint += new System.Windows.Forms.PaintEventHandler(this.panel14_Paint);
             // 
@@ -6930,7 +6937,7 @@ namespace ObnoRia
             this.e_CUST_ADDR});
             this.dataGridView5.Location = new System.Drawing.Point(3, 38);
             this.dataGridView5.Name = "dataGridView5";
-            this.dataGridView5.Size = new System.Drawing.Size(1384, 806);
+            this.dataGridView5.Size = new System.Drawing.Size(1344, 706);
             this.dataGridView5.TabIndex = 1;
             this.dataGridView5.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView5_CellContentClick);
             // 
@@ -6998,7 +7005,7 @@ namespace ObnoRia
             this.tabPage3.Controls.Add(this.panel8);
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage3.Size = new System.Drawing.Size(1392, 874);
+            this.tabPage3.Size = new System.Drawing.Size(1352, 774);
             this.tabPage3.TabIndex = 5;
             this.tabPage3.Text = "관리자/직원";
             this.tabPage3.UseVisualStyleBackColor = true;
@@ -7018,7 +7025,7 @@ namespace ObnoRia
             this.panel11.Controls.Add(this.btnSearch);
             this.panel11.Location = new System.Drawing.Point(3, 3);
             this.panel11.Name = "panel11";
-            this.panel11.Size = new System.Drawing.Size(1384, 32);
+            this.panel11.Size = new System.Drawing.Size(1344, 32);
             this.panel11.TabIndex = 0;
             this.panel11.Paint += new System.Windows.Forms.PaintEventHandler(this.panel11_Paint);
             // 
@@ -7121,7 +7128,7 @@ namespace ObnoRia
             this.panel9.Controls.Add(this.dataGridadmin);
             this.panel9.Location = new System.Drawing.Point(3, 38);
             this.panel9.Name = "panel9";
-            this.panel9.Size = new System.Drawing.Size(440, 806);
+            this.panel9.Size = new System.Drawing.Size(440, 706);
             this.panel9.TabIndex = 1;
             this.panel9.Paint += new System.Windows.Forms.PaintEventHandler(this.panel9_Paint);
             // 
@@ -7138,7 +7145,7 @@ namespace ObnoRia
             this.dataGridadmin.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridadmin.Location = new System.Drawing.Point(0, 0);
             this.dataGridadmin.Name = "dataGridadmin";
-            this.dataGridadmin.Size = new System.Drawing.Size(440, 806);
+            this.dataGridadmin.Size = new System.Drawing.Size(440, 706);
             this.dataGridadmin.TabIndex = 0;
             this.dataGridadmin.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridadmin_CellContentClick);
             this.dataGridadmin.Click += new System.EventHandler(this.dataGridadmin_Click);
@@ -7178,7 +7185,7 @@ namespace ObnoRia
             this.panel10.Controls.Add(this.dataGridsawon);
             this.panel10.Location = new System.Drawing.Point(446, 38);
             this.panel10.Name = "panel10";
-            this.panel10.Size = new System.Drawing.Size(440, 774);
+            this.panel10.Size = new System.Drawing.Size(440, 674);
             this.panel10.TabIndex = 2;
             this.panel10.Paint += new System.Windows.Forms.PaintEventHandler(this.panel10_Paint);
             // 
@@ -7195,7 +7202,7 @@ namespace ObnoRia
             this.f_sawonhp});
             this.dataGridsawon.Location = new System.Drawing.Point(0, 0);
             this.dataGridsawon.Name = "dataGridsawon";
-            this.dataGridsawon.Size = new System.Drawing.Size(440, 774);
+            this.dataGridsawon.Size = new System.Drawing.Size(440, 674);
             this.dataGridsawon.TabIndex = 0;
             this.dataGridsawon.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridsawon_CellContentClick);
             this.dataGridsawon.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridsawon_ColumnHeaderMouseClick);
@@ -7240,7 +7247,7 @@ namespace ObnoRia
             this.panel7.Controls.Add(this.cmdallb);
             this.panel7.Controls.Add(this.cmddelb);
             this.panel7.Controls.Add(this.cmdAreaSave);
-            this.panel7.Location = new System.Drawing.Point(446, 814);
+            this.panel7.Location = new System.Drawing.Point(446, 714);
             this.panel7.Name = "panel7";
             this.panel7.Size = new System.Drawing.Size(440, 28);
             this.panel7.TabIndex = 3;
@@ -7278,7 +7285,7 @@ namespace ObnoRia
             this.panel12.Controls.Add(this.dataGridsawon1);
             this.panel12.Location = new System.Drawing.Point(890, 38);
             this.panel12.Name = "panel12";
-            this.panel12.Size = new System.Drawing.Size(494, 774);
+            this.panel12.Size = new System.Drawing.Size(454, 674);
             this.panel12.TabIndex = 4;
             this.panel12.Paint += new System.Windows.Forms.PaintEventHandler(this.panel12_Paint);
             // 
@@ -7297,7 +7304,7 @@ namespace ObnoRia
             this.f_custamt1});
             this.dataGridsawon1.Location = new System.Drawing.Point(0, 0);
             this.dataGridsawon1.Name = "dataGridsawon1";
-            this.dataGridsawon1.Size = new System.Drawing.Size(494, 774);
+            this.dataGridsawon1.Size = new System.Drawing.Size(454, 674);
             this.dataGridsawon1.TabIndex = 0;
             this.dataGridsawon1.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridsawon1_CellContentClick);
             this.dataGridsawon1.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridsawon1_ColumnHeaderMouseClick);
@@ -7354,9 +7361,9 @@ namespace ObnoRia
             this.panel8.Controls.Add(this.cmdallb1);
             this.panel8.Controls.Add(this.cmddelb1);
             this.panel8.Controls.Add(this.btnAreaDel);
-            this.panel8.Location = new System.Drawing.Point(890, 814);
+            this.panel8.Location = new System.Drawing.Point(890, 714);
             this.panel8.Name = "panel8";
-            this.panel8.Size = new System.Drawing.Size(494, 28);
+            this.panel8.Size = new System.Drawing.Size(454, 28);
             this.panel8.TabIndex = 5;
             this.panel8.Paint += new System.Windows.Forms.PaintEventHandler(this.panel8_Paint);
             // 
@@ -7399,7 +7406,7 @@ namespace ObnoRia
             this.tabPage2.Controls.Add(this.cmddel);
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage2.Size = new System.Drawing.Size(1392, 874);
+            this.tabPage2.Size = new System.Drawing.Size(1352, 774);
             this.tabPage2.TabIndex = 6;
             this.tabPage2.Text = "관리자주소록";
             this.tabPage2.UseVisualStyleBackColor = true;
@@ -7423,7 +7430,7 @@ namespace ObnoRia
             this.panel6.Controls.Add(this.button14);
             this.panel6.Location = new System.Drawing.Point(3, 3);
             this.panel6.Name = "panel6";
-            this.panel6.Size = new System.Drawing.Size(1384, 32);
+            this.panel6.Size = new System.Drawing.Size(1344, 32);
             this.panel6.TabIndex = 0;
             this.panel6.Paint += new System.Windows.Forms.PaintEventHandler(this.panel6_Paint);
             // 
@@ -7575,7 +7582,7 @@ namespace ObnoRia
             this.dataGridView8.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView8.Location = new System.Drawing.Point(3, 38);
             this.dataGridView8.Name = "dataGridView8";
-            this.dataGridView8.Size = new System.Drawing.Size(420, 776);
+            this.dataGridView8.Size = new System.Drawing.Size(420, 676);
             this.dataGridView8.TabIndex = 1;
             this.dataGridView8.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView8_CellClick);
             // 
@@ -7637,7 +7644,7 @@ namespace ObnoRia
             this.F_CUST_ADDR_DETAILc});
             this.dataGridView6.Location = new System.Drawing.Point(426, 38);
             this.dataGridView6.Name = "dataGridView6";
-            this.dataGridView6.Size = new System.Drawing.Size(520, 776);
+            this.dataGridView6.Size = new System.Drawing.Size(520, 676);
             this.dataGridView6.TabIndex = 2;
             this.dataGridView6.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView6_CellContentClick);
             this.dataGridView6.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView6_ColumnHeaderMouseClick);
@@ -7736,7 +7743,7 @@ namespace ObnoRia
             // 
             // cmdall1
             // 
-            this.cmdall1.Location = new System.Drawing.Point(426, 816);
+            this.cmdall1.Location = new System.Drawing.Point(426, 716);
             this.cmdall1.Name = "cmdall1";
             this.cmdall1.Size = new System.Drawing.Size(66, 23);
             this.cmdall1.TabIndex = 3;
@@ -7745,7 +7752,7 @@ namespace ObnoRia
             // 
             // cmddel1
             // 
-            this.cmddel1.Location = new System.Drawing.Point(496, 816);
+            this.cmddel1.Location = new System.Drawing.Point(496, 716);
             this.cmddel1.Name = "cmddel1";
             this.cmddel1.Size = new System.Drawing.Size(66, 23);
             this.cmddel1.TabIndex = 4;
@@ -7766,7 +7773,7 @@ namespace ObnoRia
             this.f_dongc1});
             this.dataGridView7.Location = new System.Drawing.Point(950, 38);
             this.dataGridView7.Name = "dataGridView7";
-            this.dataGridView7.Size = new System.Drawing.Size(434, 776);
+            this.dataGridView7.Size = new System.Drawing.Size(394, 676);
             this.dataGridView7.TabIndex = 5;
             this.dataGridView7.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView7_ColumnHeaderMouseClick);
             this.dataGridView7.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView7_CellContentClick);
@@ -7817,7 +7824,7 @@ namespace ObnoRia
             // 
             // cmdall
             // 
-            this.cmdall.Location = new System.Drawing.Point(950, 816);
+            this.cmdall.Location = new System.Drawing.Point(950, 716);
             this.cmdall.Name = "cmdall";
             this.cmdall.Size = new System.Drawing.Size(66, 23);
             this.cmdall.TabIndex = 6;
@@ -7826,7 +7833,7 @@ namespace ObnoRia
             // 
             // cmddel
             // 
-            this.cmddel.Location = new System.Drawing.Point(1020, 816);
+            this.cmddel.Location = new System.Drawing.Point(1020, 716);
             this.cmddel.Name = "cmddel";
             this.cmddel.Size = new System.Drawing.Size(66, 23);
             this.cmddel.TabIndex = 7;
@@ -7864,7 +7871,7 @@ namespace ObnoRia
             this.tabPage8.Controls.Add(this.button48);
             this.tabPage8.Name = "tabPage8";
             this.tabPage8.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage8.Size = new System.Drawing.Size(1392, 874);
+            this.tabPage8.Size = new System.Drawing.Size(1352, 774);
             this.tabPage8.TabIndex = 7;
             this.tabPage8.Text = "미수금조회/입금처리";
             this.tabPage8.UseVisualStyleBackColor = true;
@@ -8038,7 +8045,6 @@ namespace ObnoRia
             this.dataGridView13.AllowUserToAddRows = false;
             this.dataGridView13.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView13.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.R_CUST_AMTa,
             this.F_SEQa,
             this.F_BRAN_NMa,
             this.F_BRAN_CDa,
@@ -8104,6 +8110,7 @@ namespace ObnoRia
             this.F_CUST_DEPNO_NAME1a,
             this.F_CUST_BANKCD1a,
             this.F_CUST_AMTa,
+            this.R_CUST_AMTa,
             this.F_DEPTCNTa,
             this.F_CUST_ADDRDONGNM1a,
             this.F_CUST_ADDR_DETAILa,
@@ -8155,15 +8162,9 @@ namespace ObnoRia
             this.dataGridView13.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView13.Location = new System.Drawing.Point(3, 36);
             this.dataGridView13.Name = "dataGridView13";
-            this.dataGridView13.Size = new System.Drawing.Size(600, 800);
+            this.dataGridView13.Size = new System.Drawing.Size(600, 700);
             this.dataGridView13.TabIndex = 17;
             this.dataGridView13.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView13_CellClick);
-            // 
-            // R_CUST_AMTa
-            // 
-            this.R_CUST_AMTa.DataPropertyName = "R_CUST_AMT";
-            this.R_CUST_AMTa.HeaderText = "적립금";
-            this.R_CUST_AMTa.Name = "R_CUST_AMTa";
             // 
             // F_SEQa
             // 
@@ -8555,6 +8556,12 @@ namespace ObnoRia
             this.F_CUST_AMTa.HeaderText = "적립금";
             this.F_CUST_AMTa.Name = "F_CUST_AMTa";
             // 
+            // R_CUST_AMTa
+            // 
+            this.R_CUST_AMTa.DataPropertyName = "R_CUST_AMT";
+            this.R_CUST_AMTa.HeaderText = "적립금";
+            this.R_CUST_AMTa.Name = "R_CUST_AMTa";
+            // 
             // F_DEPTCNTa
             // 
             this.F_DEPTCNTa.DataPropertyName = "F_DEPTCNT";
@@ -8858,7 +8865,7 @@ namespace ObnoRia
             this.SEQ1a});
             this.dataGridView14.Location = new System.Drawing.Point(606, 36);
             this.dataGridView14.Name = "dataGridView14";
-            this.dataGridView14.Size = new System.Drawing.Size(778, 740);
+            this.dataGridView14.Size = new System.Drawing.Size(738, 640);
             this.dataGridView14.TabIndex = 18;
             this.dataGridView14.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView14_CellContentClick);
             this.dataGridView14.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView14_CellClick);
@@ -8915,7 +8922,7 @@ namespace ObnoRia
             // label309
             // 
             this.label309.AutoSize = true;
-            this.label309.Location = new System.Drawing.Point(606, 788);
+            this.label309.Location = new System.Drawing.Point(606, 688);
             this.label309.Name = "label309";
             this.label309.Size = new System.Drawing.Size(36, 15);
             this.label309.TabIndex = 19;
@@ -8923,7 +8930,7 @@ namespace ObnoRia
             // 
             // T_AMT2
             // 
-            this.T_AMT2.Location = new System.Drawing.Point(646, 784);
+            this.T_AMT2.Location = new System.Drawing.Point(646, 684);
             this.T_AMT2.Name = "T_AMT2";
             this.T_AMT2.Size = new System.Drawing.Size(90, 21);
             this.T_AMT2.TabIndex = 20;
@@ -8933,7 +8940,7 @@ namespace ObnoRia
             // label310
             // 
             this.label310.AutoSize = true;
-            this.label310.Location = new System.Drawing.Point(742, 788);
+            this.label310.Location = new System.Drawing.Point(742, 688);
             this.label310.Name = "label310";
             this.label310.Size = new System.Drawing.Size(36, 15);
             this.label310.TabIndex = 21;
@@ -8941,14 +8948,14 @@ namespace ObnoRia
             // 
             // T_BIGO2
             // 
-            this.T_BIGO2.Location = new System.Drawing.Point(782, 784);
+            this.T_BIGO2.Location = new System.Drawing.Point(782, 684);
             this.T_BIGO2.Name = "T_BIGO2";
             this.T_BIGO2.Size = new System.Drawing.Size(200, 21);
             this.T_BIGO2.TabIndex = 22;
             // 
             // button52
             // 
-            this.button52.Location = new System.Drawing.Point(988, 784);
+            this.button52.Location = new System.Drawing.Point(988, 684);
             this.button52.Name = "button52";
             this.button52.Size = new System.Drawing.Size(66, 23);
             this.button52.TabIndex = 23;
@@ -8958,7 +8965,7 @@ namespace ObnoRia
             // label311
             // 
             this.label311.AutoSize = true;
-            this.label311.Location = new System.Drawing.Point(606, 815);
+            this.label311.Location = new System.Drawing.Point(606, 715);
             this.label311.Name = "label311";
             this.label311.Size = new System.Drawing.Size(36, 15);
             this.label311.TabIndex = 24;
@@ -8966,14 +8973,14 @@ namespace ObnoRia
             // 
             // t_bigo11
             // 
-            this.t_bigo11.Location = new System.Drawing.Point(646, 811);
+            this.t_bigo11.Location = new System.Drawing.Point(646, 711);
             this.t_bigo11.Name = "t_bigo11";
             this.t_bigo11.Size = new System.Drawing.Size(250, 21);
             this.t_bigo11.TabIndex = 25;
             // 
             // button48
             // 
-            this.button48.Location = new System.Drawing.Point(902, 811);
+            this.button48.Location = new System.Drawing.Point(902, 711);
             this.button48.Name = "button48";
             this.button48.Size = new System.Drawing.Size(66, 23);
             this.button48.TabIndex = 26;
@@ -9004,7 +9011,7 @@ namespace ObnoRia
             this.tabPage12.Controls.Add(this.dataGridView15);
             this.tabPage12.Name = "tabPage12";
             this.tabPage12.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage12.Size = new System.Drawing.Size(1392, 874);
+            this.tabPage12.Size = new System.Drawing.Size(1352, 774);
             this.tabPage12.TabIndex = 8;
             this.tabPage12.Text = "충전/입금내역";
             this.tabPage12.UseVisualStyleBackColor = true;
@@ -9186,7 +9193,7 @@ namespace ObnoRia
             this.dataGridView15.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView15.Location = new System.Drawing.Point(3, 36);
             this.dataGridView15.Name = "dataGridView15";
-            this.dataGridView15.Size = new System.Drawing.Size(1384, 800);
+            this.dataGridView15.Size = new System.Drawing.Size(1344, 700);
             this.dataGridView15.TabIndex = 19;
             // 
             // tabPage9
@@ -9217,7 +9224,7 @@ namespace ObnoRia
             this.tabPage9.Controls.Add(this.dataGridView16);
             this.tabPage9.Name = "tabPage9";
             this.tabPage9.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage9.Size = new System.Drawing.Size(1392, 874);
+            this.tabPage9.Size = new System.Drawing.Size(1352, 774);
             this.tabPage9.TabIndex = 9;
             this.tabPage9.Text = "관리비수입";
             this.tabPage9.UseVisualStyleBackColor = true;
@@ -9383,13 +9390,13 @@ namespace ObnoRia
             this.label327.AutoSize = true;
             this.label327.Location = new System.Drawing.Point(3, 37);
             this.label327.Name = "label327";
-            this.label327.Size = new System.Drawing.Size(51, 15);
+            this.label327.Size = new System.Drawing.Size(56, 15);
             this.label327.TabIndex = 17;
             this.label327.Text = "월관리비";
             // 
             // txttotsamt1
             // 
-            this.txttotsamt1.Location = new System.Drawing.Point(58, 33);
+            this.txttotsamt1.Location = new System.Drawing.Point(63, 33);
             this.txttotsamt1.Name = "txttotsamt1";
             this.txttotsamt1.Size = new System.Drawing.Size(80, 21);
             this.txttotsamt1.TabIndex = 18;
@@ -9397,15 +9404,15 @@ namespace ObnoRia
             // label328
             // 
             this.label328.AutoSize = true;
-            this.label328.Location = new System.Drawing.Point(144, 37);
+            this.label328.Location = new System.Drawing.Point(149, 37);
             this.label328.Name = "label328";
-            this.label328.Size = new System.Drawing.Size(51, 15);
+            this.label328.Size = new System.Drawing.Size(56, 15);
             this.label328.TabIndex = 19;
             this.label328.Text = "일관리비";
             // 
             // txttotsamt11
             // 
-            this.txttotsamt11.Location = new System.Drawing.Point(199, 33);
+            this.txttotsamt11.Location = new System.Drawing.Point(209, 33);
             this.txttotsamt11.Name = "txttotsamt11";
             this.txttotsamt11.Size = new System.Drawing.Size(80, 21);
             this.txttotsamt11.TabIndex = 20;
@@ -9413,15 +9420,15 @@ namespace ObnoRia
             // label329
             // 
             this.label329.AutoSize = true;
-            this.label329.Location = new System.Drawing.Point(285, 37);
+            this.label329.Location = new System.Drawing.Point(295, 37);
             this.label329.Name = "label329";
-            this.label329.Size = new System.Drawing.Size(51, 15);
+            this.label329.Size = new System.Drawing.Size(68, 15);
             this.label329.TabIndex = 21;
             this.label329.Text = "상점관리비";
             // 
             // txttotsamt111
             // 
-            this.txttotsamt111.Location = new System.Drawing.Point(340, 33);
+            this.txttotsamt111.Location = new System.Drawing.Point(367, 33);
             this.txttotsamt111.Name = "txttotsamt111";
             this.txttotsamt111.Size = new System.Drawing.Size(80, 21);
             this.txttotsamt111.TabIndex = 22;
@@ -9432,7 +9439,7 @@ namespace ObnoRia
             this.dataGridView16.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView16.Location = new System.Drawing.Point(3, 36);
             this.dataGridView16.Name = "dataGridView16";
-            this.dataGridView16.Size = new System.Drawing.Size(1384, 800);
+            this.dataGridView16.Size = new System.Drawing.Size(1344, 700);
             this.dataGridView16.TabIndex = 23;
             // 
             // tabPage10
@@ -9471,7 +9478,7 @@ namespace ObnoRia
             this.tabPage10.Controls.Add(this.tbox8);
             this.tabPage10.Name = "tabPage10";
             this.tabPage10.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage10.Size = new System.Drawing.Size(1392, 874);
+            this.tabPage10.Size = new System.Drawing.Size(1352, 774);
             this.tabPage10.TabIndex = 10;
             this.tabPage10.Text = "상점일정산";
             this.tabPage10.UseVisualStyleBackColor = true;
@@ -9632,13 +9639,13 @@ namespace ObnoRia
             this.dataGridView17.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView17.Location = new System.Drawing.Point(3, 36);
             this.dataGridView17.Name = "dataGridView17";
-            this.dataGridView17.Size = new System.Drawing.Size(1384, 766);
+            this.dataGridView17.Size = new System.Drawing.Size(1344, 666);
             this.dataGridView17.TabIndex = 15;
             // 
             // label335
             // 
             this.label335.AutoSize = true;
-            this.label335.Location = new System.Drawing.Point(3, 810);
+            this.label335.Location = new System.Drawing.Point(3, 710);
             this.label335.Name = "label335";
             this.label335.Size = new System.Drawing.Size(46, 15);
             this.label335.TabIndex = 16;
@@ -9646,7 +9653,7 @@ namespace ObnoRia
             // 
             // tbox1
             // 
-            this.tbox1.Location = new System.Drawing.Point(53, 806);
+            this.tbox1.Location = new System.Drawing.Point(53, 706);
             this.tbox1.Name = "tbox1";
             this.tbox1.Size = new System.Drawing.Size(90, 21);
             this.tbox1.TabIndex = 17;
@@ -9654,7 +9661,7 @@ namespace ObnoRia
             // label336
             // 
             this.label336.AutoSize = true;
-            this.label336.Location = new System.Drawing.Point(149, 810);
+            this.label336.Location = new System.Drawing.Point(149, 710);
             this.label336.Name = "label336";
             this.label336.Size = new System.Drawing.Size(46, 15);
             this.label336.TabIndex = 18;
@@ -9662,7 +9669,7 @@ namespace ObnoRia
             // 
             // tbox2
             // 
-            this.tbox2.Location = new System.Drawing.Point(199, 806);
+            this.tbox2.Location = new System.Drawing.Point(199, 706);
             this.tbox2.Name = "tbox2";
             this.tbox2.Size = new System.Drawing.Size(90, 21);
             this.tbox2.TabIndex = 19;
@@ -9670,7 +9677,7 @@ namespace ObnoRia
             // label337
             // 
             this.label337.AutoSize = true;
-            this.label337.Location = new System.Drawing.Point(295, 810);
+            this.label337.Location = new System.Drawing.Point(295, 710);
             this.label337.Name = "label337";
             this.label337.Size = new System.Drawing.Size(46, 15);
             this.label337.TabIndex = 20;
@@ -9678,7 +9685,7 @@ namespace ObnoRia
             // 
             // tbox3
             // 
-            this.tbox3.Location = new System.Drawing.Point(345, 806);
+            this.tbox3.Location = new System.Drawing.Point(345, 706);
             this.tbox3.Name = "tbox3";
             this.tbox3.Size = new System.Drawing.Size(90, 21);
             this.tbox3.TabIndex = 21;
@@ -9686,7 +9693,7 @@ namespace ObnoRia
             // label338
             // 
             this.label338.AutoSize = true;
-            this.label338.Location = new System.Drawing.Point(441, 810);
+            this.label338.Location = new System.Drawing.Point(441, 710);
             this.label338.Name = "label338";
             this.label338.Size = new System.Drawing.Size(46, 15);
             this.label338.TabIndex = 22;
@@ -9694,7 +9701,7 @@ namespace ObnoRia
             // 
             // tbox4
             // 
-            this.tbox4.Location = new System.Drawing.Point(491, 806);
+            this.tbox4.Location = new System.Drawing.Point(491, 706);
             this.tbox4.Name = "tbox4";
             this.tbox4.Size = new System.Drawing.Size(90, 21);
             this.tbox4.TabIndex = 23;
@@ -9702,7 +9709,7 @@ namespace ObnoRia
             // label339
             // 
             this.label339.AutoSize = true;
-            this.label339.Location = new System.Drawing.Point(587, 810);
+            this.label339.Location = new System.Drawing.Point(587, 710);
             this.label339.Name = "label339";
             this.label339.Size = new System.Drawing.Size(46, 15);
             this.label339.TabIndex = 24;
@@ -9710,7 +9717,7 @@ namespace ObnoRia
             // 
             // tbox5
             // 
-            this.tbox5.Location = new System.Drawing.Point(637, 806);
+            this.tbox5.Location = new System.Drawing.Point(637, 706);
             this.tbox5.Name = "tbox5";
             this.tbox5.Size = new System.Drawing.Size(90, 21);
             this.tbox5.TabIndex = 25;
@@ -9718,7 +9725,7 @@ namespace ObnoRia
             // label340
             // 
             this.label340.AutoSize = true;
-            this.label340.Location = new System.Drawing.Point(733, 810);
+            this.label340.Location = new System.Drawing.Point(733, 710);
             this.label340.Name = "label340";
             this.label340.Size = new System.Drawing.Size(46, 15);
             this.label340.TabIndex = 26;
@@ -9726,7 +9733,7 @@ namespace ObnoRia
             // 
             // tbox6
             // 
-            this.tbox6.Location = new System.Drawing.Point(783, 806);
+            this.tbox6.Location = new System.Drawing.Point(783, 706);
             this.tbox6.Name = "tbox6";
             this.tbox6.Size = new System.Drawing.Size(90, 21);
             this.tbox6.TabIndex = 27;
@@ -9734,7 +9741,7 @@ namespace ObnoRia
             // label341
             // 
             this.label341.AutoSize = true;
-            this.label341.Location = new System.Drawing.Point(879, 810);
+            this.label341.Location = new System.Drawing.Point(879, 710);
             this.label341.Name = "label341";
             this.label341.Size = new System.Drawing.Size(46, 15);
             this.label341.TabIndex = 28;
@@ -9742,7 +9749,7 @@ namespace ObnoRia
             // 
             // tbox7
             // 
-            this.tbox7.Location = new System.Drawing.Point(929, 806);
+            this.tbox7.Location = new System.Drawing.Point(929, 706);
             this.tbox7.Name = "tbox7";
             this.tbox7.Size = new System.Drawing.Size(90, 21);
             this.tbox7.TabIndex = 29;
@@ -9750,7 +9757,7 @@ namespace ObnoRia
             // label342
             // 
             this.label342.AutoSize = true;
-            this.label342.Location = new System.Drawing.Point(1025, 810);
+            this.label342.Location = new System.Drawing.Point(1025, 710);
             this.label342.Name = "label342";
             this.label342.Size = new System.Drawing.Size(46, 15);
             this.label342.TabIndex = 30;
@@ -9758,7 +9765,7 @@ namespace ObnoRia
             // 
             // tbox8
             // 
-            this.tbox8.Location = new System.Drawing.Point(1075, 806);
+            this.tbox8.Location = new System.Drawing.Point(1075, 706);
             this.tbox8.Name = "tbox8";
             this.tbox8.Size = new System.Drawing.Size(90, 21);
             this.tbox8.TabIndex = 31;
@@ -9769,9 +9776,7 @@ namespace ObnoRia
             // 
             // FrmCustomer
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1400, 900);
+            this.ClientSize = new System.Drawing.Size(1360, 800);
             this.Controls.Add(this.tabControl1);
             this.Name = "FrmCustomer";
             this.Text = "고객관리";
@@ -10628,7 +10633,6 @@ namespace ObnoRia
         private System.Windows.Forms.TextBox S_KISA_NM1;
         private System.Windows.Forms.Button button50;
         private System.Windows.Forms.DataGridView dataGridView13;
-        private System.Windows.Forms.DataGridViewTextBoxColumn R_CUST_AMTa;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_SEQa;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_BRAN_NMa;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_BRAN_CDa;
@@ -10694,6 +10698,7 @@ namespace ObnoRia
         private System.Windows.Forms.DataGridViewTextBoxColumn F_CUST_DEPNO_NAME1a;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_CUST_BANKCD1a;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_CUST_AMTa;
+        private System.Windows.Forms.DataGridViewTextBoxColumn R_CUST_AMTa;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_DEPTCNTa;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_CUST_ADDRDONGNM1a;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_CUST_ADDR_DETAILa;
