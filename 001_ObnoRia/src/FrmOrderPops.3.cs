@@ -5,9 +5,6 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using AxLGUBASEOPENAPILib;
-using ObnoRia.KNet;
-using ObnoRia.pos;
 using System.Management;
 using System.IO.Ports;
 
@@ -997,6 +994,7 @@ namespace ObnoRia
                         {
                             p_ORDER_DELVFEE = CsData91.Tables[0].Rows[0]["f_amt"].ToString();
                         }
+                        Dbcon91.Close();
                     }
 
                     if (ss_gbn9 == "2") {
