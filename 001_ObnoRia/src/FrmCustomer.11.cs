@@ -182,7 +182,7 @@ namespace ObnoRia
                 // When v_BRAN_CALLGB is "2", the chosen branch is also required on top of the
                 // branch filter above. An empty selection then matches only rows whose branch code
                 // is empty.
-                if (frmlogin.global.v_BRAN_CALLGB == "2")
+                if (frmlogin.global.v_BRAN_CALLGB == "2" && this.s_company8.SelectedValue.ToString() != "")
                 {
                     sqlcmd = sqlcmd + " and b.F_BRAN_CD = '" + SqlText(this.s_company8.SelectedValue.ToString()) + "'";
                 }

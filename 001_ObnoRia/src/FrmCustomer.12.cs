@@ -212,7 +212,7 @@ namespace ObnoRia
 
                 DBCONN db = new DBCONN();
                 db.Open();
-                sql = " update N_DEPNO set f_seq  = '',f_gbn = '' ";
+                sql = " update " + (frmlogin.global.v_F_COMP_GBN == "2" ? "n_depnow" : frmlogin.global.v_F_COMP_GBN == "3" ? "N_DEPNO2" : frmlogin.global.v_F_COMP_GBN == "4" ? "N_DEPNO3" : "N_DEPNO") + " set f_seq  = '',f_gbn = '' ";
                 sql = sql + " where f_depno in ( select F_CUST_DEPNO1 from N_CUSTOMER with(nolock) where F_BRAN_CD = '" + s_company.SelectedValue.ToString().Replace("'", "''") + "' )";
                 sql = sql + " update N_CUSTOMER set F_CUST_DEPNO1  = ''";
                 sql = sql + " where F_BRAN_CD = '" + s_company.SelectedValue.ToString().Replace("'", "''") + "'";
@@ -314,7 +314,7 @@ namespace ObnoRia
                     s_month3.SelectedIndex = 0;
                     yy = Common.GetLastDayOfMonth(year, 1).ToString();
                     today_fr = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-01";
-                    today_to = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-" + yy;
+                    today_to = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-" + yy;
                     T_DTE7.Text = today_fr;
                     T_DTE8.Text = today_to;
                     break;
@@ -323,7 +323,7 @@ namespace ObnoRia
                     s_month3.SelectedIndex = 1;
                     yy = Common.GetLastDayOfMonth(year, 2).ToString();
                     today_fr = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-01";
-                    today_to = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-" + yy;
+                    today_to = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-" + yy;
                     T_DTE7.Text = today_fr;
                     T_DTE8.Text = today_to;
                     break;
@@ -332,7 +332,7 @@ namespace ObnoRia
                     s_month3.SelectedIndex = 2;
                     yy = Common.GetLastDayOfMonth(year, 3).ToString();
                     today_fr = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-01";
-                    today_to = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-" + yy;
+                    today_to = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-" + yy;
                     T_DTE7.Text = today_fr;
                     T_DTE8.Text = today_to;
                     break;
@@ -340,8 +340,8 @@ namespace ObnoRia
                 case "4월":
                     s_month3.SelectedIndex = 3;
                     yy = Common.GetLastDayOfMonth(year, 4).ToString();
-                    today_fr = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-01";
-                    today_to = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-" + yy;
+                    today_fr = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-01";
+                    today_to = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-" + yy;
                     T_DTE7.Text = today_fr;
                     T_DTE8.Text = today_to;
                     break;
@@ -349,8 +349,8 @@ namespace ObnoRia
                 case "5월":
                     s_month3.SelectedIndex = 4;
                     yy = Common.GetLastDayOfMonth(year, 5).ToString();
-                    today_fr = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-01";
-                    today_to = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-" + yy;
+                    today_fr = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-01";
+                    today_to = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-" + yy;
                     T_DTE7.Text = today_fr;
                     T_DTE8.Text = today_to;
                     break;
@@ -358,8 +358,8 @@ namespace ObnoRia
                 case "6월":
                     s_month3.SelectedIndex = 5;
                     yy = Common.GetLastDayOfMonth(year, 6).ToString();
-                    today_fr = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-01";
-                    today_to = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-" + yy;
+                    today_fr = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-01";
+                    today_to = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-" + yy;
                     T_DTE7.Text = today_fr;
                     T_DTE8.Text = today_to;
                     break;
@@ -367,8 +367,8 @@ namespace ObnoRia
                 case "7월":
                     s_month3.SelectedIndex = 6;
                     yy = Common.GetLastDayOfMonth(year, 7).ToString();
-                    today_fr = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-01";
-                    today_to = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-" + yy;
+                    today_fr = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-01";
+                    today_to = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-" + yy;
                     T_DTE7.Text = today_fr;
                     T_DTE8.Text = today_to;
                     break;
@@ -376,8 +376,8 @@ namespace ObnoRia
                 case "8월":
                     s_month3.SelectedIndex = 7;
                     yy = Common.GetLastDayOfMonth(year, 8).ToString();
-                    today_fr = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-01";
-                    today_to = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-" + yy;
+                    today_fr = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-01";
+                    today_to = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-" + yy;
                     T_DTE7.Text = today_fr;
                     T_DTE8.Text = today_to;
                     break;
@@ -385,8 +385,8 @@ namespace ObnoRia
                 case "9월":
                     s_month3.SelectedIndex = 8;
                     yy = Common.GetLastDayOfMonth(year, 9).ToString();
-                    today_fr = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-01";
-                    today_to = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-" + yy;
+                    today_fr = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-01";
+                    today_to = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-" + yy;
                     T_DTE7.Text = today_fr;
                     T_DTE8.Text = today_to;
                     break;
@@ -394,8 +394,8 @@ namespace ObnoRia
                 case "10월":
                     s_month3.SelectedIndex = 9;
                     yy = Common.GetLastDayOfMonth(year, 10).ToString();
-                    today_fr = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-01";
-                    today_to = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-" + yy;
+                    today_fr = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-01";
+                    today_to = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-" + yy;
                     T_DTE7.Text = today_fr;
                     T_DTE8.Text = today_to;
                     break;
@@ -403,8 +403,8 @@ namespace ObnoRia
                 case "11월":
                     s_month3.SelectedIndex = 10;
                     yy = Common.GetLastDayOfMonth(year, 11).ToString();
-                    today_fr = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-01";
-                    today_to = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-" + yy;
+                    today_fr = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-01";
+                    today_to = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-" + yy;
                     T_DTE7.Text = today_fr;
                     T_DTE8.Text = today_to;
                     break;
@@ -412,8 +412,8 @@ namespace ObnoRia
                 case "12월":
                     s_month3.SelectedIndex = 11;
                     yy = Common.GetLastDayOfMonth(year, 12).ToString();
-                    today_fr = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-01";
-                    today_to = T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-" + yy;
+                    today_fr = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-01";
+                    today_to = T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-" + yy;
                     T_DTE7.Text = today_fr;
                     T_DTE8.Text = today_to;
                     break;
@@ -434,6 +434,7 @@ namespace ObnoRia
             if (s_company10.SelectedValue.ToString() == "")
             {
                 MessageBox.Show("회원사를 선택하세요");
+                return;
             }
 
             DBCONN db = new DBCONN();
@@ -639,6 +640,12 @@ namespace ObnoRia
                 {
                     i1++;
 
+                }
+                for (int k = 1; k <= 6; k++)
+                {
+                    Controls.Find("t_cntf" + k, true)[0].Text = ds.Tables[0].Rows[0]["f_cntf" + k].ToString();
+                    Controls.Find("t_cnte" + k, true)[0].Text = ds.Tables[0].Rows[0]["f_cnte" + k].ToString();
+                    Controls.Find("t_monfee" + k, true)[0].Text = ds.Tables[0].Rows[0]["f_monfee" + k].ToString();
                 }
 
             }

@@ -226,6 +226,8 @@ namespace ObnoRia {
 
         private void button2_Click(object sender, EventArgs e)
         {
+            dataGridView2.Rows.Clear();
+            dataview2();
         }
 
         private void dataview1_exl()

@@ -15,7 +15,7 @@ namespace ObnoRia
             DBCONN mdbpgm = new DBCONN();
             mdbpgm.Open();
 
-            string s_hp_no = s_hp1.Text.Replace("-","");
+            string s_hp_no = s_hp3.Text.Replace("-","");
             s_hp_no = s_hp_no.Trim();
 
             // ### 조회쿼리 시작
@@ -93,9 +93,9 @@ namespace ObnoRia
             sSql += " from N_CUSTOMER  a with(nolock) ";
             sSql += " join N_ORDER  b with(nolock) on a.f_seq = b.f_customer_seq1 ";
             sSql += " and B.F_ORDER_DTE between '" + T_REGDTE2.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTE1.Value.ToString("yyyyMMdd") + "'";
-            sSql += " where a.F_CUST_COMPNM like '%'+'" + s_comp_nm1.Text.Replace("'", "''") + "' + '%'";
-            sSql += " and a.F_CUST_DEPT like '%'+'" + s_dept_nm1.Text.Replace("'", "''") + "' + '%'";
-            sSql += " and a.F_CUST_PRS like '%'+'" + s_user_nm1.Text.Replace("'", "''") + "' + '%'";
+            sSql += " where a.F_CUST_COMPNM like '%'+'" + s_comp_nm3.Text.Replace("'", "''") + "' + '%'";
+            sSql += " and a.F_CUST_DEPT like '%'+'" + s_dept_nm3.Text.Replace("'", "''") + "' + '%'";
+            sSql += " and a.F_CUST_PRS like '%'+'" + s_user_nm3.Text.Replace("'", "''") + "' + '%'";
             
 
             if (frmlogin.global.v_BRAN_CALLGB == "1") //팀일땐 목록에 보여지는 업체 조건설정
@@ -138,9 +138,9 @@ namespace ObnoRia
                 sSql += " and a.F_CUST_HPNO = '" + s_hp_no.Replace("'", "''") + "'";
             }
 
-            if (s_company1.SelectedValue.ToString() != "")
+            if (s_company3.SelectedValue.ToString() != "")
             {
-                sSql += " and a.F_BRAN_CD = '" + s_company1.SelectedValue.ToString().Replace("'", "''") + "' ";
+                sSql += " and a.F_BRAN_CD = '" + s_company3.SelectedValue.ToString().Replace("'", "''") + "' ";
             }
 
             sSql += " group by a.F_SEQ ";

@@ -1243,7 +1243,8 @@ namespace ObnoRia
 
         private void button5_Click(object sender, EventArgs e)
         {
-
+            dataGridView4.Rows.Clear();
+            dataview4();
         }
 
         private void s_user_nm3_TextChanged(object sender, EventArgs e)

@@ -934,7 +934,7 @@ namespace ObnoRia
 				// amount taken from the input boxes, so every row matching all three is deleted.
 				// When the values come from a grid click they must still match the stored text
 				// exactly.
-				text = " DELETE N_CUSTOMER_WHT WHERE F_SEQ = '" + T_SEQ.Text.Replace("'", "''") + "' AND F_WHT = '" + T_WHT.Text.Replace("'", "''") + "' AND F_AMT = '" + T_DELVAMT2.Text.Replace(",", "").Replace("'", "''") + "' ";
+				text = " DELETE N_CUSTOMER_WHT WHERE F_SEQ = '" + T_SEQ.Text.Replace("'", "''") + "' AND F_WHT = '" + T_WHT.Text.Replace(",", "").Replace("'", "''") + "' AND F_AMT = '" + T_DELVAMT2.Text.Replace(",", "").Replace("'", "''") + "' ";
 				if (text != "")
 				{
 					dBCONN.ExecuteSQL(text);

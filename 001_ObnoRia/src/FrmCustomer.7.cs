@@ -408,9 +408,8 @@ namespace ObnoRia
                     s_month1.SelectedIndex = 0;
                     endday = Common.GetLastDayOfMonth(year, 1).ToString();
 
-                    // January to March take the start year from T_DTE, while April onward take it
-                    // from T_DTE1. The two differ when the range spans years.
-                    str_date = T_DTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-01";
+                    // Every month takes its year from T_DTE1, the year the month length is counted in.
+                    str_date = T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-01";
                     end_date = T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-" + endday;
 
                     T_DTE.Text = str_date;
@@ -421,7 +420,7 @@ namespace ObnoRia
                     s_month1.SelectedIndex = 1;
                     endday = Common.GetLastDayOfMonth(year, 2).ToString();
 
-                    str_date = T_DTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-01";
+                    str_date = T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-01";
                     end_date = T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-" + endday;
 
                     T_DTE.Text = str_date;
@@ -431,7 +430,7 @@ namespace ObnoRia
                     s_month1.SelectedIndex = 2;
                     endday = Common.GetLastDayOfMonth(year, 3).ToString();
 
-                    str_date = T_DTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-01";
+                    str_date = T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-01";
                     end_date = T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-" + endday;
 
                     T_DTE.Text = str_date;

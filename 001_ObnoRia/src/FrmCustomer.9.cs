@@ -689,7 +689,7 @@ namespace ObnoRia
             {
                 v_SQL += " and a.f_amt < 0";
             }
-            if (frmlogin.global.v_BRAN_CALLGB == "2")
+            if (frmlogin.global.v_BRAN_CALLGB == "2" && s_company8.SelectedValue.ToString() != "")
             {
                 v_SQL = v_SQL + " and b.F_BRAN_CD = '" + s_company8.SelectedValue.ToString() + "'";
             }
