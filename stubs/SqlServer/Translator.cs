@@ -151,7 +151,7 @@ static class Translator
             case "update": res.Sql = Update(x); res.CurCmd = 0xC5; return res;
             case "delete": res.Sql = Delete(x); res.CurCmd = 0xC4; return res;
             case "insert": res.CurCmd = 0xC3; break;
-            case "select": res.CurCmd = 0xC1; break;
+            case "select": res.CurCmd = 0xC1; UnionOrderBy(x); break;
         }
         res.Sql = Join(x).Trim();
         return res;
@@ -341,6 +341,33 @@ static class Translator
     }
 
     static string X(List<Tok> t) => Join(Xlate(t)).Trim();
+
+    /// ORDER BY of a UNION naming a column as the first SELECT does (a.col for "a.col as alias"):
+    /// SQL Server binds it to that select-list item, PostgreSQL wants the output name.
+    static void UnionOrderBy(List<Tok> x)
+    {
+        var top = TopLevel(x);
+        int sel = top.FindIndex(i => x[i].Is("select")), uni = top.FindIndex(i => x[i].Is("union"));
+        int ord = top.FindLastIndex(i => x[i].Is("order"));
+        if (sel < 0 || uni < 0 || ord < uni) return;
+        int from = top.FindIndex(sel, i => x[i].Is("from"));
+        if (from < 0 || from > uni) return;
+        var alias = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        foreach (var item in SplitTop(x, top[sel] + 1, top[from]))
+        {
+            var w = item.Where(k => k.K != T.Space).ToList();
+            if (w.Count >= 3 && w[^1].K == T.Word && (w[^2].Is("as") || w.Count == 4))
+                alias[Join(w.Take(w.Count - (w[^2].Is("as") ? 2 : 1)))] = w[^1].S;
+        }
+        for (int j = ord + 1; j + 2 < top.Count; j++)
+        {
+            int a = top[j], d = top[j + 1], c = top[j + 2];
+            if (x[a].K == T.Word && x[d].IsOp(".") && x[c].K == T.Word && d == a + 1 && c == d + 1 && alias.TryGetValue(x[a].S + "." + x[c].S, out var name))
+            {
+                x[a] = new Tok(T.Word, name); x[d] = new Tok(T.Space, ""); x[c] = new Tok(T.Space, "");
+            }
+        }
+    }
 
     /// Functions whose arguments change shape; null when the call stays as it is.
     static string Function(string w, List<List<Tok>> a)

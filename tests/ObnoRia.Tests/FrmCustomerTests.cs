@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -41,6 +43,36 @@ namespace ObnoRia.Tests
             Ui.Set(f, "T_CUST_PRS", "담당");
             Assert.Contains("중복된 ID가 없습니다", Ui.Answer(() => Ui.Click(f, "cmdDup")));
             Assert.Contains("저장되었습니다", Ui.Answer(() => Ui.Click(f, "cmdSave")));
+        }
+
+        static string Seq(string id) => (string)Ui.Sql("select f_seq from n_customer where f_cust_id = '" + id + "'").Rows[0][0];
+
+        /// <summary>Brings a tab page to the front, so that its buttons can be clicked.</summary>
+        static void Tab(FrmCustomer f, string page)
+        {
+            var p = Ui.Get<TabPage>(f, page);
+            ((TabControl)p.Parent).SelectedTab = p;
+            Application.DoEvents();
+        }
+
+        static void Pick(FrmCustomer f, string combo, string value) => Ui.Get<ComboBox>(f, combo).SelectedValue = value;
+
+        /// <summary>Runs an export: the save dialog gets the path typed and OK pressed; returns the message texts.</summary>
+        static System.Collections.Generic.List<string> Export(FrmCustomer f, Action action, string path)
+        {
+            var dlg = Ui.Get<SaveFileDialog>(f, "saveFileDialog1");
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = (Form)typeof(FileDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
+                if (form == null || !form.Visible) return;
+                timer.Stop();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).PerformClick();
+            };
+            timer.Start();
+            try { return Ui.Answer(action); }
+            finally { timer.Stop(); timer.Dispose(); }
         }
 
         [Fact]
@@ -141,6 +173,146 @@ namespace ObnoRia.Tests
             Assert.StartsWith("입금회사입금", (string)row["f_bigo"]);
             Assert.Equal(10000m, Convert.ToDecimal(Ui.Sql("select f_cust_amt1 from n_customer where f_seq = '" + seq + "'").Rows[0][0]));
             Assert.Equal("10,000", Ui.Get<TextBox>(f, "T_CUST_AMT1").Text);
+            f.Close();
+        }
+    
+
+        [Fact]
+        public void CustomerListExportedToFile()
+        {
+            var f = Open();
+            var path = Path.Combine(Path.GetTempPath(), "obnoria_custlist.xls");
+            File.Delete(path);
+            Assert.Contains(path + " 엑셀로 전환되었습니다.", Export(f, () => Ui.Click(f, "button1"), path));
+            var lines = File.ReadAllLines(path);
+            Assert.StartsWith("회원사명\t회사명\t담당자\t고객ID", lines[0]);
+            Assert.Contains(lines, l => l.Split('\t')[3] == "store1");
+            f.Close();
+        }
+
+        [Fact]
+        public void DistanceBandsGeneratedAndCopiedToAllStores()
+        {
+            var f = Open();
+            NewCustomer(f, "cust_b2", "다른상점");
+            Show(f, "store1");
+            Ui.Click(f, "button56");
+            Assert.True(Ui.Get<Panel>(f, "panel37").Visible);
+            foreach (var (box, v) in new[] { ("txtkm", "0"), ("txtskm", "1"), ("txtekm", "3"), ("txtakm", "1"), ("txtamt", "3000"), ("txtamt1", "500") })
+                Ui.Set(f, box, v);
+            Ui.Click(f, "button60");
+            var grid = Ui.Get<DataGridView>(f, "dataGridView9");
+            Assert.Equal(new[] { "3000", "3500", "4000" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["F_DELVAMT"].Value.ToString()));
+            Ui.Answer(() => Ui.Click(f, "button45"));
+            Assert.Equal(3, Ui.Sql("select seq from n_customer_dts where f_seq = '" + Seq("cust_b2") + "'").Rows.Count);
+            f.Close();
+        }
+
+        [Fact]
+        public void DongFeeResetFromBranchMaster()
+        {
+            var store = Seq("store1");
+            Ui.Sql("insert into n_delv_dong (f_custseq, f_bun, f_bran_cd, f_buildingbun, f_dong_name) values ('" + store + "', '7', '00001', '1', '역삼동')");
+            Ui.Sql("insert into n_delv_dongdetail (f_bunho, f_bun, f_bran_cd, f_buildingbun, f_dong_name, f_addr, f_amt) values ('71', '7', '00001', '1', '역삼동', '역삼로 1', 500)");
+            var f = Open();
+            Pick(f, "s_company", "00001");
+            Show(f, "store1");
+            Ui.Get<TabControl>(f, "tabControl2").SelectedIndex = 1;
+            var grid = Ui.Get<DataGridView>(f, "dataGridView12");
+            Assert.Equal(1, grid.RowCount);
+            Ui.Call(f, "dataGridView12_CellClick", grid, new DataGridViewCellEventArgs(0, 0));
+            Ui.Set(f, "t_amt3", "900");
+            Assert.Contains("수정되었습니다", Ui.Answer(() => Ui.Click(f, "button44")));
+            Assert.Equal(900m, Convert.ToDecimal(Ui.Sql("select f_amt from n_delv_dongdetailcust where f_custseq = '" + store + "'").Rows[0][0]));
+            Ui.Click(f, "button53");
+            Assert.Equal(500m, Convert.ToDecimal(Ui.Sql("select f_amt from n_delv_dongdetailcust where f_custseq = '" + store + "'").Rows[0][0]));
+            f.Close();
+        }
+
+        [Fact]
+        public void RainSurchargeAppliedToEveryStore()
+        {
+            var f = Open();
+            Tab(f, "tabPage14");
+            Ui.Set(f, "TR_HAL_RAIN", "1,000");
+            Ui.Get<CheckBox>(f, "C_HAL_SNOW").Checked = true;
+            Ui.Get<RadioButton>(f, "R_DELV2").Checked = true;
+            Ui.Answer(() => Ui.Click(f, "button37"));
+            var t = Ui.Sql("select distinct r_hal_rain, r_hal_snow, r_hal_rsgbn from n_customer where f_bran_cd = '00001'");
+            Assert.Equal(1, t.Rows.Count);
+            Assert.Equal(1000m, Convert.ToDecimal(t.Rows[0][0]));
+            Assert.Equal("1", t.Rows[0][1]);
+            Assert.Equal("2", t.Rows[0][2]);
+            f.Close();
+        }
+
+        [Fact]
+        public void StaffLinkedToAdministrator()
+        {
+            Ui.Sql("insert into n_customer (f_bran_cd, f_cust_id, f_cust_compnm, f_cust_prs, f_cust_auth) values ('00001', 'adm_g', '관리회사', '관리자G', '01'), ('00001', 'staff_g', '관리회사', '직원G', '02')");
+            var f = Open();
+            Tab(f, "tabPage3");
+            Pick(f, "s_company5", "00001");
+            Ui.Click(f, "btnAreaSearch");
+            var staff = Ui.Get<DataGridView>(f, "dataGridsawon");
+            staff.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["f_sawonnm"].Value == "직원G").Cells[0].Value = true;
+            Assert.Contains("저장되었습니다", Ui.Answer(() => Ui.Click(f, "cmdAreaSave")));
+            Assert.Equal(1, Ui.Sql("select f_regdte from n_customer_dept where f_admin_seq = '" + Seq("adm_g") + "' and f_sawon_seq = '" + Seq("staff_g") + "'").Rows.Count);
+            Assert.Equal("직원G", Ui.Get<DataGridView>(f, "dataGridsawon1").Rows[0].Cells[4].Value);
+            Assert.DoesNotContain(staff.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["f_sawonnm"].Value == "직원G");
+            f.Close();
+        }
+
+        [Fact]
+        public void StaffCopiedIntoAdministratorsAddressBook()
+        {
+            Ui.Sql("insert into n_customer (f_bran_cd, f_cust_id, f_cust_compnm, f_cust_prs, f_cust_auth) values ('00001', 'adm_h', '주소회사', '관리자H', '01'), ('00001', 'staff_h', '주소회사', '직원H', '02')");
+            var f = Open();
+            Tab(f, "tabPage2");
+            Pick(f, "s_company6", "00001");
+            Ui.Click(f, "button15");
+            Ui.Call(f, "dataGridView8_CellClick", null, null);
+            Ui.Click(f, "button13");
+            Ui.Click(f, "cmdall");
+            Assert.Contains("저장되었습니다", Ui.Answer(() => Ui.Click(f, "button14")));
+            Assert.Equal("직원H", Ui.Sql("select f_cust_prs from n_customer_cust where f_seq = '" + Seq("adm_h") + "'").Rows[0][0]);
+            Assert.Equal("직원H", Ui.Get<DataGridView>(f, "dataGridView6").Rows[0].Cells["F_CUST_PRSc"].Value);
+            f.Close();
+        }
+
+        [Fact]
+        public void StoreLedgerDeposit()
+        {
+            var f = Open();
+            Tab(f, "tabPage8");
+            Ui.Set(f, "S_STORENM", "상점1");
+            Ui.Click(f, "button51");
+            Ui.Call(f, "dataGridView13_CellClick", null, null);
+            Ui.Set(f, "T_AMT2", "5000");
+            Ui.Set(f, "T_BIGO2", "장부");
+            Assert.Contains("저장되었습니다", Ui.Answer(() => Ui.Click(f, "button52")));
+            Assert.Equal(5000m, Convert.ToDecimal(Ui.Sql("select f_cust_amt1 from n_customer where f_cust_id = 'store1'").Rows[0][0]));
+            Assert.Equal("5,000", Ui.Get<DataGridView>(f, "dataGridView13").CurrentRow.Cells["R_CUST_AMTa"].Value);
+            Assert.Equal(5000m, Convert.ToDecimal(Ui.Get<DataGridView>(f, "dataGridView14").Rows[0].Cells["f_amt1"].Value));
+            f.Close();
+        }
+
+        [Fact]
+        public void DailySettlementTotals()
+        {
+            var store = Seq("store1");
+            var today = DateTime.Today.ToString("yyyyMMdd");
+            Ui.Sql("insert into n_order (f_bran_cd, f_status, f_order_dte, f_customer_seq, f_order_totfee, f_kisa_fee) values ('00001', '16', '" + today + "', '" + store + "', 4000, 3000), ('00001', '16', '" + today + "', '" + store + "', 5000, 3500), ('00001', '18', '" + today + "', '" + store + "', 9000, 0)");
+            var f = Open();
+            Tab(f, "tabPage10");
+            Assert.Equal(new[] { "회원사를 선택하세요" }, Ui.Answer(() => Ui.Click(f, "button85")));
+            Assert.Null(Ui.Get<DataGridView>(f, "dataGridView17").DataSource);
+            Pick(f, "s_company10", "00001");
+            Ui.Click(f, "button85");
+            Assert.Equal(1, Ui.Get<DataGridView>(f, "dataGridView17").RowCount);
+            Assert.Equal("2", Ui.Get<TextBox>(f, "tbox1").Text);
+            Assert.Equal("9,000", Ui.Get<TextBox>(f, "tbox2").Text);
+            Assert.Equal("6,500", Ui.Get<TextBox>(f, "tbox7").Text);
             f.Close();
         }
     }
