@@ -279,7 +279,7 @@ namespace ObnoRia
                 string v = r[(string)f[i, 1]].ToString();
                 switch ((string)f[i, 2])
                 {
-                    case "c": ((ComboBox)f[i, 0]).SelectedValue = v; break;
+                    case "c": ((ComboBox)f[i, 0]).SelectedValue = v; if (((ComboBox)f[i, 0]).SelectedIndex < 0 && ((ComboBox)f[i, 0]).Items.Count > 0) ((ComboBox)f[i, 0]).SelectedIndex = 0; break;
                     case "i": ((ComboBox)f[i, 0]).SelectedIndex = v == "" ? -1 : Convert.ToInt32(v) - (f[i, 0] == T_REQYN ? 0 : 1); break;
                     case "k": ((CheckBox)f[i, 0]).Checked = v == "1"; break;
                     case "r": RadioButton rb = (RadioButton)f[i, 0]; (v == "2" ? (rb == R_DELV1 ? R_DELV2 : rb == radioButton2 ? radioButton1 : rb == radioButton6 ? radioButton7 : radioButton14) : rb).Checked = true; break;
@@ -298,6 +298,10 @@ namespace ObnoRia
             textBox6.Text = r["R_CONTRACT_USECNT"].ToString();
             t_remonid.Text = r["F_REMON_ID"].ToString();
             comboBox2.SelectedValue = r["F_BRAN_CDS"].ToString();
+            if (comboBox2.SelectedIndex < 0 && comboBox2.Items.Count > 0)
+            {
+                comboBox2.SelectedIndex = 0;
+            }
             count = "1";
         }
 
