@@ -27,6 +27,9 @@ namespace ObnoRia
             this.label24 = new System.Windows.Forms.Label();
             this.button79 = new System.Windows.Forms.Button();
             this.button86 = new System.Windows.Forms.Button();
+            this.cmdNew = new System.Windows.Forms.Button();
+            this.cmdSave = new System.Windows.Forms.Button();
+            this.button36 = new System.Windows.Forms.Button();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.F_SEQ = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_BRAN_NM = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -174,9 +177,6 @@ namespace ObnoRia
             this.T_CUST_BIGO = new System.Windows.Forms.TextBox();
             this.label38 = new System.Windows.Forms.Label();
             this.T_CUST_MEMO = new System.Windows.Forms.TextBox();
-            this.cmdNew = new System.Windows.Forms.Button();
-            this.cmdSave = new System.Windows.Forms.Button();
-            this.button36 = new System.Windows.Forms.Button();
             this.panel30 = new System.Windows.Forms.Panel();
             this.label29 = new System.Windows.Forms.Label();
             this.T_AMT1 = new System.Windows.Forms.TextBox();
@@ -1083,6 +1083,9 @@ namespace ObnoRia
             this.panel15.Controls.Add(this.label24);
             this.panel15.Controls.Add(this.button79);
             this.panel15.Controls.Add(this.button86);
+            this.panel15.Controls.Add(this.cmdNew);
+            this.panel15.Controls.Add(this.cmdSave);
+            this.panel15.Controls.Add(this.button36);
             this.panel15.Location = new System.Drawing.Point(3, 3);
             this.panel15.Name = "panel15";
             this.panel15.Size = new System.Drawing.Size(1344, 58);
@@ -1270,6 +1273,33 @@ namespace ObnoRia
             this.button86.TabIndex = 18;
             this.button86.Text = "정보창닫기";
             this.button86.Click += new System.EventHandler(this.button86_Click);
+            // 
+            // cmdNew
+            // 
+            this.cmdNew.Location = new System.Drawing.Point(339, 31);
+            this.cmdNew.Name = "cmdNew";
+            this.cmdNew.Size = new System.Drawing.Size(60, 23);
+            this.cmdNew.TabIndex = 19;
+            this.cmdNew.Text = "신규";
+            this.cmdNew.Click += new System.EventHandler(this.cmdNew_Click);
+            // 
+            // cmdSave
+            // 
+            this.cmdSave.Location = new System.Drawing.Point(403, 31);
+            this.cmdSave.Name = "cmdSave";
+            this.cmdSave.Size = new System.Drawing.Size(60, 23);
+            this.cmdSave.TabIndex = 20;
+            this.cmdSave.Text = "저장";
+            this.cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
+            // 
+            // button36
+            // 
+            this.button36.Location = new System.Drawing.Point(467, 31);
+            this.button36.Name = "button36";
+            this.button36.Size = new System.Drawing.Size(60, 23);
+            this.button36.TabIndex = 21;
+            this.button36.Text = "삭제";
+            this.button36.Click += new System.EventHandler(this.button36_Click);
             // 
             // dataGridView1
             // 
@@ -1561,9 +1591,6 @@ namespace ObnoRia
             this.panel1.Controls.Add(this.T_CUST_BIGO);
             this.panel1.Controls.Add(this.label38);
             this.panel1.Controls.Add(this.T_CUST_MEMO);
-            this.panel1.Controls.Add(this.cmdNew);
-            this.panel1.Controls.Add(this.cmdSave);
-            this.panel1.Controls.Add(this.button36);
             this.panel1.AutoScroll = true;
             this.panel1.Location = new System.Drawing.Point(4, 16);
             this.panel1.Name = "panel1";
@@ -2723,33 +2750,6 @@ namespace ObnoRia
             this.T_CUST_MEMO.TextChanged += new System.EventHandler(this.T_CUST_MEMO_TextChanged);
             this.T_CUST_MEMO.DoubleClick += new System.EventHandler(this.T_CUST_MEMO_DoubleClick);
             // 
-            // cmdNew
-            // 
-            this.cmdNew.Location = new System.Drawing.Point(2, 477);
-            this.cmdNew.Name = "cmdNew";
-            this.cmdNew.Size = new System.Drawing.Size(60, 23);
-            this.cmdNew.TabIndex = 125;
-            this.cmdNew.Text = "신규";
-            this.cmdNew.Click += new System.EventHandler(this.cmdNew_Click);
-            // 
-            // cmdSave
-            // 
-            this.cmdSave.Location = new System.Drawing.Point(66, 477);
-            this.cmdSave.Name = "cmdSave";
-            this.cmdSave.Size = new System.Drawing.Size(60, 23);
-            this.cmdSave.TabIndex = 126;
-            this.cmdSave.Text = "저장";
-            this.cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
-            // 
-            // button36
-            // 
-            this.button36.Location = new System.Drawing.Point(130, 477);
-            this.button36.Name = "button36";
-            this.button36.Size = new System.Drawing.Size(60, 23);
-            this.button36.TabIndex = 127;
-            this.button36.Text = "삭제";
-            this.button36.Click += new System.EventHandler(this.button36_Click);
-            // 
             // panel30
             // 
             this.panel30.Controls.Add(this.label29);
@@ -3259,7 +3259,7 @@ namespace ObnoRia
             this.f_mon_amt});
             this.dataGridView11.Location = new System.Drawing.Point(1005, 70);
             this.dataGridView11.Name = "dataGridView11";
-            this.dataGridView11.Size = new System.Drawing.Size(250, 170);
+            this.dataGridView11.Size = new System.Drawing.Size(200, 170);
             this.dataGridView11.TabIndex = 22;
             this.dataGridView11.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView11_CellClick);
             // 
@@ -3278,7 +3278,7 @@ namespace ObnoRia
             // label233
             // 
             this.label233.AutoSize = true;
-            this.label233.Location = new System.Drawing.Point(1260, 74);
+            this.label233.Location = new System.Drawing.Point(1210, 74);
             this.label233.Name = "label233";
             this.label233.Size = new System.Drawing.Size(56, 15);
             this.label233.TabIndex = 23;
@@ -3286,7 +3286,7 @@ namespace ObnoRia
             // 
             // t_contract_cnt
             // 
-            this.t_contract_cnt.Location = new System.Drawing.Point(1320, 70);
+            this.t_contract_cnt.Location = new System.Drawing.Point(1270, 70);
             this.t_contract_cnt.Name = "t_contract_cnt";
             this.t_contract_cnt.Size = new System.Drawing.Size(50, 21);
             this.t_contract_cnt.TabIndex = 24;
@@ -3294,7 +3294,7 @@ namespace ObnoRia
             // label234
             // 
             this.label234.AutoSize = true;
-            this.label234.Location = new System.Drawing.Point(1260, 101);
+            this.label234.Location = new System.Drawing.Point(1210, 101);
             this.label234.Name = "label234";
             this.label234.Size = new System.Drawing.Size(56, 15);
             this.label234.TabIndex = 25;
@@ -3302,14 +3302,14 @@ namespace ObnoRia
             // 
             // t_mon_amt
             // 
-            this.t_mon_amt.Location = new System.Drawing.Point(1320, 97);
+            this.t_mon_amt.Location = new System.Drawing.Point(1270, 97);
             this.t_mon_amt.Name = "t_mon_amt";
             this.t_mon_amt.Size = new System.Drawing.Size(50, 21);
             this.t_mon_amt.TabIndex = 26;
             // 
             // button41
             // 
-            this.button41.Location = new System.Drawing.Point(1260, 124);
+            this.button41.Location = new System.Drawing.Point(1210, 124);
             this.button41.Name = "button41";
             this.button41.Size = new System.Drawing.Size(60, 23);
             this.button41.TabIndex = 27;
@@ -3318,7 +3318,7 @@ namespace ObnoRia
             // 
             // button40
             // 
-            this.button40.Location = new System.Drawing.Point(1260, 151);
+            this.button40.Location = new System.Drawing.Point(1274, 124);
             this.button40.Name = "button40";
             this.button40.Size = new System.Drawing.Size(60, 23);
             this.button40.TabIndex = 28;
@@ -9901,6 +9901,9 @@ namespace ObnoRia
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Button button79;
         private System.Windows.Forms.Button button86;
+        private System.Windows.Forms.Button cmdNew;
+        private System.Windows.Forms.Button cmdSave;
+        private System.Windows.Forms.Button button36;
         private System.Windows.Forms.DataGridView dataGridView1;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_SEQ;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_BRAN_NM;
@@ -10048,9 +10051,6 @@ namespace ObnoRia
         private System.Windows.Forms.TextBox T_CUST_BIGO;
         private System.Windows.Forms.Label label38;
         private System.Windows.Forms.TextBox T_CUST_MEMO;
-        private System.Windows.Forms.Button cmdNew;
-        private System.Windows.Forms.Button cmdSave;
-        private System.Windows.Forms.Button button36;
         private System.Windows.Forms.Panel panel30;
         private System.Windows.Forms.Label label29;
         private System.Windows.Forms.TextBox T_AMT1;
