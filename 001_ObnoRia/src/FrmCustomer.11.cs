@@ -179,9 +179,8 @@ namespace ObnoRia
                 {
                     sqlcmd = sqlcmd + " and a.f_amt < 0";
                 }
-                // When v_BRAN_CALLGB is "2", the chosen branch is also required on top of the
-                // branch filter above. An empty selection then matches only rows whose branch code
-                // is empty.
+                // When v_BRAN_CALLGB is "2", a chosen branch is also required on top of the
+                // branch filter above; "전체" keeps the branch filter alone.
                 if (frmlogin.global.v_BRAN_CALLGB == "2" && this.s_company8.SelectedValue.ToString() != "")
                 {
                     sqlcmd = sqlcmd + " and b.F_BRAN_CD = '" + SqlText(this.s_company8.SelectedValue.ToString()) + "'";

@@ -932,8 +932,7 @@ namespace ObnoRia
 				dBCONN.Open();
 				// There is no row key here. The weight row is identified by the store, weight and
 				// amount taken from the input boxes, so every row matching all three is deleted.
-				// When the values come from a grid click they must still match the stored text
-				// exactly.
+				// Thousands separators are stripped from both, as on insert.
 				text = " DELETE N_CUSTOMER_WHT WHERE F_SEQ = '" + T_SEQ.Text.Replace("'", "''") + "' AND F_WHT = '" + T_WHT.Text.Replace(",", "").Replace("'", "''") + "' AND F_AMT = '" + T_DELVAMT2.Text.Replace(",", "").Replace("'", "''") + "' ";
 				if (text != "")
 				{
