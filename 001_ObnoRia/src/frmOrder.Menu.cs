@@ -35,5 +35,20 @@ namespace ObnoRia
         {
             new FrmConfig().Show(this);
         }
+
+        private void mnuAcc_Click(object sender, EventArgs e)
+        {
+            new FrmAcc().Show(this);
+        }
+
+        private void mnuStoreset_Click(object sender, EventArgs e)
+        {
+            new FrmStoreset().Show(this);
+        }
+
+        private void mnuMsg_Click(object sender, EventArgs e)
+        {
+            new FrmMsg().Show(this);
+        }
     }
 }
