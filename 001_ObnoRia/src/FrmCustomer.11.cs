@@ -8,15 +8,6 @@ namespace ObnoRia
     public partial class FrmCustomer : Form
     {
         /// <summary>
-        /// Doubles each single quote so the value can sit inside a quoted SQL string literal, e.g.
-        /// O'Neil becomes O''Neil. A null input returns null, and concatenating null adds nothing,
-        /// so the literal ends up empty.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-        /// <summary>
         /// Exports the type '2' N_ALLOWANCE rows of the one customer in dataGridView13's current
         /// row. The query filters by the T_DTE..T_DTE1 date range and, optionally, by memo text.
         /// </summary>
@@ -188,10 +179,9 @@ namespace ObnoRia
                 {
                     sqlcmd = sqlcmd + " and a.f_amt < 0";
                 }
-                // When v_BRAN_CALLGB is "2", the chosen branch is also required on top of the
-                // branch filter above. An empty selection then matches only rows whose branch code
-                // is empty.
-                if (frmlogin.global.v_BRAN_CALLGB == "2")
+                // When v_BRAN_CALLGB is "2", a chosen branch is also required on top of the
+                // branch filter above; "전체" keeps the branch filter alone.
+                if (frmlogin.global.v_BRAN_CALLGB == "2" && this.s_company8.SelectedValue.ToString() != "")
                 {
                     sqlcmd = sqlcmd + " and b.F_BRAN_CD = '" + SqlText(this.s_company8.SelectedValue.ToString()) + "'";
                 }
