@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 
 namespace ObnoRia
 {
@@ -41,6 +42,28 @@ namespace ObnoRia
         {
             double d;
             return double.TryParse(amt, out d) ? amt : "0";
+        }
+
+        /// <summary>
+        /// Mono's grid stores true/false when a user ticks a check cell, not the column's
+        /// TrueValue/FalseValue ("1"/"0") that the forms' loops compare with; this puts them back
+        /// for every grid on the form.
+        /// </summary>
+        public static void KeepCheckValues(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                DataGridView g = c as DataGridView;
+                if (g != null)
+                    g.CellValueChanged += (s, e) =>
+                    {
+                        if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                        DataGridViewCheckBoxCell cell = g.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewCheckBoxCell;
+                        if (cell != null && cell.Value is bool && cell.TrueValue != null)
+                            cell.Value = (bool)cell.Value ? cell.TrueValue : cell.FalseValue;
+                    };
+                KeepCheckValues(c);
+            }
         }
 
         public static int GetLastDayOfMonth(int year, int month)

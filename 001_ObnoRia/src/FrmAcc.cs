@@ -17,6 +17,7 @@ namespace ObnoRia
 		public FrmAcc()
 		{
 			InitializeComponent();
+			Common.KeepCheckValues(this);
 			dataGridView6.AutoGenerateColumns = false;
 		}
 

@@ -12,6 +12,7 @@ namespace ObnoRia
         public FrmAmt()
         {
             InitializeComponent();
+            Common.KeepCheckValues(this);
 
             imgCalendar4.ContextMenu = new ContextMenu(
                                         new MenuItem[] {

@@ -16,6 +16,7 @@ namespace ObnoRia
         public FrmAreaNew()
         {
             InitializeComponent();
+            Common.KeepCheckValues(this);
         }
 
         private void FrmAreaNew_Load(object sender, EventArgs e)

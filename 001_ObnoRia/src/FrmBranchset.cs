@@ -24,6 +24,7 @@ namespace ObnoRia
             owner = ownerCol;
             member = memberCol;
             InitializeComponent();
+            Common.KeepCheckValues(this);
             Text = text;
 
             DBCONN db = new DBCONN();

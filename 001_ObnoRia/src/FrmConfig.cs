@@ -13,6 +13,7 @@ namespace ObnoRia
         public FrmConfig()
         {
             InitializeComponent();
+            Common.KeepCheckValues(this);
 
             int height = Screen.PrimaryScreen.Bounds.Height;
             int width = Screen.PrimaryScreen.Bounds.Width;

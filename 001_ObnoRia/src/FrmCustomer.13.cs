@@ -20,6 +20,7 @@ namespace ObnoRia
         public FrmCustomer()
         {
             InitializeComponent();
+            Common.KeepCheckValues(this);
             webBrowser1.ObjectForScripting = this;
             foreach (DataGridView g in new[] { dataGridView6, dataGridView7, dataGridView8, dataGridView9, dataGridView10, dataGridView11, dataGridView12, dataGridView14, dataGridadmin, dataGridsawon, dataGridsawon1 })
             {

@@ -18,6 +18,7 @@ namespace ObnoRia
         public FrmGmap()
         {
             InitializeComponent();
+            Common.KeepCheckValues(this);
             // The map page calls kisainq back through this object.
             webBrowser1.ObjectForScripting = this;
         }

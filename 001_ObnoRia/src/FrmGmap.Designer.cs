@@ -537,8 +537,6 @@ namespace ObnoRia
             // 
             // F_chk
             // 
-            this.F_chk.FalseValue = "0";
-            this.F_chk.TrueValue = "1";
             this.F_chk.HeaderText = "";
             this.F_chk.Name = "F_chk";
             this.F_chk.Width = 24;

@@ -15,6 +15,7 @@ namespace ObnoRia
         public FrmStoreset()
         {
             InitializeComponent();
+            Common.KeepCheckValues(this);
             webBrowser2.ObjectForScripting = this;
         }
 

@@ -32,6 +32,7 @@ namespace ObnoRia
         public FrmjibunAmt()
         {
             InitializeComponent();
+            Common.KeepCheckValues(this);
         }
 
         /// <summary>

@@ -50,5 +50,25 @@ namespace ObnoRia
         {
             new FrmMsg().Show(this);
         }
+
+        private void mnuCustomer_Click(object sender, EventArgs e)
+        {
+            new FrmCustomer().Show(this);
+        }
+
+        private void mnuCalc_Click(object sender, EventArgs e)
+        {
+            new FrmCalc().Show(this);
+        }
+
+        private void mnuAmt_Click(object sender, EventArgs e)
+        {
+            new FrmAmt().Show(this);
+        }
+
+        private void mnuGmap_Click(object sender, EventArgs e)
+        {
+            new FrmGmap().Show(this);
+        }
     }
 }

@@ -82,7 +82,7 @@ namespace ObnoRia.Tests
             Ui.Set(f, "s_comp_nm", "상점1");
             Ui.Click(f, "cmdInq");
             var grid = Ui.Get<DataGridView>(f, "dataGridView1");
-            Assert.Equal("store1", grid.Rows.Cast<DataGridViewRow>().Single().Cells["F_CUST_ID"].Value);
+            Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["F_CUST_ID"].Value == "store1");
             Show(f, "store1");
             Assert.Equal("상점1", Ui.Get<TextBox>(f, "T_CUST_COMPNM").Text);
             Assert.Equal("서울특별시 강남구 역삼동", Ui.Get<TextBox>(f, "T_CUST_ADDR").Text);

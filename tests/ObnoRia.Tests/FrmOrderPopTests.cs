@@ -42,7 +42,9 @@ namespace ObnoRia.Tests
             frmlogin.global.v_ADDR_GBN = "1";
             frmlogin.global.v_t_seq = "";
             Ui.Sql("update n_company set f_bran_amt = 1000000 where f_bran_cd = '00001'");
-            Ui.Sql("update n_customer set f_cust_compnm = '" + cust + "' where f_cust_id = 'store1'");
+            Ui.Sql("delete from n_customer where f_cust_compnm = '" + cust + "'"
+                + " insert into n_customer (f_bran_cd, f_cust_compnm, f_cust_prs, f_cust_class, f_cust_telno, f_cust_hpno, f_cust_addrdong, f_cust_addrdongnm, f_cust_postno, f_cust_addr, f_lat, f_lng, f_delyn)"
+                + " values ('00001', '" + cust + "', '대표', '4', '0212345678', '01012345678', '1168010100', '역삼동', '06236', '서울특별시 강남구 역삼동', '37.4979', '127.0276', 'N')");
             Ui.Sql("delete from n_order where f_cust_compnm = '" + cust + "'");
             var f = Ui.Open(new FrmOrderPop());
             Ui.Set(f, "T_CUST_COMPNM", cust);

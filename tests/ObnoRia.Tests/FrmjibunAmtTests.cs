@@ -16,7 +16,7 @@ namespace ObnoRia.Tests
             var ranges = Ui.Get<DataGridView>(f, "dataGridView1");
             Assert.Equal("청운동", dongs.Rows[0].Cells["d_dong_name"].Value);
 
-            dongs.Rows[0].Cells[0].Value = "1";
+            dongs.Rows[0].Cells[0].Value = true; // as Mono stores a user's tick
             Ui.Set(f, "t_bungi1", "10");
             Ui.Set(f, "t_bungi2", "20");
             Ui.Set(f, "t_amt", "3,000");
@@ -28,7 +28,7 @@ namespace ObnoRia.Tests
             Assert.Equal("10", saved["f_bungi1"].ToString());
             Assert.Equal(3000, System.Convert.ToDouble(saved["f_amt"]));
 
-            ranges.Rows[0].Cells[0].Value = "1";
+            ranges.Rows[0].Cells[0].Value = true;
             Ui.Answer(() => Ui.Click(f, "button1"));
             Assert.Equal(0, ranges.RowCount);
             f.Close();
