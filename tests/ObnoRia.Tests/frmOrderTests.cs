@@ -179,7 +179,7 @@ namespace ObnoRia.Tests
             foreach (MenuItem item in menu.MenuItems[0].MenuItems)
             {
                 int before = Application.OpenForms.Count;
-                Ui.Answer(() => { item.PerformClick(); Application.DoEvents(); });
+                Assert.Empty(Ui.Answer(() => { item.PerformClick(); Application.DoEvents(); }));
                 Assert.True(Application.OpenForms.Count > before, item.Text);
                 Application.OpenForms[Application.OpenForms.Count - 1].Close();
             }
