@@ -23,6 +23,7 @@ namespace ObnoRia.Tests
         {
             Ui.Sql("delete from n_kisa where f_kisa_hpno = '" + Phone + "'");
             var form = Open();
+            Ui.Get<System.Windows.Forms.ComboBox>(form, "s_company").SelectedValue = "00001";
             Ui.Set(form, "T_KISA_NM", "홍길동");
             Ui.Set(form, "T_KISA_HPNO", "010-7777-8888");
             Ui.Set(form, "T_KISA_KFEE", "3.5");
