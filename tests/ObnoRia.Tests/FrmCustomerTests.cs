@@ -59,21 +59,7 @@ namespace ObnoRia.Tests
 
         /// <summary>Runs an export: the save dialog gets the path typed and OK pressed; returns the message texts.</summary>
         static System.Collections.Generic.List<string> Export(FrmCustomer f, Action action, string path)
-        {
-            var dlg = Ui.Get<SaveFileDialog>(f, "saveFileDialog1");
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var form = (Form)typeof(FileDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
-                if (form == null || !form.Visible) return;
-                timer.Stop();
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).PerformClick();
-            };
-            timer.Start();
-            try { return Ui.Answer(action); }
-            finally { timer.Stop(); timer.Dispose(); }
-        }
+            => Ui.SaveAs(Ui.Get<SaveFileDialog>(f, "saveFileDialog1"), path, action);
 
         [Fact]
         public void SearchThenShowOne()

@@ -37,6 +37,26 @@ namespace ObnoRia.Tests
             return seen;
         }
 
+        /// <summary>
+        /// Runs action; the save-file dialog it opens gets path typed and its save button pressed
+        /// (through Mono's dialog fields). Returns the texts of the message boxes it shows.
+        /// </summary>
+        public static List<string> SaveAs(SaveFileDialog dlg, string path, Action action)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = (Form)typeof(CommonDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
+                if (form == null || !form.Visible) return;
+                timer.Stop();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).PerformClick();
+            };
+            timer.Start();
+            try { return Answer(action); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
         /// <summary>Shows the form so that its Load runs.</summary>
         public static T Open<T>(T form) where T : Form
         {

@@ -150,19 +150,7 @@ namespace ObnoRia.Tests
             string path = Path.Combine(Path.GetTempPath(), "frmOrder_export.xls");
             File.Delete(path);
 
-            var dlg = Ui.Get<SaveFileDialog>(f, "saveFileDialog1");
-            var answer = new System.Windows.Forms.Timer { Interval = 100 };
-            answer.Tick += (s, e) =>
-            {
-                var form = (Form)typeof(CommonDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
-                if (form == null || !form.Visible) return;
-                answer.Stop();
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).PerformClick();
-            };
-            answer.Start();
-            var shown = Ui.Answer(() => Ui.Click(f, "cmdExcel"));
-            answer.Dispose();
+            var shown = Ui.SaveAs(Ui.Get<SaveFileDialog>(f, "saveFileDialog1"), path, () => Ui.Click(f, "cmdExcel"));
 
             Assert.Equal(new[] { "엑셀로 전환되었습니다." }, shown);
             var lines = File.ReadAllLines(path);
