@@ -111,23 +111,9 @@ namespace ObnoRia
                 barrow, clonemethod, v_recv_seq, starTend, bungi, bungi1, bungi2, dongo, dongo1, dongo2,
                 mileage, v_o_brancd, fare, pass, realbarun, realback, distance, distanceK, foodamt, rocation,
                 v_lat, v_lng, d_lat, d_lng, scustmemo, scustdongho, scustbld };
-            SqlCommand comm = new SqlCommand("pr_order_proc", conn);
-            comm.CommandType = CommandType.StoredProcedure;
-            for (int i = 0; i < names.Length; i++)
-            {
-                SqlParameter para = new SqlParameter("@" + names[i], SqlDbType.VarChar, 500);
-                para.Value = values[i] ?? "";
-                comm.Parameters.Add(para);
-            }
-            return System.Convert.ToString(comm.ExecuteScalar());
+            return SaveProc("pr_order_proc", names, values);
         }
-    }
-}
 
-namespace ObnoRia
-{
-    partial class DBCONN
-    {
         /// <summary>Parameter names of pr_ordern_proc, in the order FrmOrderPops.OrderSave passes its 97 values.</summary>
         static readonly string[] OrderNParams = {
             "v_seq", "v_bran_cd", "v_ymd", "v_cid", "v_orderno", "v_org_key", "v_org_compnm", "v_org_deptnm", "v_org_hpno", "v_org_custdeptnm",
@@ -148,21 +134,9 @@ namespace ObnoRia
         /// </summary>
         public void RegisterOrderN(params string[] values)
         {
-            SqlCommand comm = new SqlCommand("pr_ordern_proc", conn);
-            comm.CommandType = CommandType.StoredProcedure;
-            for (int i = 0; i < OrderNParams.Length; i++)
-            {
-                comm.Parameters.Add(new SqlParameter("@" + OrderNParams[i], SqlDbType.NVarChar) { Value = values[i] ?? "" });
-            }
-            frmlogin.globals.G_ORDER_SEQ = System.Convert.ToString(comm.ExecuteScalar());
+            frmlogin.globals.G_ORDER_SEQ = SaveProc("pr_ordern_proc", OrderNParams, values);
         }
-    }
-}
 
-namespace ObnoRia
-{
-    partial class DBCONN
-    {
         /// <summary>Parameter names of pr_kisa_proc, in the order FrmKisa.cmdSave_Click passes its 96 values.</summary>
         static readonly string[] KisaParams = {
             "f_seq", "f_bran_cd", "f_kisa_id", "f_kisa_pwd", "f_kisa_nm", "f_kisa_bun", "f_kisa_jumin1", "f_kisa_jumin2", "f_kisa_group", "f_kisa_telno",
@@ -179,13 +153,22 @@ namespace ObnoRia
         /// <summary>Saves a driver through pr_kisa_proc (new when the first value, f_seq, is empty) on the open conn.</summary>
         public void RegisterKisa(params string[] values)
         {
-            SqlCommand comm = new SqlCommand("pr_kisa_proc", conn);
+            SaveProc("pr_kisa_proc", KisaParams, values);
+        }
+
+        /// <summary>
+        /// Runs a save procedure on the open conn with one text parameter per name (in order) and
+        /// returns the key it answers with.
+        /// </summary>
+        private string SaveProc(string proc, string[] names, string[] values)
+        {
+            SqlCommand comm = new SqlCommand(proc, conn);
             comm.CommandType = CommandType.StoredProcedure;
-            for (int i = 0; i < KisaParams.Length; i++)
+            for (int i = 0; i < names.Length; i++)
             {
-                comm.Parameters.Add(new SqlParameter("@" + KisaParams[i], SqlDbType.NVarChar) { Value = values[i] ?? "" });
+                comm.Parameters.Add(new SqlParameter("@" + names[i], SqlDbType.NVarChar) { Value = values[i] ?? "" });
             }
-            comm.ExecuteNonQuery();
+            return System.Convert.ToString(comm.ExecuteScalar());
         }
     }
 }
