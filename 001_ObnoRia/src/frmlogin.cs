@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -26,6 +26,7 @@ namespace ObnoRia
             DataTable op = Query(db, "select r.f_seq, r.f_recv_id, r.f_recv_nm, r.f_recv_jobtype, c.f_bran_cd, c.f_bran_compnm, c.f_bran_gb, c.f_bran_callgb"
                 + " , c.f_comp_gbn, c.f_bran_addr, c.f_bran_amt, c.f_callcentercd, c.f_amt_modyn, c.f_b_chk, c.f_storeamtyn, c.f_store_view, c.f_store_mamtyn"
                 + " , isnull(m.f_save_compamt, 0) as f_save_compamt, isnull(f.f_order_fee, 0) as f_order_fee"
+                + " , isnull(m.f_save_kisaamt, 0) as f_save_kisaamt, isnull(m.f_addr_gbn, '') as f_addr_gbn, isnull(m.f_pos_addrgbn, '') as f_pos_addrgbn"
                 + " , isnull(b.f_auto_fee, 0) as f_auto_fee, isnull(b.f_damas_fee, 0) as f_damas_fee, isnull(b.f_van_fee, 0) as f_van_fee, isnull(b.f_ston_fee, 0) as f_ston_fee"
                 + " , isnull(b.f_lton_fee, 0) as f_lton_fee, isnull(b.f_depart_fee, 0) as f_depart_fee, isnull(b.f_quick_fee, 0) as f_quick_fee, isnull(b.f_daeri_fee, 0) as f_daeri_fee"
                 + " , isnull(b.f_hang_fee, 0) as f_hang_fee, isnull(b.f_food_fee, 0) as f_food_fee, isnull(b.f_subway_fee, 0) as f_subway_fee"
@@ -33,7 +34,7 @@ namespace ObnoRia
                 + " left join N_COMPANY_MANAGE m on m.F_BRAN_CD = c.F_BRAN_CD"
                 + " left join N_COMPANY_FEE f on f.F_BRAN_CD = c.F_BRAN_CD"
                 + " left join N_COMPANY_BRANFEE b on b.F_BRAN_CD = c.F_BRAN_CD"
-                + " where r.F_RECV_ID = @id and r.F_RECV_PWD = @pwd");
+                + " where r.F_RECV_ID = @id and r.F_RECV_PWD = @pwd and isnull(r.F_DELYN, 'N') <> 'Y'");
             if (op.Rows.Count > 0)
             {
                 DataRow r = op.Rows[0];
@@ -56,6 +57,9 @@ namespace ObnoRia
                 global.v_STORE_MAPVIEW = r["f_store_view"].ToString();
                 global.v_SAVE_COMPAMT = r["f_save_compamt"].ToString();
                 global.v_order_fee = r["f_order_fee"].ToString();
+                global.v_F_SAVE_KISAAMT = r["f_save_kisaamt"].ToString();
+                global.v_ADDR_GBN = r["f_addr_gbn"].ToString();
+                global.v_F_POS_ADDRGBN = r["f_pos_addrgbn"].ToString();
                 global.v_AUTO_FEE = r["f_auto_fee"].ToString();
                 global.v_DAMAS_FEE = r["f_damas_fee"].ToString();
                 global.v_VAN_FEE = r["f_van_fee"].ToString();
