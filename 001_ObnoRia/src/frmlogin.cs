@@ -17,7 +17,7 @@ namespace ObnoRia
 
         /// <summary>
         /// Checks the ID and password: an operator (N_RECV) opens the order board, a store
-        /// (N_CUSTOMER) opens the store order pop-up; anything else stays here with a message.
+        /// (N_CUSTOMER) opens the store's order list; anything else stays here with a message.
         /// </summary>
         private void btnLogin_Click(object sender, EventArgs e)
         {
@@ -82,7 +82,7 @@ namespace ObnoRia
             if (st.Rows.Count > 0)
             {
                 FillStore(st.Rows[0]["F_SEQ"].ToString());
-                OpenMain(new FrmOrderPops());
+                OpenMain(new FrmStoreOrder());
                 return;
             }
             MessageBox.Show("아이디 또는 비밀번호가 맞지 않습니다");

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -27,9 +28,9 @@ namespace ObnoRia.Tests
         }
 
         /// <summary>Opens the pop-up and picks 역삼동 (listed under ㅇ) and then building row.</summary>
-        static FrmOrderPops Pick(int building)
+        static FrmOrderPops Pick(int building, FrmOrderPops form = null)
         {
-            var form = Ui.Open(new FrmOrderPops());
+            form = form ?? Ui.Open(new FrmOrderPops());
             var dongs = Ui.Get<DataGridView>(form, "dataGridView2");
             Assert.Equal("역삼동", dongs.Rows[0].Cells["f_dong_name"].Value);
             Ui.Call(form, "dataGridView2_CellClick", dongs, new DataGridViewCellEventArgs(1, 0));
@@ -64,6 +65,28 @@ namespace ObnoRia.Tests
             Assert.Equal("01033334444", order["f_cust_hpno2"]);
             Assert.Equal(System.DateTime.Now.ToString("yyyyMMdd"), order["f_order_dte"]);
             Assert.Equal(1, Ui.Sql("select f_seq from n_customer_cust where f_seq = '" + Store + "' and f_cust_hpno = '01033334444'").Rows.Count);
+        }
+
+        [Fact]
+        public void TheStoresOrderListShowsASavedOrderAndCancelsItWhenOpenedAgain()
+        {
+            StoreLogin("5");
+            var list = Ui.Open(new FrmStoreOrder());
+            Ui.Click(list, "cmdOrder");
+            var form = Pick(0, Application.OpenForms.OfType<FrmOrderPops>().Last());
+            Ui.Set(form, "T_CUST_HPNO", "01077770000");
+            Ui.Answer(() => Ui.Click(form, "button116"));
+            Assert.True(list.Visible);
+            var grid = Ui.Get<DataGridView>(list, "dataGridView1");
+            Assert.Equal(frmlogin.globals.G_ORDER_SEQ, grid.Rows[0].Cells["F_SEQ"].Value);
+            Assert.Equal("접수", grid.Rows[0].Cells["F_STATUSNM"].Value);
+            Assert.Equal("010-7777-0000", grid.Rows[0].Cells["F_CUST_HPNO2"].Value);
+
+            Ui.Call(list, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+            form = Application.OpenForms.OfType<FrmOrderPops>().Last();
+            Ui.Answer(() => Ui.Click(form, "button39"));
+            Assert.Equal("18", Ui.Sql("select f_status from n_order where f_seq = '" + frmlogin.globals.G_ORDER_SEQ + "'").Rows[0][0]);
+            list.Close();
         }
 
         [Fact]

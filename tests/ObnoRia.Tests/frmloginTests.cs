@@ -35,12 +35,12 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
-        public void StoreLoginOpensTheStoreOrderScreen()
+        public void StoreLoginOpensTheStoresOrderList()
         {
             Login("store1", "1234", out var shown);
             Assert.Empty(shown);
             Assert.Equal("100001", frmlogin.globals.v_SEQ);
-            Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is FrmOrderPops && f.Visible);
+            Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is FrmStoreOrder && f.Visible);
             CloseAll();
         }
 
