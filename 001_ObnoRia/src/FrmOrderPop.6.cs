@@ -173,6 +173,25 @@ namespace ObnoRia
             T_KISA_SEQ.Text = Common.order_global.G_KISA_SEQ;
             T_KISA_NM.Text = Common.order_global.G_KISA_NM;
             T_KISA_JOBGBNM.Text = Common.order_global.G_KISA_JOBGBNM;
+
+            // Distance, both ends' coordinates and the driver as saved ("name-number") come from
+            // the order's own row, which order_global does not carry.
+            DBCONN oDb = new DBCONN();
+            oDb.Open();
+            DataSet os = oDb.GetDataSet(" select isnull(F_DISTANCE,0) as F_DISTANCE, isnull(F_DISTANCEK,0) as F_DISTANCEK, F_LAT, F_LNG, G_LAT, G_LNG, F_KISA_NM from N_ORDER with(nolock) where F_SEQ = @seq",
+                new SqlParameter("@seq", T_SEQ.Text));
+            oDb.Close();
+            if (os.Tables[0].Rows.Count > 0)
+            {
+                DataRow o = os.Tables[0].Rows[0];
+                T_DISTANCE.Text = o["F_DISTANCE"].ToString();
+                T_DISTANCEK.Text = o["F_DISTANCEK"].ToString();
+                s_lat = o["F_LAT"].ToString();
+                s_lng = o["F_LNG"].ToString();
+                s_lat1 = o["G_LAT"].ToString();
+                s_lng1 = o["G_LNG"].ToString();
+                T_KISA_NM.Text = o["F_KISA_NM"].ToString();
+            }
             dataorderinq();
             button1_Click(null, null);
         }

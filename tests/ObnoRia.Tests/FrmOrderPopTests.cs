@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -121,6 +122,37 @@ namespace ObnoRia.Tests
             var h = Ui.Open(new FrmOrderHistory { p_seq = r["f_seq"].ToString() });
             Assert.Equal(2, Ui.Get<DataGridView>(h, "dataGridView1").RowCount);
             h.Close();
+        }
+
+        [Fact]
+        public void AnOrderReopenedFromTheMapAndSavedKeepsItsDistanceCoordinatesAndDriver()
+        {
+            Ui.Sql("delete from n_kisa where f_kisa_nm = '김바람'");
+            Ui.Sql("insert into n_kisa (f_kisa_nm, f_bran_cd, f_kisa_bun, f_kisa_hpno, f_kisa_status, f_kisa_cargb, f_kisa_jfee, f_kisa_amt) values ('김바람', '00001', '701', '01099997777', '2', '03', '0.2', 100000)");
+            var f = NewOrder("주문상점3");
+            Dialog<FrmKisapop>(() => Ui.Click(f, "cmdKisafind"), d => Pick(d, "T_KISA_NM", "김바람"));
+            Ui.Click(f, "cmdOrder1");
+            var saved = Orders("주문상점3").Rows[0];
+            Assert.NotEqual(0m, Convert.ToDecimal(saved["f_distance"]));
+
+            frmlogin.global.v_BRAN_CALLGB = "1";
+            var map = Ui.Open(new FrmGmap());
+            var drivers = Ui.Get<DataGridView>(map, "dataGridView2");
+            drivers.CurrentCell = drivers.Rows.Cast<DataGridViewRow>().First(x => x.Cells["f_kisa_seq"].Value.ToString() == saved["f_kisa_seq"].ToString()).Cells[1];
+            Ui.Call(map, "dataGridView2_CellClick", null, null);
+            var orders = Ui.Get<DataGridView>(map, "dataGridView1");
+            orders.CurrentCell = orders.Rows[0].Cells[0];
+            Ui.Call(map, "dataGridView1_DoubleClick", orders, EventArgs.Empty);
+            var g = Application.OpenForms.OfType<FrmOrderPop>().Last();
+            Ui.Set(g, "T_ORDER_DISFEE", "1,000");
+            Ui.Click(g, "cmdOrder1");
+
+            var r = Orders("주문상점3").Rows[0];
+            Assert.Equal(1000m, Convert.ToDecimal(r["f_order_disfee"]));
+            foreach (var c in new[] { "f_distance", "f_lat", "f_lng", "g_lat", "g_lng", "f_kisa_nm" })
+                Assert.Equal(saved[c].ToString(), r[c].ToString());
+            Assert.Equal("김바람-701", r["f_kisa_nm"].ToString());
+            map.Close();
         }
 
         [Fact]
