@@ -47,7 +47,9 @@ namespace ObnoRia
         /// <summary>
         /// Mono's grid stores true/false when a user ticks a check cell, not the column's
         /// TrueValue/FalseValue ("1"/"0") that the forms' loops compare with; this puts them back
-        /// for every grid on the form.
+        /// for every grid on the form. Mono also draws and toggles a check cell only from a
+        /// true/false value, so a cell holding its TrueValue is drawn ticked here, and turned into
+        /// true/false when its edit begins, so that a click toggles it.
         /// </summary>
         public static void KeepCheckValues(Control root)
         {
@@ -55,13 +57,34 @@ namespace ObnoRia
             {
                 DataGridView g = c as DataGridView;
                 if (g != null)
+                {
+                    bool own = false;
                     g.CellValueChanged += (s, e) =>
                     {
-                        if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                        if (own || e.RowIndex < 0 || e.ColumnIndex < 0) return;
                         DataGridViewCheckBoxCell cell = g.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewCheckBoxCell;
                         if (cell != null && cell.Value is bool && cell.TrueValue != null)
                             cell.Value = (bool)cell.Value ? cell.TrueValue : cell.FalseValue;
                     };
+                    g.CellBeginEdit += (s, e) =>
+                    {
+                        DataGridViewCheckBoxCell cell = g.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewCheckBoxCell;
+                        if (cell == null || cell.TrueValue == null || cell.Value is bool) return;
+                        own = true;
+                        cell.Value = Convert.ToString(cell.Value) == Convert.ToString(cell.TrueValue);
+                        own = false;
+                    };
+                    g.CellPainting += (s, e) =>
+                    {
+                        if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                        DataGridViewCheckBoxCell cell = g.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewCheckBoxCell;
+                        if (cell == null || cell.TrueValue == null || e.Value is bool) return;
+                        e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+                        CheckBoxRenderer.DrawCheckBox(e.Graphics, new System.Drawing.Point(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2),
+                            Convert.ToString(e.Value) == Convert.ToString(cell.TrueValue) ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+                        e.Handled = true;
+                    };
+                }
                 KeepCheckValues(c);
             }
         }

@@ -235,7 +235,7 @@ namespace ObnoRia
         }
         private void s_comp_nm_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return") { cmdInq_Click(null,null); }
+            if (e.KeyCode == Keys.Return) { cmdInq_Click(null,null); }
         }
 
         private void cmdInq1_Click(object sender, EventArgs e)
@@ -259,7 +259,7 @@ namespace ObnoRia
             sql += "       ,[dbo].[FN_HANDPH](b.F_KISA_HPNO) AS s1_KISA_HPNO,b.f_kisa_bun as s1_kisa_bun ";
             sql += "    from N_KISA_CAC a with(nolock)  ";
             sql += "    join N_KISA b with(nolock) on a.f_kisa_seq = b.F_SEQ ";
-            sql += "    where a.f_cac_dte between '" + T_REGDTE.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTE1.Value.ToString("yyyyMMdd") + "'";
+            sql += "    where a.f_cac_dte between '" + T_REGDTEK.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTEK1.Value.ToString("yyyyMMdd") + "'";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
                 if (s_company1.SelectedValue.ToString() == "")

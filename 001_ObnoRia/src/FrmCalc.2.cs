@@ -636,6 +636,7 @@ namespace ObnoRia
 			txttotcnt.Text = "0";
 			txttotamt.Text = "0";
 			txtfee.Text = "0";
+			txttotsamt.Text = "0";
 
 			dataview1();
 		}

@@ -91,7 +91,7 @@ namespace ObnoRia
         private void s_comp_nm_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter runs the search only when a company name is given.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (this.s_comp_nm.Text != "")
                 {

@@ -292,7 +292,7 @@ namespace ObnoRia
         {
             // A search runs only on Enter with non-empty text. Empty text shows a prompt and
             // returns focus to the box.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (this.txtroad.Text != "")
                 {
@@ -308,7 +308,7 @@ namespace ObnoRia
 
         private void txtbun_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (this.txtbun.Text != "")
                 {
@@ -324,7 +324,7 @@ namespace ObnoRia
 
         private void s_road_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (this.s_road.Text != "")
                 {
@@ -359,7 +359,7 @@ namespace ObnoRia
 
         private void s_road1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (this.s_road1.Text != "")
                 {
@@ -374,7 +374,7 @@ namespace ObnoRia
         }
         private void txtbun1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (this.txtbun1.Text != "")
                 {
@@ -389,7 +389,7 @@ namespace ObnoRia
         }
         private void txtbun2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (this.txtbun2.Text != "")
                 {

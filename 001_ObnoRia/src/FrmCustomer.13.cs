@@ -320,6 +320,14 @@ namespace ObnoRia
                 {
                     ((TextBox)f[i, 0]).Text = "";
                 }
+                else if (f[i, 0] is CheckBox)
+                {
+                    ((CheckBox)f[i, 0]).Checked = false;
+                }
+            }
+            foreach (RadioButton r in new[] { R_DELV1, R_DELV2, radioButton1, radioButton2, radioButton6, radioButton7, radioButton13, radioButton14 })
+            {
+                r.Checked = false;
             }
             foreach (TextBox t in new[] { T_SEQ, T_CUST_ID, T_CUST_PWD, T_CUST_ADDR1, T_CUST_DEPNO1, T_CUST_AMT1, T_REGDTE, textBox6, t_remonid })
             {

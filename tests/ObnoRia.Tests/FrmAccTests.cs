@@ -53,7 +53,8 @@ namespace ObnoRia.Tests
             var f = Open();
             Dates(f, "T_REGDTE", "T_REGDTE1", day);
             Ui.Set(f, "s_comp_nm", name);
-            Ui.Click(f, "cmdInq");
+            // Enter in the name box searches, as the 조회 button does.
+            Ui.Call(Ui.Get<TextBox>(f, "s_comp_nm"), "OnKeyDown", new KeyEventArgs(Keys.Return));
             var g = Ui.Get<DataGridView>(f, "dataGridView1");
             g.CurrentCell = g.Rows[0].Cells["f_custseq"];
             Ui.Call(f, "dataGridView1_Click", g, EventArgs.Empty);
@@ -104,7 +105,6 @@ namespace ObnoRia.Tests
             Ui.Sql("insert into n_kisa_cac (f_cac_dte, f_kisa_seq, f_amt, f_order_amt) values ('20210215','" + kisa + "',20000,5000),('20210215','" + kisa + "',20000,3000)");
             Order("20210215", "16", "", kisa, 7000, 700);
             var f = Open(1);
-            Dates(f, "T_REGDTE", "T_REGDTE1", new DateTime(2021, 2, 15));
             Dates(f, "T_REGDTEK", "T_REGDTEK1", new DateTime(2021, 2, 15));
             Ui.Click(f, "cmdInq1");
 

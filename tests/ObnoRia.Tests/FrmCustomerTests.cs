@@ -96,6 +96,20 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void NewClearsTheTicksTheLastShownCustomerHad()
+        {
+            var before = Ui.Sql("select vat_yn from n_customer where f_cust_id = 'store1'").Rows[0][0];
+            Ui.Sql("update n_customer set vat_yn = '1' where f_cust_id = 'store1'");
+            var f = Open();
+            Show(f, "store1");
+            Assert.True(Ui.Get<CheckBox>(f, "T_VAT_CHK").Checked);
+            NewCustomer(f, "cust_a8", "새상회");
+            Assert.Equal("0", Ui.Sql("select vat_yn from n_customer where f_cust_id = 'cust_a8'").Rows[0][0]);
+            Ui.Sql("update n_customer set vat_yn = '" + before + "' where f_cust_id = 'store1'");
+            f.Close();
+        }
+
+        [Fact]
         public void SaveWithoutIdOrWithTakenIdIsRefused()
         {
             var f = Open();
