@@ -348,7 +348,6 @@ namespace ObnoRia
 
         private void button5_Click(object sender, EventArgs e)
         {
-            panel37.Size = new System.Drawing.Size(356, 330);
             panel37.Visible = true;
             panel37.BringToFront();
             button10_Click(null, null);

@@ -729,7 +729,7 @@ namespace ObnoRia
             this.panel37.Controls.Add(this.dataGridView9);
             this.panel37.Location = new System.Drawing.Point(4, 15);
             this.panel37.Name = "panel37";
-            this.panel37.Size = new System.Drawing.Size(356, 197);
+            this.panel37.Size = new System.Drawing.Size(356, 330);
             this.panel37.TabIndex = 218;
             this.panel37.Visible = false;
             //

@@ -232,7 +232,7 @@ namespace ObnoRia
             // 
             // button17
             // 
-            this.button17.Location = new System.Drawing.Point(310, 7);
+            this.button17.Location = new System.Drawing.Point(12, 35);
             this.button17.Name = "button17";
             this.button17.Size = new System.Drawing.Size(100, 23);
             this.button17.TabIndex = 2;
@@ -253,12 +253,12 @@ namespace ObnoRia
             this.f_time,
             this.F_LATc,
             this.F_LNGc});
-            this.dataGridView2.Location = new System.Drawing.Point(12, 38);
+            this.dataGridView2.Location = new System.Drawing.Point(12, 64);
             this.dataGridView2.Name = "dataGridView2";
             this.dataGridView2.RowHeadersVisible = false;
             this.dataGridView2.RowTemplate.Height = 23;
             this.dataGridView2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView2.Size = new System.Drawing.Size(300, 500);
+            this.dataGridView2.Size = new System.Drawing.Size(300, 474);
             this.dataGridView2.TabIndex = 3;
             this.dataGridView2.ReadOnly = true;
             this.dataGridView2.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView2_CellClick);
@@ -357,7 +357,7 @@ namespace ObnoRia
             this.comboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox2.Location = new System.Drawing.Point(70, 54);
             this.comboBox2.Name = "comboBox2";
-            this.comboBox2.Size = new System.Drawing.Size(220, 20);
+            this.comboBox2.Size = new System.Drawing.Size(160, 20);
             this.comboBox2.TabIndex = 14;
             // 
             // label5

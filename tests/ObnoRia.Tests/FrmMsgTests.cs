@@ -61,6 +61,7 @@ namespace ObnoRia.Tests
         {
             var f = Open();
             Ui.Click(f, "button5");
+            Assert.True(Ui.Uncovered(f, "button8") && Ui.Uncovered(f, "button27"));
             Ui.Set(f, "T_S_KM", "곧 도착합니다");
             Ui.Click(f, "button8");
             var grid = Ui.Get<DataGridView>(f, "dataGridView9");

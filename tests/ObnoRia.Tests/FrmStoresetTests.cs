@@ -84,6 +84,7 @@ namespace ObnoRia.Tests
             Ui.Click(f, "button60");
             Ui.Set(f, "T_TAX_DEPNM", "가게A"); Ui.Click(f, "button43");
             Ui.Set(f, "textBox7", "가게B"); Ui.Click(f, "button42");
+            Assert.True(Ui.Uncovered(f, "comboBox2") && Ui.Uncovered(f, "button45"));
             var msgs = Ui.Answer(() => Ui.Click(f, "button45"));
             Assert.Contains("가게A에서 가게B 상점에 거리별요금을 적용되었습니다", msgs);
             Assert.Equal("2000,3000", string.Join(",", Ui.Sql("select f_amt from n_customer_dts where f_seq = '" + Seq(f, 1) + "' order by f_amt").Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString())));
@@ -149,6 +150,7 @@ namespace ObnoRia.Tests
             Ui.Click(f, "button22");
             Assert.Equal("500", Ui.Sql("select f_kisaamt from n_delv_dong where f_custseq = '" + Seq(f, 0) + "'").Rows[0][0].ToString());
 
+            Assert.True(Ui.Uncovered(f, "button17"));
             Ui.Click(f, "button17");
             var list = Application.OpenForms.OfType<FrmAddrdevl1>().Single();
             Assert.Contains(Ui.Get<DataGridView>(list, "dataGridView1").Rows.Cast<DataGridViewRow>(), r => r.Cells["F_CUST_COMPNM"].Value.ToString() == "가게A" && r.Cells["f_kisaamt"].Value.ToString() == "500");

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -78,6 +80,14 @@ namespace ObnoRia.Tests
         public static void Set(object owner, string name, string text) => Get<Control>(owner, name).Text = text;
 
         public static void Click(object owner, string name) => Get<Button>(owner, name).PerformClick();
+
+        /// <summary>True when the control lies wholly inside its parent and no sibling covers any of its corners.</summary>
+        public static bool Uncovered(object owner, string name)
+        {
+            var c = Get<Control>(owner, name);
+            var corners = new[] { new Point(c.Left + 1, c.Top + 1), new Point(c.Right - 2, c.Top + 1), new Point(c.Left + 1, c.Bottom - 2), new Point(c.Right - 2, c.Bottom - 2) };
+            return c.Parent.ClientRectangle.Contains(c.Bounds) && corners.All(p => c.Parent.GetChildAtPoint(p) == c);
+        }
 
         /// <summary>Calls a non-public method of the form, as its designer-wired event would.</summary>
         public static object Call(object owner, string name, params object[] args)

@@ -124,7 +124,9 @@ namespace ObnoRia.Tests
             var f = Open();
             frmlogin.global.v_callcentercd1 = "CC" + Run;
             Search(f);
-            Assert.Equal("합계1건 12,000원 수수료3,000원 탁송료500원", Ui.Get<Label>(f, "lblTotal").Text);
+            var total = Ui.Get<Label>(f, "lblTotal");
+            Assert.Equal("합계1건 12,000원 수수료3,000원 탁송료500원", total.Text);
+            Assert.True(Ui.Uncovered(f, "lblTotal") && TextRenderer.MeasureText(total.Text, total.Font).Width <= total.Width);
             f.Close();
         }
 
