@@ -78,6 +78,16 @@ namespace ObnoRia
             if (tabControl1.SelectedIndex == 3) button32_Click(null, null);
         }
 
+        /// <summary>지번요금: the lot-number fees (FrmjibunAmt) of the store selected in the list, of the branch in the combo.</summary>
+        private void button46_Click(object sender, EventArgs e)
+        {
+            if (dataGridView2.RowCount < 1 || dataGridView2.CurrentRow == null) return;
+            FrmjibunAmt fc = new FrmjibunAmt();
+            fc.p_comp = s_company.SelectedValue.ToString();
+            fc.p_seq = dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+            fc.Show(this);
+        }
+
         /// <summary>Fills dataGridView1 with the store's per-neighbourhood fees (N_DELV_dong).</summary>
         private void dataview1_dong()
         {

@@ -18,6 +18,7 @@ namespace ObnoRia
             this.label2 = new System.Windows.Forms.Label();
             this.s_company = new System.Windows.Forms.ComboBox();
             this.button17 = new System.Windows.Forms.Button();
+            this.button46 = new System.Windows.Forms.Button();
             this.dataGridView2 = new System.Windows.Forms.DataGridView();
             this.F_SEQ = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_CUSTCOMPNM = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -239,6 +240,16 @@ namespace ObnoRia
             this.button17.Text = "배송지역요금";
             this.button17.UseVisualStyleBackColor = true;
             this.button17.Click += new System.EventHandler(this.button17_Click);
+            // 
+            // button46
+            // 
+            this.button46.Location = new System.Drawing.Point(118, 35);
+            this.button46.Name = "button46";
+            this.button46.Size = new System.Drawing.Size(100, 23);
+            this.button46.TabIndex = 2;
+            this.button46.Text = "지번요금";
+            this.button46.UseVisualStyleBackColor = true;
+            this.button46.Click += new System.EventHandler(this.button46_Click);
             // 
             // dataGridView2
             // 
@@ -2006,6 +2017,7 @@ namespace ObnoRia
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.dataGridView2);
             this.Controls.Add(this.button17);
+            this.Controls.Add(this.button46);
             this.Controls.Add(this.s_company);
             this.Controls.Add(this.label2);
             this.Name = "FrmStoreset";
@@ -2052,6 +2064,7 @@ namespace ObnoRia
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.ComboBox s_company;
         private System.Windows.Forms.Button button17;
+        private System.Windows.Forms.Button button46;
         private System.Windows.Forms.DataGridView dataGridView2;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_SEQ;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_CUSTCOMPNM;

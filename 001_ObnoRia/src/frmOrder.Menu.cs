@@ -5,11 +5,6 @@ namespace ObnoRia
     /// <summary>The order board's main menu: it opens the screens that nothing else opens.</summary>
     public partial class frmOrder
     {
-        private void mnuJibunAmt_Click(object sender, EventArgs e)
-        {
-            new FrmjibunAmt { p_comp = frmlogin.global.o_bran_cd }.Show(this);
-        }
-
         private void mnuDaykisafee_Click(object sender, EventArgs e)
         {
             new FrmDaykisafee { p_seq = frmlogin.global.o_bran_cd }.Show(this);

@@ -43,6 +43,31 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void LotNumberFeesOpenForTheSelectedStoreAndSetItsFee()
+        {
+            var f = OpenWithStores();
+            string seq = Seq(f, 1);
+            Ui.Sql("insert into n_delv_dong (f_bran_cd, f_custseq, f_bun, f_addr_code, f_addr_code_1, f_addr_code_2, f_dong_name, f_addamt, f_buildingbun)"
+                + " values ('" + Bran + "', '" + seq + "', '1', '1168010100', '11680', '1168010100', '역삼동', 0, '1168010100')");
+            var stores = Ui.Get<DataGridView>(f, "dataGridView2");
+            stores.CurrentCell = stores.Rows[1].Cells["F_CUSTCOMPNM"];
+            Ui.Click(f, "button46");
+            var j = Application.OpenForms.OfType<FrmjibunAmt>().Single();
+            var dongs = Ui.Get<DataGridView>(j, "dataGridView3");
+            Assert.Equal("역삼동", dongs.Rows[0].Cells["d_dong_name"].Value);
+
+            dongs.Rows[0].Cells[0].Value = true;
+            Ui.Set(j, "t_bungi1", "700");
+            Ui.Set(j, "t_bungi2", "799");
+            Ui.Set(j, "t_amt", "3,500");
+            Ui.Set(j, "t_fee", "300");
+            Ui.Answer(() => Ui.Click(j, "button18"));
+            Assert.Equal("3500", Ui.Sql("exec [dbo].[pr_store_dongbungiamt] '" + Bran + "','" + seq + "','역삼동','737'").Rows[0][0].ToString());
+            j.Close();
+            f.Close();
+        }
+
+        [Fact]
         public void EditsOneStoresBands()
         {
             var f = OpenWithStores();
