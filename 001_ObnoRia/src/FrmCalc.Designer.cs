@@ -73,6 +73,32 @@ namespace ObnoRia
             this.s1_KISA_HPNO = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.s1_kisa_seq = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridView2 = new System.Windows.Forms.DataGridView();
+            this.gbn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_seq = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_order_dte = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_dte = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_day_seq = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_cust_compnm = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_cust_prs = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_cust_addr1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_cust_addr2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_cust_addr22 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_KISA_FEE = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_order_rate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.inamt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.outamt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_ORDER_TFEE = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.addamt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.aa1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.aa2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.aa3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_ETC4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_ETC2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_ETC1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.bigo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_BRAN_CDNM = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.K_BRAN_CDNM = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_ORDER_GBN = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.label12 = new System.Windows.Forms.Label();
             this.txtamt1 = new System.Windows.Forms.TextBox();
             this.label13 = new System.Windows.Forms.Label();
@@ -794,13 +820,224 @@ namespace ObnoRia
             // dataGridView2
             // 
             this.dataGridView2.AllowUserToAddRows = false;
+            this.dataGridView2.AutoGenerateColumns = false;
             this.dataGridView2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView2.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.gbn,
+            this.f_seq,
+            this.f_order_dte,
+            this.f_dte,
+            this.f_day_seq,
+            this.f_cust_compnm,
+            this.f_cust_prs,
+            this.f_cust_addr1,
+            this.f_cust_addr2,
+            this.f_cust_addr22,
+            this.F_KISA_FEE,
+            this.f_order_rate,
+            this.inamt,
+            this.outamt,
+            this.F_ORDER_TFEE,
+            this.addamt,
+            this.aa1,
+            this.aa2,
+            this.aa3,
+            this.F_ETC4,
+            this.F_ETC2,
+            this.F_ETC1,
+            this.bigo,
+            this.F_BRAN_CDNM,
+            this.K_BRAN_CDNM,
+            this.F_ORDER_GBN});
             this.dataGridView2.RowTemplate.Height = 23;
             this.dataGridView2.ReadOnly = true;
             this.dataGridView2.Location = new System.Drawing.Point(312, 40);
             this.dataGridView2.Name = "dataGridView2";
             this.dataGridView2.Size = new System.Drawing.Size(870, 600);
             this.dataGridView2.TabIndex = 37;
+            // 
+            // gbn
+            // 
+            this.gbn.DataPropertyName = "gbn";
+            this.gbn.HeaderText = "원장구분";
+            this.gbn.Name = "gbn";
+            this.gbn.Visible = false;
+            this.gbn.Width = 40;
+            // 
+            // f_seq
+            // 
+            this.f_seq.DataPropertyName = "f_seq";
+            this.f_seq.HeaderText = "오더번호";
+            this.f_seq.Name = "f_seq";
+            this.f_seq.Width = 70;
+            // 
+            // f_order_dte
+            // 
+            this.f_order_dte.DataPropertyName = "f_order_dte";
+            this.f_order_dte.HeaderText = "일시";
+            this.f_order_dte.Name = "f_order_dte";
+            this.f_order_dte.Width = 150;
+            // 
+            // f_dte
+            // 
+            this.f_dte.DataPropertyName = "f_dte";
+            this.f_dte.HeaderText = "오더일자";
+            this.f_dte.Name = "f_dte";
+            this.f_dte.Width = 80;
+            // 
+            // f_day_seq
+            // 
+            this.f_day_seq.DataPropertyName = "f_day_seq";
+            this.f_day_seq.HeaderText = "번호";
+            this.f_day_seq.Name = "f_day_seq";
+            this.f_day_seq.Width = 40;
+            // 
+            // f_cust_compnm
+            // 
+            this.f_cust_compnm.DataPropertyName = "f_cust_compnm";
+            this.f_cust_compnm.HeaderText = "거래처";
+            this.f_cust_compnm.Name = "f_cust_compnm";
+            this.f_cust_compnm.Width = 100;
+            // 
+            // f_cust_prs
+            // 
+            this.f_cust_prs.DataPropertyName = "f_cust_prs";
+            this.f_cust_prs.HeaderText = "담당자";
+            this.f_cust_prs.Name = "f_cust_prs";
+            this.f_cust_prs.Width = 70;
+            // 
+            // f_cust_addr1
+            // 
+            this.f_cust_addr1.DataPropertyName = "f_cust_addr1";
+            this.f_cust_addr1.HeaderText = "출발";
+            this.f_cust_addr1.Name = "f_cust_addr1";
+            this.f_cust_addr1.Width = 80;
+            // 
+            // f_cust_addr2
+            // 
+            this.f_cust_addr2.DataPropertyName = "f_cust_addr2";
+            this.f_cust_addr2.HeaderText = "도착";
+            this.f_cust_addr2.Name = "f_cust_addr2";
+            this.f_cust_addr2.Width = 80;
+            // 
+            // f_cust_addr22
+            // 
+            this.f_cust_addr22.DataPropertyName = "f_cust_addr22";
+            this.f_cust_addr22.HeaderText = "도착주소";
+            this.f_cust_addr22.Name = "f_cust_addr22";
+            this.f_cust_addr22.Width = 120;
+            // 
+            // F_KISA_FEE
+            // 
+            this.F_KISA_FEE.DataPropertyName = "F_KISA_FEE";
+            this.F_KISA_FEE.HeaderText = "기사요금";
+            this.F_KISA_FEE.Name = "F_KISA_FEE";
+            this.F_KISA_FEE.Width = 70;
+            // 
+            // f_order_rate
+            // 
+            this.f_order_rate.DataPropertyName = "f_order_rate";
+            this.f_order_rate.HeaderText = "수수료";
+            this.f_order_rate.Name = "f_order_rate";
+            this.f_order_rate.Width = 70;
+            // 
+            // inamt
+            // 
+            this.inamt.DataPropertyName = "inamt";
+            this.inamt.HeaderText = "입금";
+            this.inamt.Name = "inamt";
+            this.inamt.Width = 70;
+            // 
+            // outamt
+            // 
+            this.outamt.DataPropertyName = "outamt";
+            this.outamt.HeaderText = "출금";
+            this.outamt.Name = "outamt";
+            this.outamt.Width = 70;
+            // 
+            // F_ORDER_TFEE
+            // 
+            this.F_ORDER_TFEE.DataPropertyName = "F_ORDER_TFEE";
+            this.F_ORDER_TFEE.HeaderText = "오더금액";
+            this.F_ORDER_TFEE.Name = "F_ORDER_TFEE";
+            this.F_ORDER_TFEE.Width = 70;
+            // 
+            // addamt
+            // 
+            this.addamt.DataPropertyName = "addamt";
+            this.addamt.HeaderText = "잔액";
+            this.addamt.Name = "addamt";
+            this.addamt.Width = 80;
+            // 
+            // aa1
+            // 
+            this.aa1.DataPropertyName = "aa1";
+            this.aa1.HeaderText = "세금";
+            this.aa1.Name = "aa1";
+            this.aa1.Width = 60;
+            // 
+            // aa2
+            // 
+            this.aa2.DataPropertyName = "aa2";
+            this.aa2.HeaderText = "출금(300/500)";
+            this.aa2.Name = "aa2";
+            this.aa2.Width = 90;
+            // 
+            // aa3
+            // 
+            this.aa3.DataPropertyName = "aa3";
+            this.aa3.HeaderText = "조정입금";
+            this.aa3.Name = "aa3";
+            this.aa3.Width = 70;
+            // 
+            // F_ETC4
+            // 
+            this.F_ETC4.DataPropertyName = "F_ETC4";
+            this.F_ETC4.HeaderText = "결제";
+            this.F_ETC4.Name = "F_ETC4";
+            this.F_ETC4.Width = 70;
+            // 
+            // F_ETC2
+            // 
+            this.F_ETC2.DataPropertyName = "F_ETC2";
+            this.F_ETC2.HeaderText = "운행";
+            this.F_ETC2.Name = "F_ETC2";
+            this.F_ETC2.Width = 70;
+            // 
+            // F_ETC1
+            // 
+            this.F_ETC1.DataPropertyName = "F_ETC1";
+            this.F_ETC1.HeaderText = "구분";
+            this.F_ETC1.Name = "F_ETC1";
+            this.F_ETC1.Width = 50;
+            // 
+            // bigo
+            // 
+            this.bigo.DataPropertyName = "bigo";
+            this.bigo.HeaderText = "적요";
+            this.bigo.Name = "bigo";
+            this.bigo.Width = 250;
+            // 
+            // F_BRAN_CDNM
+            // 
+            this.F_BRAN_CDNM.DataPropertyName = "F_BRAN_CDNM";
+            this.F_BRAN_CDNM.HeaderText = "접수점";
+            this.F_BRAN_CDNM.Name = "F_BRAN_CDNM";
+            this.F_BRAN_CDNM.Width = 80;
+            // 
+            // K_BRAN_CDNM
+            // 
+            this.K_BRAN_CDNM.DataPropertyName = "K_BRAN_CDNM";
+            this.K_BRAN_CDNM.HeaderText = "기사지사";
+            this.K_BRAN_CDNM.Name = "K_BRAN_CDNM";
+            this.K_BRAN_CDNM.Width = 80;
+            // 
+            // F_ORDER_GBN
+            // 
+            this.F_ORDER_GBN.DataPropertyName = "F_ORDER_GBN";
+            this.F_ORDER_GBN.HeaderText = "오더구분";
+            this.F_ORDER_GBN.Name = "F_ORDER_GBN";
+            this.F_ORDER_GBN.Width = 70;
             // 
             // label12
             // 
@@ -2236,6 +2473,32 @@ namespace ObnoRia
         private System.Windows.Forms.DataGridViewTextBoxColumn s1_KISA_HPNO;
         private System.Windows.Forms.DataGridViewTextBoxColumn s1_kisa_seq;
         private System.Windows.Forms.DataGridView dataGridView2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gbn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_seq;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_order_dte;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_dte;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_day_seq;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_cust_compnm;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_cust_prs;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_cust_addr1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_cust_addr2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_cust_addr22;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_KISA_FEE;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_order_rate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn inamt;
+        private System.Windows.Forms.DataGridViewTextBoxColumn outamt;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_ORDER_TFEE;
+        private System.Windows.Forms.DataGridViewTextBoxColumn addamt;
+        private System.Windows.Forms.DataGridViewTextBoxColumn aa1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn aa2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn aa3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_ETC4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_ETC2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_ETC1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bigo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_BRAN_CDNM;
+        private System.Windows.Forms.DataGridViewTextBoxColumn K_BRAN_CDNM;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_ORDER_GBN;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.TextBox txtamt1;
         private System.Windows.Forms.Label label13;

@@ -911,6 +911,13 @@ namespace ObnoRia
             this.label319 = new System.Windows.Forms.Label();
             this.txttotsamt = new System.Windows.Forms.TextBox();
             this.dataGridView15 = new System.Windows.Forms.DataGridView();
+            this.f_reg_dte2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_BRAN_CD2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_bran_nm2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_cust_nm2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_amt2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.amt2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_bigo2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tabPage9 = new System.Windows.Forms.TabPage();
             this.label320 = new System.Windows.Forms.Label();
             this.s_company9 = new System.Windows.Forms.ComboBox();
@@ -936,6 +943,16 @@ namespace ObnoRia
             this.label329 = new System.Windows.Forms.Label();
             this.txttotsamt111 = new System.Windows.Forms.TextBox();
             this.dataGridView16 = new System.Windows.Forms.DataGridView();
+            this.f_reg_dte1v = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_BRAN_CD1v = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_bran_nm1v = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_kisa_nm1v = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.recvnmv = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_bigo1v = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_amt1v = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_curamtv = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.f_curamtv1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SEQv = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tabPage10 = new System.Windows.Forms.TabPage();
             this.label113 = new System.Windows.Forms.Label();
             this.s_company10 = new System.Windows.Forms.ComboBox();
@@ -953,6 +970,16 @@ namespace ObnoRia
             this.label334 = new System.Windows.Forms.Label();
             this.textBox13 = new System.Windows.Forms.TextBox();
             this.dataGridView17 = new System.Windows.Forms.DataGridView();
+            this.a1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.a2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.a3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.a4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.a5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.a6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.a7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.a8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.a9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.a10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.label335 = new System.Windows.Forms.Label();
             this.tbox1 = new System.Windows.Forms.TextBox();
             this.label336 = new System.Windows.Forms.Label();
@@ -9190,11 +9217,69 @@ namespace ObnoRia
             // dataGridView15
             // 
             this.dataGridView15.AllowUserToAddRows = false;
+            this.dataGridView15.AutoGenerateColumns = false;
             this.dataGridView15.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView15.Location = new System.Drawing.Point(3, 36);
+            this.dataGridView15.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.f_reg_dte2,
+            this.F_BRAN_CD2,
+            this.f_bran_nm2,
+            this.f_cust_nm2,
+            this.f_amt2,
+            this.amt2,
+            this.f_bigo2});
+            this.dataGridView15.Location = new System.Drawing.Point(3, 60);
             this.dataGridView15.Name = "dataGridView15";
-            this.dataGridView15.Size = new System.Drawing.Size(1344, 700);
+            this.dataGridView15.Size = new System.Drawing.Size(1344, 676);
             this.dataGridView15.TabIndex = 19;
+            // 
+            // f_reg_dte2
+            // 
+            this.f_reg_dte2.DataPropertyName = "f_reg_dte2";
+            this.f_reg_dte2.HeaderText = "정산일자";
+            this.f_reg_dte2.Name = "f_reg_dte2";
+            this.f_reg_dte2.Width = 150;
+            // 
+            // F_BRAN_CD2
+            // 
+            this.F_BRAN_CD2.DataPropertyName = "F_BRAN_CD2";
+            this.F_BRAN_CD2.HeaderText = "지점코드";
+            this.F_BRAN_CD2.Name = "F_BRAN_CD2";
+            this.F_BRAN_CD2.Width = 70;
+            // 
+            // f_bran_nm2
+            // 
+            this.f_bran_nm2.DataPropertyName = "f_bran_nm2";
+            this.f_bran_nm2.HeaderText = "지점명";
+            this.f_bran_nm2.Name = "f_bran_nm2";
+            this.f_bran_nm2.Width = 100;
+            // 
+            // f_cust_nm2
+            // 
+            this.f_cust_nm2.DataPropertyName = "f_cust_nm2";
+            this.f_cust_nm2.HeaderText = "상점명";
+            this.f_cust_nm2.Name = "f_cust_nm2";
+            this.f_cust_nm2.Width = 150;
+            // 
+            // f_amt2
+            // 
+            this.f_amt2.DataPropertyName = "f_amt2";
+            this.f_amt2.HeaderText = "입출금액";
+            this.f_amt2.Name = "f_amt2";
+            this.f_amt2.Width = 90;
+            // 
+            // amt2
+            // 
+            this.amt2.DataPropertyName = "amt2";
+            this.amt2.HeaderText = "적립금";
+            this.amt2.Name = "amt2";
+            this.amt2.Width = 90;
+            // 
+            // f_bigo2
+            // 
+            this.f_bigo2.DataPropertyName = "f_bigo2";
+            this.f_bigo2.HeaderText = "입출금내용";
+            this.f_bigo2.Name = "f_bigo2";
+            this.f_bigo2.Width = 300;
             // 
             // tabPage9
             // 
@@ -9436,11 +9521,93 @@ namespace ObnoRia
             // dataGridView16
             // 
             this.dataGridView16.AllowUserToAddRows = false;
+            this.dataGridView16.AutoGenerateColumns = false;
             this.dataGridView16.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView16.Location = new System.Drawing.Point(3, 36);
+            this.dataGridView16.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.f_reg_dte1v,
+            this.F_BRAN_CD1v,
+            this.f_bran_nm1v,
+            this.f_kisa_nm1v,
+            this.recvnmv,
+            this.f_bigo1v,
+            this.f_amt1v,
+            this.f_curamtv,
+            this.f_curamtv1,
+            this.SEQv});
+            this.dataGridView16.Location = new System.Drawing.Point(3, 60);
             this.dataGridView16.Name = "dataGridView16";
-            this.dataGridView16.Size = new System.Drawing.Size(1344, 700);
+            this.dataGridView16.Size = new System.Drawing.Size(1344, 676);
             this.dataGridView16.TabIndex = 23;
+            // 
+            // f_reg_dte1v
+            // 
+            this.f_reg_dte1v.DataPropertyName = "f_reg_dte1v";
+            this.f_reg_dte1v.HeaderText = "입금일자";
+            this.f_reg_dte1v.Name = "f_reg_dte1v";
+            this.f_reg_dte1v.Width = 150;
+            // 
+            // F_BRAN_CD1v
+            // 
+            this.F_BRAN_CD1v.DataPropertyName = "F_BRAN_CD1v";
+            this.F_BRAN_CD1v.HeaderText = "지점코드";
+            this.F_BRAN_CD1v.Name = "F_BRAN_CD1v";
+            this.F_BRAN_CD1v.Width = 70;
+            // 
+            // f_bran_nm1v
+            // 
+            this.f_bran_nm1v.DataPropertyName = "f_bran_nm1v";
+            this.f_bran_nm1v.HeaderText = "지점명";
+            this.f_bran_nm1v.Name = "f_bran_nm1v";
+            this.f_bran_nm1v.Width = 100;
+            // 
+            // f_kisa_nm1v
+            // 
+            this.f_kisa_nm1v.DataPropertyName = "f_kisa_nm1v";
+            this.f_kisa_nm1v.HeaderText = "고객/상점명";
+            this.f_kisa_nm1v.Name = "f_kisa_nm1v";
+            this.f_kisa_nm1v.Width = 150;
+            // 
+            // recvnmv
+            // 
+            this.recvnmv.DataPropertyName = "recvnmv";
+            this.recvnmv.HeaderText = "작업자";
+            this.recvnmv.Name = "recvnmv";
+            this.recvnmv.Width = 70;
+            // 
+            // f_bigo1v
+            // 
+            this.f_bigo1v.DataPropertyName = "f_bigo1v";
+            this.f_bigo1v.HeaderText = "입출금내용";
+            this.f_bigo1v.Name = "f_bigo1v";
+            this.f_bigo1v.Width = 250;
+            // 
+            // f_amt1v
+            // 
+            this.f_amt1v.DataPropertyName = "f_amt1v";
+            this.f_amt1v.HeaderText = "월관리비";
+            this.f_amt1v.Name = "f_amt1v";
+            this.f_amt1v.Width = 90;
+            // 
+            // f_curamtv
+            // 
+            this.f_curamtv.DataPropertyName = "f_curamtv";
+            this.f_curamtv.HeaderText = "일관리비";
+            this.f_curamtv.Name = "f_curamtv";
+            this.f_curamtv.Width = 90;
+            // 
+            // f_curamtv1
+            // 
+            this.f_curamtv1.DataPropertyName = "f_curamtv1";
+            this.f_curamtv1.HeaderText = "상점관리비";
+            this.f_curamtv1.Name = "f_curamtv1";
+            this.f_curamtv1.Width = 90;
+            // 
+            // SEQv
+            // 
+            this.SEQv.DataPropertyName = "SEQv";
+            this.SEQv.HeaderText = "처리자";
+            this.SEQv.Name = "SEQv";
+            this.SEQv.Width = 70;
             // 
             // tabPage10
             // 
@@ -9636,11 +9803,93 @@ namespace ObnoRia
             // dataGridView17
             // 
             this.dataGridView17.AllowUserToAddRows = false;
+            this.dataGridView17.AutoGenerateColumns = false;
             this.dataGridView17.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView17.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.a1,
+            this.a2,
+            this.a3,
+            this.a4,
+            this.a5,
+            this.a6,
+            this.a7,
+            this.a8,
+            this.a9,
+            this.a10});
             this.dataGridView17.Location = new System.Drawing.Point(3, 36);
             this.dataGridView17.Name = "dataGridView17";
             this.dataGridView17.Size = new System.Drawing.Size(1344, 666);
             this.dataGridView17.TabIndex = 15;
+            // 
+            // a1
+            // 
+            this.a1.DataPropertyName = "a1";
+            this.a1.HeaderText = "일자";
+            this.a1.Name = "a1";
+            this.a1.Width = 90;
+            // 
+            // a2
+            // 
+            this.a2.DataPropertyName = "a2";
+            this.a2.HeaderText = "상점명";
+            this.a2.Name = "a2";
+            this.a2.Width = 150;
+            // 
+            // a3
+            // 
+            this.a3.DataPropertyName = "a3";
+            this.a3.HeaderText = "건수";
+            this.a3.Name = "a3";
+            this.a3.Width = 60;
+            // 
+            // a4
+            // 
+            this.a4.DataPropertyName = "a4";
+            this.a4.HeaderText = "총요금";
+            this.a4.Name = "a4";
+            this.a4.Width = 90;
+            // 
+            // a5
+            // 
+            this.a5.DataPropertyName = "a5";
+            this.a5.HeaderText = "기본요금";
+            this.a5.Name = "a5";
+            this.a5.Width = 90;
+            // 
+            // a6
+            // 
+            this.a6.DataPropertyName = "a6";
+            this.a6.HeaderText = "음식금액";
+            this.a6.Name = "a6";
+            this.a6.Width = 90;
+            // 
+            // a7
+            // 
+            this.a7.DataPropertyName = "a7";
+            this.a7.HeaderText = "카드금액";
+            this.a7.Name = "a7";
+            this.a7.Width = 90;
+            // 
+            // a8
+            // 
+            this.a8.DataPropertyName = "a8";
+            this.a8.HeaderText = "할인";
+            this.a8.Name = "a8";
+            this.a8.Width = 90;
+            // 
+            // a9
+            // 
+            this.a9.DataPropertyName = "a9";
+            this.a9.HeaderText = "기사요금";
+            this.a9.Name = "a9";
+            this.a9.Width = 90;
+            // 
+            // a10
+            // 
+            this.a10.DataPropertyName = "a10";
+            this.a10.HeaderText = "수수료";
+            this.a10.Name = "a10";
+            this.a10.Width = 90;
             // 
             // label335
             // 
@@ -10785,6 +11034,13 @@ namespace ObnoRia
         private System.Windows.Forms.Label label319;
         private System.Windows.Forms.TextBox txttotsamt;
         private System.Windows.Forms.DataGridView dataGridView15;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_reg_dte2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_BRAN_CD2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_bran_nm2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_cust_nm2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_amt2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn amt2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_bigo2;
         private System.Windows.Forms.TabPage tabPage9;
         private System.Windows.Forms.Label label320;
         private System.Windows.Forms.ComboBox s_company9;
@@ -10810,6 +11066,16 @@ namespace ObnoRia
         private System.Windows.Forms.Label label329;
         private System.Windows.Forms.TextBox txttotsamt111;
         private System.Windows.Forms.DataGridView dataGridView16;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_reg_dte1v;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_BRAN_CD1v;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_bran_nm1v;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_kisa_nm1v;
+        private System.Windows.Forms.DataGridViewTextBoxColumn recvnmv;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_bigo1v;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_amt1v;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_curamtv;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f_curamtv1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SEQv;
         private System.Windows.Forms.TabPage tabPage10;
         private System.Windows.Forms.Label label113;
         private System.Windows.Forms.ComboBox s_company10;
@@ -10827,6 +11093,16 @@ namespace ObnoRia
         private System.Windows.Forms.Label label334;
         private System.Windows.Forms.TextBox textBox13;
         private System.Windows.Forms.DataGridView dataGridView17;
+        private System.Windows.Forms.DataGridViewTextBoxColumn a1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn a2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn a3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn a4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn a5;
+        private System.Windows.Forms.DataGridViewTextBoxColumn a6;
+        private System.Windows.Forms.DataGridViewTextBoxColumn a7;
+        private System.Windows.Forms.DataGridViewTextBoxColumn a8;
+        private System.Windows.Forms.DataGridViewTextBoxColumn a9;
+        private System.Windows.Forms.DataGridViewTextBoxColumn a10;
         private System.Windows.Forms.Label label335;
         private System.Windows.Forms.TextBox tbox1;
         private System.Windows.Forms.Label label336;

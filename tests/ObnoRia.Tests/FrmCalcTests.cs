@@ -65,7 +65,9 @@ namespace ObnoRia.Tests
             Assert.Equal("원장기사", Ui.Get<DataGridView>(form, "dataGridView5").Rows[0].Cells["s1_kisa_nm"].Value);
             Ui.Click(form, "cmdInq5");
 
-            Assert.Equal(3, Ui.Get<DataGridView>(form, "dataGridView2").Rows.Count);
+            var ledger = Ui.Get<DataGridView>(form, "dataGridView2");
+            Assert.Equal(3, ledger.Rows.Count);
+            Assert.Equal("완료건수", ledger.Rows[2].Cells["f_cust_addr1"].Value);   // written by column index 7
             Assert.Equal("3,000", Ui.Get<TextBox>(form, "txtamt4").Text);
             Assert.Equal("7,000", Ui.Get<TextBox>(form, "txtamt6").Text);
             form.Close();

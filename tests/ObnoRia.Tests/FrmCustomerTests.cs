@@ -284,6 +284,22 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void ManagementFeeIncome()
+        {
+            var today = DateTime.Today.ToString("yyyyMMdd");
+            Ui.Sql("delete from n_allowance where f_gbn = '3'; insert into n_allowance (f_reg_dte, f_amt, f_bigo, f_gbn, f_seq, f_regdte) values"
+                + " (now() - interval '1 minute', 30000, '상점1 월회비입금', '3', '00001', '" + today + "'), (now(), -5000, '상점1 월회비입금', '3', '00001', '" + today + "')");
+            var f = Open();
+            Tab(f, "tabPage9");
+            Pick(f, "s_company9", "00001");
+            Ui.Get<ComboBox>(f, "comboBox1").SelectedIndex = 0;   // 월관리비
+            Ui.Click(f, "button72");
+            Assert.Equal(System.Drawing.Color.Red, Ui.Get<DataGridView>(f, "dataGridView16").Rows[1].Cells["f_amt1v"].Style.ForeColor);
+            Assert.Equal("25,000", Ui.Get<TextBox>(f, "txttotsamt1").Text);
+            f.Close();
+        }
+
+        [Fact]
         public void DailySettlementTotals()
         {
             var store = Seq("store1");
@@ -296,6 +312,7 @@ namespace ObnoRia.Tests
             Pick(f, "s_company10", "00001");
             Ui.Click(f, "button85");
             Assert.Equal(1, Ui.Get<DataGridView>(f, "dataGridView17").RowCount);
+            Assert.Equal("상점1", Ui.Get<DataGridView>(f, "dataGridView17").Rows[0].Cells["a2"].Value);
             Assert.Equal("2", Ui.Get<TextBox>(f, "tbox1").Text);
             Assert.Equal("9,000", Ui.Get<TextBox>(f, "tbox2").Text);
             Assert.Equal("6,500", Ui.Get<TextBox>(f, "tbox7").Text);
