@@ -40,6 +40,25 @@ values ('00001', 'store1', encode(sha512(convert_to('1234', 'UTF8')), 'hex'), '�
 insert into n_addr_sigu (f_seq, f_addr_code_1, f_addr_si_do, f_addr_gu_gun) values ('1', '11680', '서울특별시', '강남구');
 insert into n_area_code (f_bran_cd, f_area_cd, f_seq) values ('00001', '01', 1);
 
+-- district 강남구 (11680), whose name the store screens put before a dong and lot number
+insert into n_addr_code_1 (f_addr_name, f_addr_cd) values ('서울특별시 강남구', '11680');
+
+-- store1's delivery dongs (FrmOrderPops lists them by initial, ㅇ first) and their buildings
+-- (F_GBN '1'; F_BUILDINGBUN = the dong's code), at addresses the address search knows
+insert into n_delv_dong (f_custseq, f_bran_cd, f_buildingbun, f_dong_name, f_addr_code_1, f_lat, f_lng)
+select c.f_seq, '00001', d.code, d.dong, '11680', d.lat, d.lng
+  from n_customer c,
+       (values ('1168010100', '역삼동', '37.5006', '127.0366'), ('1168011000', '압구정동', '37.5271', '127.0285')) d(code, dong, lat, lng)
+ where c.f_cust_id = 'store1';
+insert into n_delv_dongdetailcust (f_custseq, f_bran_cd, f_gbn, f_bunho, f_dong_name, f_addr, f_bungi, f_buildingbun,
+                                   f_addr_code_1, f_lat, f_lng)
+select c.f_seq, '00001', '1', b.bunho, b.dong, b.bld, b.bungi, b.code, '11680', b.lat, b.lng
+  from n_customer c,
+       (values ('1', '역삼동', '강남파이낸스센터', '737', '1168010100', '37.500172', '127.036421'),
+               ('2', '역삼동', '', '642', '1168010100', '37.504503', '127.043118'),
+               ('3', '압구정동', '', '429', '1168011000', '37.527026', '127.028461')) b(bunho, dong, bld, bungi, code, lat, lng)
+ where c.f_cust_id = 'store1';
+
 -- dong address rows of area 01 (강남구) for the order pop-up's address lookup, and the base fares
 -- between them (n_fee: quick, subway, auto, damas, van, ravo, truck)
 insert into n_addr_code_2 (f_buildingbun, f_dong_name, f_addr_name_2, f_zip_code, f_area_cd, f_test, f_lat, f_lng) values
@@ -51,6 +70,14 @@ insert into n_fee (f_addr_code1, f_addr_code2, f_quicknang, f_sub, f_auto, f_dam
  ('1168010500', '1168010100', 15000, '12000', '15000', '30000', '50000', '35000', '60000', 0),
  ('1168010100', '1168010800', 10000, '9000', '10000', '25000', '45000', '30000', '55000', 0),
  ('1168010800', '1168010100', 10000, '9000', '10000', '25000', '45000', '30000', '55000', 0);
+
+-- POS (레몬고) stores that a store can be linked to (FrmRemonId)
+insert into n_pos_store (store_id, store_kind, store_name, owner_name, business_no_fmt, biz_item, zipcode, addr1, addr2,
+                         geo_lat, geo_lng) values
+ ('LM0001', 'FOOD', '레몬분식 역삼점', '김레몬', '120-81-12345', '분식', '06236', '서울특별시 강남구 테헤란로 152', '1층',
+  '37.500172', '127.036421'),
+ ('LM0002', 'FOOD', '레몬치킨 압구정점', '박레몬', '211-86-54321', '치킨', '06001', '서울특별시 강남구 압구정로 165', '',
+  '37.527026', '127.028461');
 
 -- banks
 insert into n_bank (f_bankcd, f_banknm) values

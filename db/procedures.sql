@@ -384,6 +384,7 @@ end $$;
 --   v_f_lat, v_f_lng, p_customer_addr, v_cust_addrbunji, v_cust_addrbldg, p_food_nm, p_food_amt,
 --   v_cust_addrdoro, g_lat, g_lng, v_delyfeecs, v_delyfeeho, urgen, radius_gbn, v_cust_bunaddr
 -- The destination address f_cust_addr2 is v_cust_roadaddr, or v_cust_bunaddr when that is empty.
+-- The order division f_etc1 is f_gbncd, or 급송 ('2', code group 023) when urgen is '1' (긴급 ticked).
 -- Parameters without an N_ORDER column are accepted and not stored.
 create function pr_ordern_proc(
     v_seq text default '',
@@ -487,7 +488,7 @@ create function pr_ordern_proc(
 #variable_conflict use_column
 declare
     v jsonb := json_object(array['f_seq', 'f_bran_cd', 'f_order_dte', 'f_order_gbn', 'f_customer_seq', 'f_cust_compnm', 'f_cust_prs', 'f_cust_hpno', 'f_cust_dept', 'f_cust_telno', 'f_cust_addrdong', 'f_cust_addrdongnm', 'f_cust_postno', 'f_cust_addr', 'f_cust_yakdo', 'f_customer_seq1', 'f_cust_compnm1', 'f_cust_prs1', 'f_cust_hpno1', 'f_cust_dept1', 'f_cust_telno1', 'f_cust_addrdong1', 'f_cust_addrdongnm1', 'f_cust_postno1', 'f_cust_addr1', 'f_cust_yakdo1', 'f_customer_seq2', 'f_cust_compnm2', 'f_cust_prs2', 'f_cust_hpno2', 'f_cust_dept2', 'f_cust_telno2', 'f_cust_addrdong2', 'f_cust_addrdongnm2', 'f_cust_postno2', 'f_order_fee', 'f_order_tfee', 'f_order_disfee', 'f_order_totfee', 'f_order_bigo', 'f_order_rsvchk', 'f_order_rsvdte', 'f_order_rsvtime', 'f_order_rsvminute', 'f_etc1', 'f_etc2', 'f_etc3', 'f_etc4', 'f_order_addfee', 'f_cust_b_gbn', 'f_distance', 'f_food_amt', 'f_req_time', 'f_delv_gbn', 'f_lat', 'f_lng', 'f_bld', 'f_order_bungi2', 'f_dongho', 'f_food_nm', 'f_cust_addrdongnm_o2', 'g_lat', 'g_lng', 'f_kisa_fee', 'f_order_halfee', 'f_cust_addr2_detail']::text[],
-                       array[v_seq, v_bran_cd, v_ymd, v_orderno, v_org_key, v_org_compnm, v_org_deptnm, v_org_hpno, v_org_custdeptnm, v_org_telno, v_org_sigun_gb, v_org_addrdongnm, v_org_postno, v_org_addr, v_org_buildingbun, v_sndkey, v_snd_compnm, v_snd_deptnm, v_snd_hpno, v_snd_custdeptnm, v_snd_telno, v_snd_sigun_gb, v_snd_addrdongnm, v_snd_postno, v_snd_addr, v_snd_buildingbun, v_cust_key, v_cust_cd, v_cust_deptnm, v_cust_hpno, v_cust_custdeptnm, v_cust_telno, v_cust_sigun_gb, v_cust_addrdongnm, v_cust_postno, v_amt, v_vatamt, v_disamt, v_saledelyfee, v_rstractgbn, v_newmenuyn, v_reservedate, v_reservetime, v_reservewaitingtime, f_gbncd, v_gbn_front, v_gbn, v_paygbn, v_addfee2totamt, v_cust_b_gbn, p_f_distance, p_order_foodfee, p_order_eta, p_order_delvyn, v_f_lat, v_f_lng, p_customer_addr, v_cust_addrbunji, v_cust_addrbldg, p_food_nm, v_cust_addrdoro, g_lat, g_lng, v_delyfeecs, v_delyfeeho, v_cust_bunaddr]::text[])::jsonb
+                       array[v_seq, v_bran_cd, v_ymd, v_orderno, v_org_key, v_org_compnm, v_org_deptnm, v_org_hpno, v_org_custdeptnm, v_org_telno, v_org_sigun_gb, v_org_addrdongnm, v_org_postno, v_org_addr, v_org_buildingbun, v_sndkey, v_snd_compnm, v_snd_deptnm, v_snd_hpno, v_snd_custdeptnm, v_snd_telno, v_snd_sigun_gb, v_snd_addrdongnm, v_snd_postno, v_snd_addr, v_snd_buildingbun, v_cust_key, v_cust_cd, v_cust_deptnm, v_cust_hpno, v_cust_custdeptnm, v_cust_telno, v_cust_sigun_gb, v_cust_addrdongnm, v_cust_postno, v_amt, v_vatamt, v_disamt, v_saledelyfee, v_rstractgbn, v_newmenuyn, v_reservedate, v_reservetime, v_reservewaitingtime, case when urgen = '1' then '2' else f_gbncd end, v_gbn_front, v_gbn, v_paygbn, v_addfee2totamt, v_cust_b_gbn, p_f_distance, p_order_foodfee, p_order_eta, p_order_delvyn, v_f_lat, v_f_lng, p_customer_addr, v_cust_addrbunji, v_cust_addrbldg, p_food_nm, v_cust_addrdoro, g_lat, g_lng, v_delyfeecs, v_delyfeeho, v_cust_bunaddr]::text[])::jsonb
         || jsonb_build_object('f_cust_addr2', coalesce(nullif(v_cust_roadaddr, ''), v_cust_bunaddr, ''),
                               'f_status', case when v_orderno = '17' then '17' else '01' end,
                               'f_recv_seq', v_org_key);
@@ -721,13 +722,21 @@ create function pr_customer_kdepnoall3(p_bran_cd text default '') returns table(
     select * from pr_customer_depno_assignall('n_depno3', p_bran_cd)
 $$;
 
--- POS (레몬) store registrations: the database holds no POS registry, so the search finds none
+-- POS (레몬고) store registrations of kind p_kind (N_POS_STORE) found by what FrmRemonId sends:
+-- the store id, part of the store or owner name, or part of the business number (sent without
+-- hyphens); nothing for an empty search
 create function pr_pos_store_inq(p_search text default '', p_kind text default '')
 returns table(store_id varchar, store_name varchar, owner_name varchar, business_no_fmt varchar, biz_item varchar,
               zipcode varchar, addr1 varchar, addr2 varchar, logo_url varchar, logo_path varchar,
               geo_lat varchar, geo_lng varchar)
 language sql stable as $$
-    select null::varchar, null, null, null, null, null, null, null, null, null, null, null where false
+    select s.store_id, s.store_name, s.owner_name, s.business_no_fmt, s.biz_item, s.zipcode, s.addr1, s.addr2,
+           s.logo_url, s.logo_path, s.geo_lat, s.geo_lng
+      from n_pos_store s
+     where s.store_kind = p_kind and coalesce(p_search, '') <> ''
+       and (s.store_id = p_search or s.store_name like '%' || p_search || '%' or s.owner_name like '%' || p_search || '%'
+            or replace(s.business_no_fmt, '-', '') like '%' || p_search || '%')
+     order by s.store_name
 $$;
 
 -- link / unlink a POS store id and a customer (N_CUSTOMER.F_REMON_ID)
@@ -740,16 +749,14 @@ language sql as $$
     update n_customer set f_remon_id = '' where f_seq = p_seq and f_remon_id = p_store_id
 $$;
 
--- driver money summary for a period (FrmCalc): cnt = deposits, cnt1 = withdrawals (N_ALLOWANCE
--- F_GBN '1' of the driver), cnt2 = orders the driver completed (F_STATUS '16')
+-- driver order counts for a period (FrmCalc driver ledger: 완료 / 취소 / 전체 and its 완료건수 cell):
+-- cnt = orders the driver completed (F_STATUS '16'), cnt1 = cancelled ('18'), cnt2 = all its orders
 create function pr_kisa_inoutamt(p_kisa_seq text default '', p_from text default '', p_to text default '')
 returns table(cnt numeric, cnt1 numeric, cnt2 numeric) language sql stable as $$
-    select coalesce((select sum(f_amt) from n_allowance
-                      where f_gbn = '1' and f_seq = p_kisa_seq and f_regdte between p_from and p_to and f_amt > 0), 0),
-           coalesce((select sum(-f_amt) from n_allowance
-                      where f_gbn = '1' and f_seq = p_kisa_seq and f_regdte between p_from and p_to and f_amt < 0), 0),
-           (select count(*) from n_order
-             where f_kisa_seq = p_kisa_seq and f_order_dte between p_from and p_to and f_status = '16')::numeric
+    select count(*) filter (where f_status = '16')::numeric, count(*) filter (where f_status = '18')::numeric,
+           count(*)::numeric
+      from n_order
+     where f_kisa_seq = p_kisa_seq and f_order_dte between p_from and p_to
 $$;
 
 -- daily settlement per store of a branch (completed orders, F_STATUS '16'), stores filtered by

@@ -188,10 +188,10 @@ create table n_company (
     f_bran_depno_name varchar default '',
     f_bran_outmoneygb varchar default '',
     f_bran_managegb varchar default '',
-    f_bran_fee numeric(18,0) default 0,
+    f_bran_fee numeric(18,2) default 0,
     f_bran_callgb varchar default '',
     f_bran_call_cd varchar default '',
-    f_bran_call_fee numeric(18,0) default 0,
+    f_bran_call_fee numeric(18,2) default 0,
     f_taxbran_depnm varchar default '',
     f_taxbran_compnm varchar default '',
     f_taxbran_addr varchar default '',
@@ -544,6 +544,36 @@ create table n_kisa (
     f_regdte varchar(8) default to_char(now(), 'YYYYMMDD'),
     primary key (f_seq)
 );
+
+-- A driver's order counts on the control map (FrmGmap 운행 = F_KISA_CNT, 누적 = F_KISA_CNT +
+-- F_KISA_CNT1): F_KISA_CNT = the driver's orders of today (F_ORDER_DTE) still running, i.e. any
+-- status but 배송완료 '16', 예약 '17' and 취소 '18' (as FrmGmap's 운행 header counts them);
+-- F_KISA_CNT1 = its other orders of today, so that the sum is every order of the driver today
+-- (FrmKisaInfo's list).  Recounted for the old and the new driver whenever an order is added,
+-- deleted or changes driver, status or date.
+create function n_kisa_cnt_set(p_kisa_seq text) returns void language plpgsql as $$
+begin
+    update n_kisa k
+       set f_kisa_cnt = c.cnt, f_kisa_cnt1 = c.cnt1
+      from (select count(*) filter (where f_status not in ('16', '17', '18')) as cnt,
+                   count(*) filter (where f_status in ('16', '17', '18')) as cnt1
+              from n_order where f_kisa_seq = p_kisa_seq and f_order_dte = to_char(now(), 'YYYYMMDD')) c
+     where k.f_seq = p_kisa_seq;
+end $$;
+
+create function n_kisa_cnt_upd() returns trigger language plpgsql as $$
+begin
+    if tg_op <> 'INSERT' then
+        perform n_kisa_cnt_set(old.f_kisa_seq);
+    end if;
+    if tg_op <> 'DELETE' then
+        perform n_kisa_cnt_set(new.f_kisa_seq);
+    end if;
+    return null;
+end $$;
+
+create trigger n_kisa_cnt_upd after insert or delete or update of f_kisa_seq, f_status, f_order_dte on n_order
+    for each row execute function n_kisa_cnt_upd();
 
 create table n_allowance (
     f_reg_dte timestamp default now(),
@@ -1366,4 +1396,23 @@ create table n_menu_nm (
     f_goodsnm varchar default '',
     f_amt numeric(18,0) default 0,
     f_seq varchar(20) default ''
+);
+
+-- POS (레몬고) store registrations that FrmRemonId searches to link a store to its POS id
+-- (pr_pos_store_inq); store_kind is the kind the search asks for ('FOOD').
+create table n_pos_store (
+    store_id varchar not null,
+    store_kind varchar default '',
+    store_name varchar default '',
+    owner_name varchar default '',
+    business_no_fmt varchar default '',
+    biz_item varchar default '',
+    zipcode varchar default '',
+    addr1 varchar default '',
+    addr2 varchar default '',
+    logo_url varchar default '',
+    logo_path varchar default '',
+    geo_lat varchar default '',
+    geo_lng varchar default '',
+    primary key (store_id)
 );

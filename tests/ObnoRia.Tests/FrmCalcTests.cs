@@ -50,9 +50,10 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
-        public void Driver_ledger_runs_the_balance_from_the_opening_amount()
+        public void Driver_ledger_runs_the_balance_from_the_opening_amount_and_counts_the_orders()
         {
-            Ui.Sql("delete from N_KISA where F_SEQ = 'GMK31'; delete from n_kisa_acc where f_kisa_seq = 'GMK31'; delete from N_KISAAMT_OUT where f_seq = 'GMK31';"
+            Ui.Sql("delete from N_KISA where F_SEQ = 'GMK31'; delete from n_kisa_acc where f_kisa_seq = 'GMK31'; delete from N_KISAAMT_OUT where f_seq = 'GMK31'; delete from N_ORDER where F_KISA_SEQ = 'GMK31';"
+                + " insert into N_ORDER (F_BRAN_CD, F_KISA_SEQ, F_ORDER_DTE, F_STATUS) values ('GM003', 'GMK31', '20260310', '16'), ('GM003', 'GMK31', '20260311', '16'), ('GM003', 'GMK31', '20260312', '18'), ('GM003', 'GMK31', '20260313', '04');"
                 + " insert into N_KISA (F_SEQ, F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_STATUS) values ('GMK31', 'GM003', '301', '원장기사', '2');"
                 + " insert into n_kisa_acc (f_cac_dte, f_kisa_amt, f_kisa_seq) values ('20260228', 10000, 'GMK31');"
                 + " insert into N_KISAAMT_OUT (f_yn, f_seq, f_reg_dte, f_amt, bigo) values ('Y', 'GMK31', '2026-03-02 10:00:00', 3000, '')");
@@ -68,6 +69,9 @@ namespace ObnoRia.Tests
             Assert.Equal(3, Ui.Get<DataGridView>(form, "dataGridView2").Rows.Count);
             Assert.Equal("3,000", Ui.Get<TextBox>(form, "txtamt4").Text);
             Assert.Equal("7,000", Ui.Get<TextBox>(form, "txtamt6").Text);
+            // 완료 / 취소 / 전체, and 완료 again in the totals row
+            Assert.Equal(new[] { "2", "1", "4" }, new[] { "textBox6", "textBox8", "textBox7" }.Select(t => Ui.Get<TextBox>(form, t).Text));
+            Assert.Equal("2", Ui.Get<DataGridView>(form, "dataGridView2").Rows[2].Cells[8].Value);
             form.Close();
         }
     }

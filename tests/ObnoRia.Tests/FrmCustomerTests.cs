@@ -197,12 +197,14 @@ namespace ObnoRia.Tests
         [Fact]
         public void DongFeeResetFromBranchMaster()
         {
-            var store = Seq("store1");
+            // a store of its own: store1's reference buildings would be replaced by the reset
+            Ui.Sql("insert into n_customer (f_bran_cd, f_cust_id, f_cust_compnm, f_cust_class) values ('00001', 'dong_r', '동요금상점', '4')");
+            var store = Seq("dong_r");
             Ui.Sql("insert into n_delv_dong (f_custseq, f_bun, f_bran_cd, f_buildingbun, f_dong_name) values ('" + store + "', '7', '00001', '1', '역삼동')");
             Ui.Sql("insert into n_delv_dongdetail (f_bunho, f_bun, f_bran_cd, f_buildingbun, f_dong_name, f_addr, f_amt) values ('71', '7', '00001', '1', '역삼동', '역삼로 1', 500)");
             var f = Open();
             Pick(f, "s_company", "00001");
-            Show(f, "store1");
+            Show(f, "dong_r");
             Ui.Get<TabControl>(f, "tabControl2").SelectedIndex = 1;
             var grid = Ui.Get<DataGridView>(f, "dataGridView12");
             Assert.Equal(1, grid.RowCount);
@@ -213,6 +215,20 @@ namespace ObnoRia.Tests
             Ui.Click(f, "button53");
             Assert.Equal(500m, Convert.ToDecimal(Ui.Sql("select f_amt from n_delv_dongdetailcust where f_custseq = '" + store + "'").Rows[0][0]));
             f.Close();
+        }
+
+        [Fact]
+        public void PosStoreFoundByBusinessNumberAndLinked()
+        {
+            var store = Seq("store1");
+            var f = Ui.Open(new FrmRemonId { p_cust_seq = store });   // as 레몬고연동 opens it
+            Ui.Set(f, "t_cust", "120-81-12345");
+            Ui.Click(f, "cmdInq");
+            var grid = Ui.Get<DataGridView>(f, "dataGridView1");
+            Assert.Equal("레몬분식 역삼점", grid.Rows.Cast<DataGridViewRow>().Single().Cells["store_name"].Value);
+            var shown = Ui.Answer(() => Ui.Call(f, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0)));
+            Assert.Contains("레몬분식 역삼점과 연동되었습니다.", shown);
+            Assert.Equal("LM0001", Ui.Sql("select f_remon_id from n_customer where f_seq = '" + store + "'").Rows[0][0]);
         }
 
         [Fact]

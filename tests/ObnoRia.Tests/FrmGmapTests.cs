@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -24,6 +25,8 @@ namespace ObnoRia.Tests
             Assert.Equal("전체 3 명", Ui.Get<Label>(form, "label14").Text);
             Assert.Equal("출근 2 명", Ui.Get<Label>(form, "label15").Text);
             Assert.Equal("운행 1 건", Ui.Get<Label>(form, "label16").Text);
+            // 관제가: one running order and one completed today
+            Assert.Equal(new[] { "1", "2" }, new[] { "f_cnt", "f_cnt1" }.Select(c => drivers.Rows[0].Cells[c].Value.ToString()));
 
             // Focus one driver: his orders and boxes below the list.
             drivers.CurrentCell = drivers.Rows[0].Cells[1];
@@ -39,11 +42,13 @@ namespace ObnoRia.Tests
             Assert.Equal("GMK01", Common.order_global.G_KISA_SEQ);
 
             // Auto-refresh: ticking 자동갱신 relists at once (no map page is loaded) and starts the 5 s timer.
-            Ui.Sql("insert into N_KISA (F_SEQ, F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_STATUS, F_KISA_CARGB) values ('GMK04', 'GM001', '104', '관제라', '01011110004', '2', '03')");
+            Ui.Sql("insert into N_KISA (F_SEQ, F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_STATUS, F_KISA_CARGB) values ('GMK04', 'GM001', '104', '관제라', '01011110004', '2', '03');"
+                + " update N_ORDER set F_STATUS = '16' where F_SEQ = 'GMO01'");
             var auto = Ui.Get<CheckBox>(form, "chkAdd");
             auto.Checked = true;
             Ui.Call(form, "chkAdd_Click", auto, System.EventArgs.Empty);
             Assert.Equal(3, drivers.Rows.Count);
+            Assert.Equal(new[] { "0", "2" }, new[] { "f_cnt", "f_cnt1" }.Select(c => drivers.Rows[0].Cells[c].Value.ToString()));
             Assert.True(Ui.Get<Timer>(form, "timer1").Enabled);
             Assert.Equal(5000, Ui.Get<Timer>(form, "timer1").Interval);
             form.Close();

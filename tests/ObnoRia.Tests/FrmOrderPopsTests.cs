@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -64,6 +65,26 @@ namespace ObnoRia.Tests
             Assert.Equal("01033334444", order["f_cust_hpno2"]);
             Assert.Equal(System.DateTime.Now.ToString("yyyyMMdd"), order["f_order_dte"]);
             Assert.Equal(1, Ui.Sql("select f_seq from n_customer_cust where f_seq = '" + Store + "' and f_cust_hpno = '01033334444'").Rows.Count);
+        }
+
+        [Fact]
+        public void Store1BrowsesItsDongAndBuildingsAndGetsAFee()
+        {
+            string seq = (string)Ui.Sql("select f_seq from n_customer where f_cust_id = 'store1'").Rows[0][0];
+            Ui.Sql("update n_customer set r_hal_snow = '0' where f_seq = '" + seq + "'");   // FrmCustomerTests' surcharge for every store
+            frmlogin.FillStore(seq);
+            var form = Ui.Open(new FrmOrderPops());
+            var dongs = Ui.Get<DataGridView>(form, "dataGridView2");
+            var yeoksam = dongs.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["f_dong_name"].Value == "역삼동");
+            dongs.CurrentCell = yeoksam.Cells["f_dong_name"];
+            Ui.Call(form, "dataGridView2_CellClick", dongs, new DataGridViewCellEventArgs(1, yeoksam.Index));
+            var buildings = Ui.Get<DataGridView>(form, "dataGridView4");
+            Assert.Equal(new[] { "737", "642" }, buildings.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["f_bungi"].Value.ToString()));
+            buildings.CurrentCell = buildings.Rows[1].Cells["f_bunho"];
+            Ui.Call(form, "dataGridView4_CellClick", buildings, new DataGridViewCellEventArgs(0, 1));
+            Assert.Equal("서울 강남구 테헤란로 302", Ui.Get<TextBox>(form, "T_CUSTADDR1").Text);
+            Assert.Equal("4,000", Ui.Get<TextBox>(form, "T_ORDER_DELVFEE").Text);
+            form.Close();
         }
 
         [Fact]
