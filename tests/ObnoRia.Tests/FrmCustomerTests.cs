@@ -197,8 +197,8 @@ namespace ObnoRia.Tests
         [Fact]
         public void DongFeeResetFromBranchMaster()
         {
-            // a store of its own: store1's reference buildings would be replaced by the reset
-            Ui.Sql("insert into n_customer (f_bran_cd, f_cust_id, f_cust_compnm, f_cust_class) values ('00001', 'dong_r', '동요금상점', '4')");
+            // a customer of its own: the reset would replace store1's reference buildings
+            Ui.Sql("insert into n_customer (f_bran_cd, f_cust_id, f_cust_compnm) values ('00001', 'dong_r', '동요금상점')");
             var store = Seq("dong_r");
             Ui.Sql("insert into n_delv_dong (f_custseq, f_bun, f_bran_cd, f_buildingbun, f_dong_name) values ('" + store + "', '7', '00001', '1', '역삼동')");
             Ui.Sql("insert into n_delv_dongdetail (f_bunho, f_bun, f_bran_cd, f_buildingbun, f_dong_name, f_addr, f_amt) values ('71', '7', '00001', '1', '역삼동', '역삼로 1', 500)");
