@@ -128,7 +128,7 @@ namespace ObnoRia.Tests
         public void AnOrderReopenedFromTheMapAndSavedKeepsItsDistanceCoordinatesAndDriver()
         {
             Ui.Sql("delete from n_kisa where f_kisa_nm = '김바람'");
-            Ui.Sql("insert into n_kisa (f_kisa_nm, f_bran_cd, f_kisa_bun, f_kisa_hpno, f_kisa_status, f_kisa_cargb, f_kisa_jfee, f_kisa_amt) values ('김바람', '00001', '701', '01099997777', '2', '03', '0.2', 100000)");
+            Ui.Sql("insert into n_kisa (f_kisa_nm, f_bran_cd, f_kisa_bun, f_kisa_hpno, f_kisa_status, f_kisa_cargb, f_kisa_jfee, f_kisa_amt) values ('김바람', '00001', '701', '01099990701', '2', '03', '0.2', 100000)");
             var f = NewOrder("주문상점3");
             Dialog<FrmKisapop>(() => Ui.Click(f, "cmdKisafind"), d => Pick(d, "T_KISA_NM", "김바람"));
             Ui.Click(f, "cmdOrder1");
