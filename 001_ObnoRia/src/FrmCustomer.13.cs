@@ -75,8 +75,10 @@ namespace ObnoRia
                 }
                 pic.ContextMenu = menu;
             }
-            comboBox1.SelectedIndex = 0;
-            cbgbn.SelectedIndex = 0;
+            foreach (ComboBox cb in new[] { comboBox1, cbgbn, TR_FEE_YN, TR_CONN_YN, TR_SALE_METHOD, T_REQYN })
+            {
+                cb.SelectedIndex = 0;
+            }
             cmdInq_Click(null, null);
             count = "1";
         }
@@ -325,10 +327,11 @@ namespace ObnoRia
                     ((CheckBox)f[i, 0]).Checked = false;
                 }
             }
-            foreach (RadioButton r in new[] { R_DELV1, R_DELV2, radioButton1, radioButton2, radioButton6, radioButton7, radioButton13, radioButton14 })
+            foreach (RadioButton r in new[] { R_DELV1, R_DELV2, radioButton1, radioButton2, radioButton6, radioButton7, radioButton13, radioButton14, radioButton11, radioButton12 })
             {
                 r.Checked = false;
             }
+            checkBox2.Checked = false;
             foreach (TextBox t in new[] { T_SEQ, T_CUST_ID, T_CUST_PWD, T_CUST_ADDR1, T_CUST_DEPNO1, T_CUST_AMT1, T_REGDTE, textBox6, t_remonid })
             {
                 t.Text = "";

@@ -3919,8 +3919,15 @@ namespace ObnoRia
             this.TR_FEE_YN.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.TR_FEE_YN.FormattingEnabled = true;
             this.TR_FEE_YN.Items.AddRange(new object[] {
-            "적용",
-            "미적용"});
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9"});
             this.TR_FEE_YN.Location = new System.Drawing.Point(617, 30);
             this.TR_FEE_YN.Name = "TR_FEE_YN";
             this.TR_FEE_YN.Size = new System.Drawing.Size(70, 21);

@@ -110,6 +110,41 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void StoreTypedInRightAfterOpeningGetsFeeMethodOneAndOpensInStoreset()
+        {
+            Ui.Sql("insert into n_company (f_bran_cd, f_bran_compnm) values ('00931', '요금방식지사')");
+            var f = Open();
+            Pick(f, "s_company", "00931");
+            Ui.Set(f, "T_CUST_ID", "fee_new");
+            Ui.Set(f, "T_CUST_COMPNM", "바로상점");
+            Pick(f, "T_CUST_CLASS", "4");
+            Ui.Answer(() => Ui.Click(f, "cmdDup"));
+            Assert.Contains("저장되었습니다", Ui.Answer(() => Ui.Click(f, "cmdSave")));
+            Assert.Equal("1", Ui.Sql("select r_fee_yn from n_customer where f_cust_id = 'fee_new'").Rows[0][0]);
+            f.Close();
+            frmlogin.global.o_bran_cd = "00931";
+            var s = Ui.Open(new FrmStoreset());
+            Assert.Equal("바로상점", Ui.Get<DataGridView>(s, "dataGridView2").Rows[0].Cells["F_CUSTCOMPNM"].Value);
+            Assert.Equal("1", Ui.Get<ComboBox>(s, "TR_FEE_YN").Text);
+            s.Close();
+        }
+
+        [Fact]
+        public void StoreWithFeeMethodFiveIsShownAndTakesTheDeposit()
+        {
+            Ui.Sql("insert into n_customer (f_bran_cd, f_cust_id, f_cust_compnm, r_fee_yn) values ('00001', 'fee_five', '오번상점', '5')");
+            var f = Open();
+            Show(f, "store1");
+            Show(f, "fee_five");
+            Assert.Equal("5", Ui.Get<ComboBox>(f, "TR_FEE_YN").Text);
+            Ui.Click(f, "button30");
+            Ui.Set(f, "T_AMT1", "7000");
+            Assert.Contains("저장되었습니다", Ui.Answer(() => Ui.Click(f, "button31")));
+            Assert.Equal(7000m, Convert.ToDecimal(Ui.Sql("select f_cust_amt1 from n_customer where f_cust_id = 'fee_five'").Rows[0][0]));
+            f.Close();
+        }
+
+        [Fact]
         public void SaveWithoutIdOrWithTakenIdIsRefused()
         {
             var f = Open();
