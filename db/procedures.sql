@@ -385,7 +385,7 @@ end $$;
 --   v_cust_addrdoro, g_lat, g_lng, v_delyfeecs, v_delyfeeho, urgen, radius_gbn, v_cust_bunaddr
 -- The destination address f_cust_addr2 is v_cust_roadaddr, or v_cust_bunaddr when that is empty.
 -- The order division f_etc1 is f_gbncd, or 급송 ('2', code group 023) when urgen is '1' (긴급 ticked).
--- Parameters without an N_ORDER column are accepted and not stored.
+-- Parameters without an N_ORDER column are accepted and not stored.  A saved order keeps its date.
 create function pr_ordern_proc(
     v_seq text default '',
     v_bran_cd text default '',
@@ -493,7 +493,7 @@ declare
                               'f_status', case when v_orderno = '17' then '17' else '01' end,
                               'f_recv_seq', v_org_key);
 begin
-    return query select pr_order_save(v_seq, v, '')::varchar;
+    return query select pr_order_save(v_seq, case when coalesce(v_seq, '') = '' then v else v - 'f_order_dte' end, '')::varchar;
 end $$;
 
 -- ---------------------------------------------------------------------------------------------

@@ -142,6 +142,13 @@ namespace ObnoRia
             this.F_CUST_HPNOC7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_CUST_HPNOC8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_CUST_HPNOC9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_CUST_ADDRDONGNM3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_CUST_BLD2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_BUNGI2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_CUST_DONGHO2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_SIGUN = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_CUST_ADDRDONG3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.F_GBN1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.textBox11 = new System.Windows.Forms.TextBox();
             this.button53 = new System.Windows.Forms.Button();
             this.panel29 = new System.Windows.Forms.Panel();
@@ -1054,6 +1061,7 @@ namespace ObnoRia
             // 
             // button116
             // 
+            this.button116.Enabled = false;
             this.button116.Location = new System.Drawing.Point(672, 522);
             this.button116.Name = "button116";
             this.button116.Size = new System.Drawing.Size(90, 34);
@@ -1247,7 +1255,14 @@ namespace ObnoRia
             this.F_CUST_HPNOC6,
             this.F_CUST_HPNOC7,
             this.F_CUST_HPNOC8,
-            this.F_CUST_HPNOC9});
+            this.F_CUST_HPNOC9,
+            this.F_CUST_ADDRDONGNM3,
+            this.F_CUST_BLD2,
+            this.F_BUNGI2,
+            this.F_CUST_DONGHO2,
+            this.F_SIGUN,
+            this.F_CUST_ADDRDONG3,
+            this.F_GBN1});
             this.dataGridView6.Location = new System.Drawing.Point(6, 34);
             this.dataGridView6.Name = "dataGridView6";
             this.dataGridView6.RowHeadersVisible = false;
@@ -1367,6 +1382,62 @@ namespace ObnoRia
             this.F_CUST_HPNOC9.Name = "F_CUST_HPNOC9";
             this.F_CUST_HPNOC9.ReadOnly = true;
             this.F_CUST_HPNOC9.Visible = false;
+            // 
+            // F_CUST_ADDRDONGNM3
+            // 
+            this.F_CUST_ADDRDONGNM3.DataPropertyName = "F_CUST_ADDRDONGNM3";
+            this.F_CUST_ADDRDONGNM3.HeaderText = "동명";
+            this.F_CUST_ADDRDONGNM3.Name = "F_CUST_ADDRDONGNM3";
+            this.F_CUST_ADDRDONGNM3.ReadOnly = true;
+            this.F_CUST_ADDRDONGNM3.Width = 80;
+            // 
+            // F_CUST_BLD2
+            // 
+            this.F_CUST_BLD2.DataPropertyName = "F_CUST_BLD2";
+            this.F_CUST_BLD2.HeaderText = "건물명";
+            this.F_CUST_BLD2.Name = "F_CUST_BLD2";
+            this.F_CUST_BLD2.ReadOnly = true;
+            this.F_CUST_BLD2.Width = 100;
+            // 
+            // F_BUNGI2
+            // 
+            this.F_BUNGI2.DataPropertyName = "F_BUNGI2";
+            this.F_BUNGI2.HeaderText = "번지";
+            this.F_BUNGI2.Name = "F_BUNGI2";
+            this.F_BUNGI2.ReadOnly = true;
+            this.F_BUNGI2.Width = 60;
+            // 
+            // F_CUST_DONGHO2
+            // 
+            this.F_CUST_DONGHO2.DataPropertyName = "F_CUST_DONGHO2";
+            this.F_CUST_DONGHO2.HeaderText = "동호수";
+            this.F_CUST_DONGHO2.Name = "F_CUST_DONGHO2";
+            this.F_CUST_DONGHO2.ReadOnly = true;
+            this.F_CUST_DONGHO2.Width = 70;
+            // 
+            // F_SIGUN
+            // 
+            this.F_SIGUN.DataPropertyName = "F_SIGUN";
+            this.F_SIGUN.HeaderText = "시군구";
+            this.F_SIGUN.Name = "F_SIGUN";
+            this.F_SIGUN.ReadOnly = true;
+            this.F_SIGUN.Width = 100;
+            // 
+            // F_CUST_ADDRDONG3
+            // 
+            this.F_CUST_ADDRDONG3.DataPropertyName = "F_CUST_ADDRDONG3";
+            this.F_CUST_ADDRDONG3.HeaderText = "동코드";
+            this.F_CUST_ADDRDONG3.Name = "F_CUST_ADDRDONG3";
+            this.F_CUST_ADDRDONG3.ReadOnly = true;
+            this.F_CUST_ADDRDONG3.Visible = false;
+            // 
+            // F_GBN1
+            // 
+            this.F_GBN1.DataPropertyName = "F_GBN1";
+            this.F_GBN1.HeaderText = "구분";
+            this.F_GBN1.Name = "F_GBN1";
+            this.F_GBN1.ReadOnly = true;
+            this.F_GBN1.Width = 40;
             // 
             // textBox11
             // 
@@ -1705,6 +1776,13 @@ namespace ObnoRia
         private System.Windows.Forms.DataGridViewTextBoxColumn F_CUST_HPNOC7;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_CUST_HPNOC8;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_CUST_HPNOC9;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_CUST_ADDRDONGNM3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_CUST_BLD2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_BUNGI2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_CUST_DONGHO2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_SIGUN;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_CUST_ADDRDONG3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F_GBN1;
         private System.Windows.Forms.DataGridViewTextBoxColumn f_bigo;
         private System.Windows.Forms.DataGridViewTextBoxColumn f_seq;
     }

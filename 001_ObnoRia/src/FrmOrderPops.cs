@@ -47,6 +47,55 @@ namespace ObnoRia
 			T_SEQ.Text = p_seq;
 			count = 1;
 			button7_Click(null, null);
+			if (p_seq != "" && p_seq != null) ShowOrder();
+		}
+
+		/// <summary>Shows the saved order p_seq in the fields that OrderSave and the fee code read.</summary>
+		private void ShowOrder()
+		{
+			DBCONN DB = new DBCONN();
+			DB.Open();
+			DataSet ds = DB.GetDataSet(" select * from N_ORDER with(nolock) where F_SEQ = @seq", new SqlParameter("@seq", p_seq));
+			DB.Close();
+			if (ds.Tables[0].Rows.Count == 0) return;
+			DataRow r = ds.Tables[0].Rows[0];
+			T_CUST_HPNO.Text = r["F_CUST_HPNO2"].ToString();
+			T_CUST_TELNO.Text = r["F_CUST_TELNO2"].ToString();
+			T_CUST_COMPNM.Text = r["F_CUST_COMPNM2"].ToString();
+			T_CUSTOMER_SEQ.Text = r["F_CUSTOMER_SEQ2"].ToString();
+			T_CUST_ADDRDONG.Text = r["F_CUST_ADDRDONG2"].ToString();
+			T_CUST_ADDRDONGNM.Text = r["F_CUST_ADDRDONGNM2"].ToString();
+			T_CUSTADDR.Text = r["F_CUST_ADDR2"].ToString();
+			T_CUSTADDR1.Text = r["F_CUST_ADDR2_DETAIL"].ToString();
+			T_ADDR.Text = r["F_CUST_ADDRDONGNM_O2"].ToString();
+			T_CUST_BLD.Text = r["F_BLD"].ToString();
+			T_BUNGI.Text = r["F_ORDER_BUNGI2"].ToString();
+			T_CUST_DONGHO.Text = r["F_DONGHO"].ToString();
+			t_lat.Text = r["F_LAT"].ToString();
+			t_lng.Text = r["F_LNG"].ToString();
+			g_lat = r["G_LAT"].ToString();
+			g_lng = r["G_LNG"].ToString();
+			p_F_DISTANCE = T_ORDER_DISTANCE.Text = Convert.ToDouble(r["F_DISTANCE"]).ToString(invC);
+			T_ORDER_DELVFEES.Text = string.Format("{0:#,##0}", r["F_KISA_FEE"]);
+			T_ORDER_DELVFEEH.Text = string.Format("{0:#,##0}", r["F_ORDER_HALFEE"]);
+			T_ORDER_DELVFEE.Text = string.Format("{0:#,##0}", r["F_ORDER_TOTFEE"]);
+			T_FOOD_AMT.Text = string.Format("{0:#,##0}", r["F_FOOD_AMT"]);
+			checkBox1.Checked = r["F_ETC1"].ToString() == "2";
+			T_ORDER_BIGO.Text = r["F_ORDER_BIGO"].ToString();
+			string pay = r["F_ETC4"].ToString();
+			(pay == "3" ? R_PAY2 : pay == "7" ? R_PAY3 : pay == "2" ? R_PAY4 : R_PAY1).Checked = true;
+			(r["F_DELV_GBN"].ToString() == "1" ? R_DELV1 : R_DELV2).Checked = true;
+			int eta;
+			if (int.TryParse(r["F_REQ_TIME"].ToString(), out eta) && eta >= 1 && eta <= R_TIME.Items.Count) R_TIME.SelectedIndex = eta - 1;
+			T_ORDER_RSVCHK.Checked = r["F_ORDER_RSVCHK"].ToString() == "Y";
+			if (T_ORDER_RSVCHK.Checked)
+			{
+				T_ORDER_RSVDTE.Value = DateTime.ParseExact(r["F_ORDER_RSVDTE"].ToString(), "yyyyMMdd", null);
+				T_ORDER_RSVTIME.Text = r["F_ORDER_RSVTIME"].ToString();
+				T_ORDER_RSVMINUTE.Text = r["F_ORDER_RSVMINUTE"].ToString();
+			}
+			button116.Text = "주문수정";
+			button116.Enabled = true;
 		}
 
 		/// <summary>Rebuilds the district list for the current initial after the address mode changes.</summary>

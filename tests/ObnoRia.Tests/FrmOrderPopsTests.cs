@@ -90,6 +90,35 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void AnOrderReopenedFromTheListShowsItsValuesAndIsSavedUnchanged()
+        {
+            StoreLogin("5");
+            var list = Ui.Open(new FrmStoreOrder());
+            Ui.Click(list, "cmdOrder");
+            var form = Application.OpenForms.OfType<FrmOrderPops>().Last();
+            Assert.False(Ui.Get<Button>(form, "button116").Enabled);
+            Pick(0, form);
+            Ui.Set(form, "T_CUST_HPNO", "01066660000");
+            Ui.Get<CheckBox>(form, "checkBox1").Checked = true;
+            Ui.Answer(() => Ui.Click(form, "button116"));
+            string saved = "select f_cust_hpno2, f_cust_addr2, f_cust_addr2_detail, f_cust_addrdongnm2, f_bld, f_order_bungi2, f_lat, f_lng, f_distance,"
+                + " f_order_fee, f_order_totfee, f_kisa_fee, f_order_halfee, f_etc1, f_order_dte from n_order where f_seq = '" + frmlogin.globals.G_ORDER_SEQ + "'";
+            var before = Ui.Sql(saved).Rows[0].ItemArray;
+
+            var grid = Ui.Get<DataGridView>(list, "dataGridView1");
+            Ui.Call(list, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+            form = Application.OpenForms.OfType<FrmOrderPops>().Last();
+            Assert.Equal("01066660000", Ui.Get<TextBox>(form, "T_CUST_HPNO").Text);
+            Assert.Equal("서울 강남구 역삼동 737", Ui.Get<TextBox>(form, "T_CUSTADDR").Text);
+            Assert.Equal("3,500", Ui.Get<TextBox>(form, "T_ORDER_DELVFEE").Text);
+            Assert.True(Ui.Get<CheckBox>(form, "checkBox1").Checked);
+            Ui.Answer(() => Ui.Click(form, "button116"));
+            Assert.True(form.IsDisposed);
+            Assert.Equal(before, Ui.Sql(saved).Rows[0].ItemArray);
+            list.Close();
+        }
+
+        [Fact]
         public void Store1BrowsesItsDongAndBuildingsAndGetsAFee()
         {
             string seq = (string)Ui.Sql("select f_seq from n_customer where f_cust_id = 'store1'").Rows[0][0];
