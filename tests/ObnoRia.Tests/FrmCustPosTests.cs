@@ -1,0 +1,68 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ObnoRia.Tests
+{
+    /// <summary>FrmCustomer's store dialogs: 좌표설정 (FrmCustPos).</summary>
+    public class FrmCustPosTests
+    {
+        static void Login(string id, string pwd)
+        {
+            var f = Ui.Open(new frmlogin());
+            Ui.Set(f, "T_ID", id);
+            Ui.Set(f, "T_PWD", pwd);
+            Ui.Click(f, "btnLogin");
+        }
+
+        static void CloseAll()
+        {
+            foreach (var f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
+        }
+
+        static FrmCustomer OpenAsAdmin()
+        {
+            Login("admin", "1234");
+            CloseAll();
+            return Ui.Open(new FrmCustomer());
+        }
+
+        static string Seq(string id) => (string)Ui.Sql("select f_seq from n_customer where f_cust_id = '" + id + "'").Rows[0][0];
+
+        [Fact]
+        public void ANewStoresTypedPositionIsWhereItsOrdersAreMeasuredFrom()
+        {
+            var f = OpenAsAdmin();
+            Ui.Click(f, "cmdNew");
+            Ui.Set(f, "T_CUST_ID", "pos_a1");
+            Ui.Set(f, "T_CUST_PWD", "pw");
+            Ui.Set(f, "T_CUST_COMPNM", "좌표분식");
+            Ui.Answer(() => Ui.Click(f, "cmdDup"));
+            Ui.Answer(() => Ui.Click(f, "cmdSave"));
+            Ui.Click(f, "button24");
+            var pos = Application.OpenForms.OfType<FrmCustPos>().Single();
+            Assert.Equal("좌표분식", Ui.Get<TextBox>(pos, "T_COMPNM").Text);
+            Assert.Equal("0", Ui.Get<TextBox>(pos, "T_LAT").Text);
+            Ui.Set(pos, "T_LAT", "37.49x");
+            Assert.Equal(new[] { "위도, 경도를 숫자로 입력하세요" }, Ui.Answer(() => Ui.Click(pos, "cmdSave")));
+            Ui.Set(pos, "T_LAT", "37.497942");   // 강남역
+            Ui.Set(pos, "T_LNG", "127.027621");
+            Assert.Equal(new[] { "저장되었습니다" }, Ui.Answer(() => Ui.Click(pos, "cmdSave")));
+            CloseAll();
+
+            // the store delivers to 역삼동 737, which the Kakao stand-in places 0.81 km away
+            Ui.Sql("insert into n_delv_dong (f_custseq, f_bran_cd, f_buildingbun, f_dong_name, f_addr_code_1) values ('" + Seq("pos_a1") + "', '00001', '1168010100', '역삼동', '11680');"
+                + " insert into n_delv_dongdetailcust (f_custseq, f_bran_cd, f_gbn, f_bunho, f_dong_name, f_addr, f_bungi, f_buildingbun, f_addr_code_1)"
+                + " values ('" + Seq("pos_a1") + "', '00001', '1', '1', '역삼동', '', '737', '1168010100', '11680')");
+            Login("pos_a1", "pw");
+            Ui.Click(Application.OpenForms.OfType<FrmStoreOrder>().Single(), "cmdOrder");
+            var order = Application.OpenForms.OfType<FrmOrderPops>().Single();
+            Ui.Call(order, "dataGridView2_CellClick", null, new DataGridViewCellEventArgs(1, 0));
+            var buildings = Ui.Get<DataGridView>(order, "dataGridView4");
+            buildings.CurrentCell = buildings.Rows[0].Cells["f_bunho"];
+            Ui.Call(order, "dataGridView4_CellClick", buildings, new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal("0.81", Ui.Get<TextBox>(order, "T_ORDER_DISTANCE").Text);
+            CloseAll();
+        }
+    }
+}
