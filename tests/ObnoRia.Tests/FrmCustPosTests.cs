@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ObnoRia.Tests
 {
-    /// <summary>FrmCustomer's store dialogs: 좌표설정 (FrmCustPos).</summary>
+    /// <summary>FrmCustomer's store dialogs: 좌표설정 (FrmCustPos) and 조정요금 (FrmKisaaddfeeamt1).</summary>
     public class FrmCustPosTests
     {
         static void Login(string id, string pwd)
@@ -63,6 +63,39 @@ namespace ObnoRia.Tests
             Ui.Call(order, "dataGridView4_CellClick", buildings, new DataGridViewCellEventArgs(0, 0));
             Assert.Equal("0.81", Ui.Get<TextBox>(order, "T_ORDER_DISTANCE").Text);
             CloseAll();
+        }
+
+        [Fact]
+        public void AdjustmentFeeIsSavedForTheChosenStoreOnly()
+        {
+            Ui.Sql("insert into n_customer (f_bran_cd, f_cust_id, f_cust_compnm, f_adjust_amt) values ('00001', 'adj_a', '조정상점', 1000), ('00001', 'adj_b', '다른조정상점', 1000)");
+            var f = OpenAsAdmin();
+            Ui.Call(f, "cmdInq_Click", null, null);
+            var grid = Ui.Get<DataGridView>(f, "dataGridView1");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["F_CUST_ID"].Value == "adj_a").Cells["F_CUST_COMPNM"];
+            var p = Ui.Get<TabPage>(f, "tabPage15");
+            ((TabControl)p.Parent).SelectedTab = p;
+            Ui.Set(f, "T_ADJUST_AMT", "2,500");
+            string name = null;
+            System.Collections.Generic.List<string> shown = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var d = Application.OpenForms.OfType<FrmKisaaddfeeamt1>().FirstOrDefault(o => o.Visible);
+                if (d == null) return;
+                timer.Stop();
+                name = Ui.Get<TextBox>(d, "T_CUST_COMPNM").Text;
+                Ui.Set(d, "T_ADJUST_AMT", "3,000");
+                shown = Ui.Answer(() => Ui.Click(d, "cmdSave"));
+            };
+            timer.Start();
+            Ui.Click(f, "button81");
+            timer.Dispose();
+            Assert.Equal("조정상점", name);
+            Assert.Equal(new[] { "저장되었습니다" }, shown);
+            Assert.Equal(3000m, System.Convert.ToDecimal(Ui.Sql("select f_adjust_amt from n_customer where f_cust_id = 'adj_a'").Rows[0][0]));
+            Assert.Equal(1000m, System.Convert.ToDecimal(Ui.Sql("select f_adjust_amt from n_customer where f_cust_id = 'adj_b'").Rows[0][0]));
+            f.Close();
         }
     }
 }
