@@ -3,7 +3,11 @@ using System.Windows.Forms;
 namespace ObnoRia
 {
     /// <summary>Splash shown while an Excel export runs.</summary>
-    public class LoadingForm : Form
+    public partial class LoadingForm : Form
     {
+        public LoadingForm()
+        {
+            InitializeComponent();
+        }
     }
 }
