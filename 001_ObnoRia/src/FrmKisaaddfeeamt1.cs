@@ -27,15 +27,9 @@ namespace ObnoRia
 
         private void cmdSave_Click(object sender, EventArgs e)
         {
-            decimal amt;
-            if (!decimal.TryParse(T_ADJUST_AMT.Text.Replace(",", ""), out amt))
-            {
-                MessageBox.Show("조정요금을 숫자로 입력하세요");
-                return;
-            }
             DBCONN db = new DBCONN();
             db.Open();
-            db.ExecuteSQL(" update N_CUSTOMER set F_ADJUST_AMT = @amt where F_SEQ = @seq", new SqlParameter("@amt", amt.ToString()), new SqlParameter("@seq", p_Seq));
+            db.ExecuteSQL(" update N_CUSTOMER set F_ADJUST_AMT = @amt where F_SEQ = @seq", new SqlParameter("@amt", T_ADJUST_AMT.Text.Replace(",", "")), new SqlParameter("@seq", p_Seq));
             db.Close();
             MessageBox.Show("저장되었습니다");
             Close();
