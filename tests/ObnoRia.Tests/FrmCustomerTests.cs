@@ -321,6 +321,7 @@ namespace ObnoRia.Tests
             var f = Open();
             Tab(f, "tabPage2");
             Pick(f, "s_company6", "00001");
+            Ui.Set(f, "textBox5", "주소회사");   // the administrators of other tests stay out of the list
             Ui.Click(f, "button15");
             Ui.Call(f, "dataGridView8_CellClick", null, null);
             Ui.Click(f, "button13");
