@@ -1267,7 +1267,7 @@ namespace ObnoRia
             this.button9.Name = "button9";
             this.button9.Size = new System.Drawing.Size(80, 23);
             this.button9.TabIndex = 15;
-            this.button9.Text = "엑셀업로드";
+            this.button9.Text = "엑셀다운로드";
             this.button9.Click += new System.EventHandler(this.button9_Click);
             // 
             // label24
