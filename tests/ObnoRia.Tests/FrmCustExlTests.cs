@@ -27,21 +27,5 @@ namespace ObnoRia.Tests
             Assert.Contains(lines, l => l.Contains("01011112222"));
             f.Close();
         }
-
-        [Fact]
-        public void BranchRateSavedIsReadByTheOrderScreen()
-        {
-            var f = Ui.Open(new FrmFarconfig { p_brancd = "00001" });   // as 요금설정 opens it
-            Ui.Set(f, "T_F_FOOD_FEE", "30");
-            Assert.Contains("저장되었습니다", Ui.Answer(() => Ui.Click(f, "cmdSave")));
-            f.Close();
-            frmlogin.global.o_bran_cd = "00001";
-            frmlogin.global.v_t_seq = "";
-            var pop = Ui.Open(new FrmOrderPop());
-            Ui.Call(pop, "comp_feerate");
-            Assert.Equal(0.3m, Convert.ToDecimal(Ui.Get<string>(pop, "v1_FOOD_FEE")));
-            pop.Close();
-            Ui.Sql("update n_company_branfee set f_food_fee = 0 where f_bran_cd = '00001'");
-        }
     }
 }

@@ -189,6 +189,29 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void BranchRateSetInFarconfigIsTheShareOfADriverOfAnotherBranch()
+        {
+            var rates = Ui.Open(new FrmFarconfig { p_brancd = "00001" });   // as FrmCustomer's 요금설정 opens it
+            Ui.Set(rates, "T_F_FOOD_FEE", "30");
+            Assert.Contains("저장되었습니다", Ui.Answer(() => Ui.Click(rates, "cmdSave")));
+            rates.Close();
+            var login = Ui.Open(new frmlogin());   // the rates are read at login
+            Ui.Set(login, "T_ID", "admin");
+            Ui.Set(login, "T_PWD", "1234");
+            Ui.Click(login, "btnLogin");
+            foreach (var open in Application.OpenForms.Cast<Form>().ToArray()) open.Close();
+            Ui.Sql("delete from n_company where f_bran_cd = '00934'; delete from n_kisa where f_kisa_nm = '나눔기사'");
+            Ui.Sql("insert into n_company (f_bran_cd, f_bran_compnm) values ('00934', '나눔지사'); insert into n_company_call (f_bran_dpcd, f_bran_bdcd) values ('00001', '00934')");
+            Ui.Sql("insert into n_kisa (f_kisa_nm, f_bran_cd, f_kisa_bun, f_kisa_status, f_kisa_amt) values ('나눔기사', '00934', '9', '2', 100000)");
+            var f = NewOrder("주문상점7");
+            Ui.Get<ComboBox>(f, "T_ORDER_TONGB").SelectedValue = "19";   // 배달대행
+            Dialog<FrmKisapop>(() => Ui.Click(f, "cmdKisafind"), d => Pick(d, "T_KISA_NM", "나눔기사"));
+            Assert.Equal("4,500", Ui.Get<TextBox>(f, "T_ORDER_RATE").Text);   // 30 % of 15,000
+            f.Close();
+            Ui.Sql("delete from n_company_call where f_bran_bdcd = '00934'; update n_company_branfee set f_food_fee = 0 where f_bran_cd = '00001'");
+        }
+
+        [Fact]
         public void CallPassSavesWithTheOtherBranch()
         {
             Ui.Sql("delete from n_company where f_bran_cd = '00002'; delete from n_company_call where f_bran_dpcd = '00001'");
