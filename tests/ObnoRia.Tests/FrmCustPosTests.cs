@@ -7,23 +7,10 @@ namespace ObnoRia.Tests
     /// <summary>FrmCustomer's store dialogs: 좌표설정 (FrmCustPos) and 조정요금 (FrmKisaaddfeeamt1).</summary>
     public class FrmCustPosTests
     {
-        static void Login(string id, string pwd)
-        {
-            var f = Ui.Open(new frmlogin());
-            Ui.Set(f, "T_ID", id);
-            Ui.Set(f, "T_PWD", pwd);
-            Ui.Click(f, "btnLogin");
-        }
-
-        static void CloseAll()
-        {
-            foreach (var f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
-        }
-
         static FrmCustomer OpenAsAdmin()
         {
-            Login("admin", "1234");
-            CloseAll();
+            Ui.Login("admin", "1234", out _);
+            Ui.CloseAll();
             return Ui.Open(new FrmCustomer());
         }
 
@@ -48,13 +35,13 @@ namespace ObnoRia.Tests
             Ui.Set(pos, "T_LAT", "37.497942");   // 강남역
             Ui.Set(pos, "T_LNG", "127.027621");
             Assert.Equal(new[] { "저장되었습니다" }, Ui.Answer(() => Ui.Click(pos, "cmdSave")));
-            CloseAll();
+            Ui.CloseAll();
 
             // the store delivers to 역삼동 737, which the Kakao stand-in places 0.81 km away
             Ui.Sql("insert into n_delv_dong (f_custseq, f_bran_cd, f_buildingbun, f_dong_name, f_addr_code_1) values ('" + Seq("pos_a1") + "', '00001', '1168010100', '역삼동', '11680');"
                 + " insert into n_delv_dongdetailcust (f_custseq, f_bran_cd, f_gbn, f_bunho, f_dong_name, f_addr, f_bungi, f_buildingbun, f_addr_code_1)"
                 + " values ('" + Seq("pos_a1") + "', '00001', '1', '1', '역삼동', '', '737', '1168010100', '11680')");
-            Login("pos_a1", "pw");
+            Ui.Login("pos_a1", "pw", out _);
             Ui.Click(Application.OpenForms.OfType<FrmStoreOrder>().Single(), "cmdOrder");
             var order = Application.OpenForms.OfType<FrmOrderPops>().Single();
             Ui.Call(order, "dataGridView2_CellClick", null, new DataGridViewCellEventArgs(1, 0));
@@ -62,7 +49,7 @@ namespace ObnoRia.Tests
             buildings.CurrentCell = buildings.Rows[0].Cells["f_bunho"];
             Ui.Call(order, "dataGridView4_CellClick", buildings, new DataGridViewCellEventArgs(0, 0));
             Assert.Equal("0.81", Ui.Get<TextBox>(order, "T_ORDER_DISTANCE").Text);
-            CloseAll();
+            Ui.CloseAll();
         }
 
         [Fact]
@@ -78,19 +65,12 @@ namespace ObnoRia.Tests
             Ui.Set(f, "T_ADJUST_AMT", "2,500");
             string name = null;
             System.Collections.Generic.List<string> shown = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            Ui.Dialog<FrmKisaaddfeeamt1>(() => Ui.Click(f, "button81"), d =>
             {
-                var d = Application.OpenForms.OfType<FrmKisaaddfeeamt1>().FirstOrDefault(o => o.Visible);
-                if (d == null) return;
-                timer.Stop();
                 name = Ui.Get<TextBox>(d, "T_CUST_COMPNM").Text;
                 Ui.Set(d, "T_ADJUST_AMT", "3,000");
                 shown = Ui.Answer(() => Ui.Click(d, "cmdSave"));
-            };
-            timer.Start();
-            Ui.Click(f, "button81");
-            timer.Dispose();
+            });
             Assert.Equal("조정상점", name);
             Assert.Equal(new[] { "저장되었습니다" }, shown);
             Assert.Equal(3000m, System.Convert.ToDecimal(Ui.Sql("select f_adjust_amt from n_customer where f_cust_id = 'adj_a'").Rows[0][0]));

@@ -8,20 +8,6 @@ namespace ObnoRia.Tests
 {
     public class FrmOrderPopTests
     {
-        /// <summary>Runs open; the first dialog of type T it shows is handed to act (which closes it).</summary>
-        static void Dialog<T>(Action open, Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f is T d && d.Visible) { timer.Stop(); act(d); return; }
-            };
-            timer.Start();
-            try { open(); }
-            finally { timer.Stop(); timer.Dispose(); }
-        }
-
         static void Pick(Form d, string box, string text)
         {
             Ui.Set(d, box, text);
@@ -49,7 +35,7 @@ namespace ObnoRia.Tests
             Ui.Sql("delete from n_order where f_cust_compnm = '" + cust + "'");
             var f = Ui.Open(new FrmOrderPop());
             Ui.Set(f, "T_CUST_COMPNM", cust);
-            Dialog<FrmCustInfo>(() => Ui.Click(f, "button7"), d => Ui.Call(d, "cmdOk_Click", null, EventArgs.Empty));
+            Ui.Dialog<FrmCustInfo>(() => Ui.Click(f, "button7"), d => Ui.Call(d, "cmdOk_Click", null, EventArgs.Empty));
             Enter(f, "T_CUST_ADDRDONGNM1", "역삼");
             Enter(f, "T_CUST_ADDRDONGNM2", "삼성");
             return f;
@@ -64,7 +50,7 @@ namespace ObnoRia.Tests
             Ui.Sql("insert into n_kisa (f_kisa_nm, f_bran_cd, f_kisa_bun, f_kisa_hpno, f_kisa_status, f_kisa_jfee, f_kisa_amt) values ('홍기사', '00001', '7', '01099998888', '2', '0.2', 100000)");
             var f = NewOrder("주문상점1");
             Assert.Equal("15,000", Ui.Get<TextBox>(f, "T_ORDER_FEE").Text);
-            Dialog<FrmKisapop>(() => Ui.Click(f, "cmdKisafind"), d => Pick(d, "T_KISA_NM", "홍기사"));
+            Ui.Dialog<FrmKisapop>(() => Ui.Click(f, "cmdKisafind"), d => Pick(d, "T_KISA_NM", "홍기사"));
             Assert.Equal("홍기사-7", Ui.Get<TextBox>(f, "T_KISA_NM").Text);
             Assert.Equal("3,000", Ui.Get<TextBox>(f, "T_ORDER_RATE").Text);
 
@@ -130,7 +116,7 @@ namespace ObnoRia.Tests
             Ui.Sql("delete from n_kisa where f_kisa_nm = '김바람'");
             Ui.Sql("insert into n_kisa (f_kisa_nm, f_bran_cd, f_kisa_bun, f_kisa_hpno, f_kisa_status, f_kisa_cargb, f_kisa_jfee, f_kisa_amt) values ('김바람', '00001', '701', '01099990701', '2', '03', '0.2', 100000)");
             var f = NewOrder("주문상점3");
-            Dialog<FrmKisapop>(() => Ui.Click(f, "cmdKisafind"), d => Pick(d, "T_KISA_NM", "김바람"));
+            Ui.Dialog<FrmKisapop>(() => Ui.Click(f, "cmdKisafind"), d => Pick(d, "T_KISA_NM", "김바람"));
             Ui.Click(f, "cmdOrder1");
             var saved = Orders("주문상점3").Rows[0];
             Assert.NotEqual(0m, Convert.ToDecimal(saved["f_distance"]));
@@ -182,7 +168,7 @@ namespace ObnoRia.Tests
         public void PickerFillsPickupWhenSeveralDongsMatch()
         {
             var f = NewOrder("주문상점5");
-            Dialog<FrmPost>(() => Enter(f, "T_CUST_ADDRDONGNM1", "동"), d => Pick(d, "T_DONGNM", "논현"));
+            Ui.Dialog<FrmPost>(() => Enter(f, "T_CUST_ADDRDONGNM1", "동"), d => Pick(d, "T_DONGNM", "논현"));
             Assert.Equal("논현동", Ui.Get<TextBox>(f, "T_CUST_ADDRDONGNM1").Text);
             Assert.Equal("1168010800", Ui.Get<TextBox>(f, "T_CUST_ADDRDONG1").Text);
             f.Close();
@@ -195,17 +181,14 @@ namespace ObnoRia.Tests
             Ui.Set(rates, "T_F_FOOD_FEE", "30");
             Assert.Contains("저장되었습니다", Ui.Answer(() => Ui.Click(rates, "cmdSave")));
             rates.Close();
-            var login = Ui.Open(new frmlogin());   // the rates are read at login
-            Ui.Set(login, "T_ID", "admin");
-            Ui.Set(login, "T_PWD", "1234");
-            Ui.Click(login, "btnLogin");
-            foreach (var open in Application.OpenForms.Cast<Form>().ToArray()) open.Close();
+            Ui.Login("admin", "1234", out _);   // the rates are read at login
+            Ui.CloseAll();
             Ui.Sql("delete from n_company where f_bran_cd = '00934'; delete from n_kisa where f_kisa_nm = '나눔기사'");
             Ui.Sql("insert into n_company (f_bran_cd, f_bran_compnm) values ('00934', '나눔지사'); insert into n_company_call (f_bran_dpcd, f_bran_bdcd) values ('00001', '00934')");
             Ui.Sql("insert into n_kisa (f_kisa_nm, f_bran_cd, f_kisa_bun, f_kisa_status, f_kisa_amt) values ('나눔기사', '00934', '9', '2', 100000)");
             var f = NewOrder("주문상점7");
             Ui.Get<ComboBox>(f, "T_ORDER_TONGB").SelectedValue = "19";   // 배달대행
-            Dialog<FrmKisapop>(() => Ui.Click(f, "cmdKisafind"), d => Pick(d, "T_KISA_NM", "나눔기사"));
+            Ui.Dialog<FrmKisapop>(() => Ui.Click(f, "cmdKisafind"), d => Pick(d, "T_KISA_NM", "나눔기사"));
             Assert.Equal("4,500", Ui.Get<TextBox>(f, "T_ORDER_RATE").Text);   // 30 % of 15,000
             f.Close();
             Ui.Sql("delete from n_company_call where f_bran_bdcd = '00934'; update n_company_branfee set f_food_fee = 0 where f_bran_cd = '00001'");
@@ -218,7 +201,7 @@ namespace ObnoRia.Tests
             Ui.Sql("insert into n_company (f_bran_cd, f_bran_compnm, f_bran_delyn) values ('00002', '강남지사', '1')");
             Ui.Sql("insert into n_company_call (f_bran_dpcd, f_bran_bdcd) values ('00001', '00002')");
             var f = NewOrder("주문상점6");
-            Dialog<FrmPass>(() => Ui.Click(f, "btnCallpass"), d => Ui.Call(d, "cmdOk_Click", null, EventArgs.Empty));
+            Ui.Dialog<FrmPass>(() => Ui.Click(f, "btnCallpass"), d => Ui.Call(d, "cmdOk_Click", null, EventArgs.Empty));
             Assert.Equal("00002", Orders("주문상점6").Rows[0]["o_bran_cd"].ToString());
         }
 

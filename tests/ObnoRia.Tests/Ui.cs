@@ -59,6 +59,35 @@ namespace ObnoRia.Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
+        /// <summary>Logs in through the login window as a user does; shown gets the messages it showed.</summary>
+        public static frmlogin Login(string id, string pwd, out List<string> shown)
+        {
+            var f = Open(new frmlogin());
+            Set(f, "T_ID", id);
+            Set(f, "T_PWD", pwd);
+            shown = Answer(() => Click(f, "btnLogin"));
+            return f;
+        }
+
+        public static void CloseAll()
+        {
+            foreach (var f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
+        }
+
+        /// <summary>Runs open; the first dialog of type T it shows is handed to act (which closes it).</summary>
+        public static void Dialog<T>(Action open, Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is T d && d.Visible) { timer.Stop(); act(d); return; }
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
         /// <summary>Shows the form so that its Load runs.</summary>
         public static T Open<T>(T form) where T : Form
         {

@@ -6,48 +6,34 @@ namespace ObnoRia.Tests
 {
     public class frmloginTests
     {
-        static frmlogin Login(string id, string pwd, out System.Collections.Generic.List<string> shown)
-        {
-            var f = Ui.Open(new frmlogin());
-            Ui.Set(f, "T_ID", id);
-            Ui.Set(f, "T_PWD", pwd);
-            shown = Ui.Answer(() => Ui.Click(f, "btnLogin"));
-            return f;
-        }
-
-        static void CloseAll()
-        {
-            foreach (var f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
-        }
-
         [Fact]
         public void OperatorLoginFillsTheSessionAndOpensTheOrderBoard()
         {
             frmlogin.global.o_bran_cd = "";
-            Login("admin", "1234", out var shown);
+            Ui.Login("admin", "1234", out var shown);
             Assert.Empty(shown);
             Assert.Equal("00001", frmlogin.global.o_bran_cd);
             Assert.Equal("01", frmlogin.global.v_bran_gb);
             Assert.Equal("2", frmlogin.global.v_BRAN_CALLGB);
             Assert.Equal("1", frmlogin.global.v_recv_seq);
             Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is frmOrder && f.Visible);
-            CloseAll();
+            Ui.CloseAll();
         }
 
         [Fact]
         public void StoreLoginOpensTheStoresOrderList()
         {
-            Login("store1", "1234", out var shown);
+            Ui.Login("store1", "1234", out var shown);
             Assert.Empty(shown);
             Assert.Equal("100001", frmlogin.globals.v_SEQ);
             Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is FrmStoreOrder && f.Visible);
-            CloseAll();
+            Ui.CloseAll();
         }
 
         [Fact]
         public void WrongPasswordStaysOnTheLoginForm()
         {
-            var f = Login("admin", "9999", out var shown);
+            var f = Ui.Login("admin", "9999", out var shown);
             Assert.Equal(new[] { "아이디 또는 비밀번호가 맞지 않습니다" }, shown);
             Assert.True(f.Visible);
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), o => o is frmOrder);
@@ -58,7 +44,7 @@ namespace ObnoRia.Tests
         public void ADeletedOperatorIsRefused()
         {
             Ui.Sql("insert into n_recv (f_bran_cd, f_recv_id, f_recv_pwd, f_recv_nm, f_delyn) values ('00001', 'gone', '1234', '퇴사자', 'Y')");
-            var f = Login("gone", "1234", out var shown);
+            var f = Ui.Login("gone", "1234", out var shown);
             Assert.Equal(new[] { "아이디 또는 비밀번호가 맞지 않습니다" }, shown);
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), o => o is frmOrder);
             f.Close();
@@ -69,8 +55,8 @@ namespace ObnoRia.Tests
         {
             Ui.Sql("update n_company_manage set f_save_kisaamt = 10000 where f_bran_cd = '00001'");
             Ui.Sql("delete from n_kisa where f_kisa_hpno = '01066660000'");
-            Login("admin", "1234", out _);
-            CloseAll();
+            Ui.Login("admin", "1234", out _);
+            Ui.CloseAll();
             var form = Ui.Open(new FrmKisa());
             Ui.Get<ComboBox>(form, "s_company").SelectedValue = "00001";
             Ui.Set(form, "T_KISA_NM", "한도기사");
