@@ -74,18 +74,23 @@ namespace ObnoRia.Tests
             foreach (var f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
         }
 
-        /// <summary>Runs open; the first dialog of type T it shows is handed to act (which closes it).</summary>
+        /// <summary>
+        /// Runs open; the first dialog of type T it shows is handed to act (which closes it), and
+        /// disposed once open returns: the code shows it modally and leaves it to the finalizer,
+        /// which under Mono can fail while the runner shuts down.
+        /// </summary>
         public static void Dialog<T>(Action open, Action<T> act) where T : Form
         {
+            T shown = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f is T d && d.Visible) { timer.Stop(); act(d); return; }
+                    if (f is T d && d.Visible) { timer.Stop(); shown = d; act(d); return; }
             };
             timer.Start();
             try { open(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally { timer.Stop(); timer.Dispose(); shown?.Dispose(); }
         }
 
         /// <summary>Shows the form so that its Load runs.</summary>
