@@ -385,7 +385,8 @@ end $$;
 --   v_cust_addrdoro, g_lat, g_lng, v_delyfeecs, v_delyfeeho, urgen, radius_gbn, v_cust_bunaddr
 -- The destination address f_cust_addr2 is v_cust_roadaddr, or v_cust_bunaddr when that is empty.
 -- The order division f_etc1 is f_gbncd, or 급송 ('2', code group 023) when urgen is '1' (긴급 ticked).
--- Parameters without an N_ORDER column are accepted and not stored.  A saved order keeps its date.
+-- Parameters without an N_ORDER column are accepted and not stored.  A saved order keeps its date,
+-- and its status (with f_order_gbn) unless it is still 접수 or 예약.
 create function pr_ordern_proc(
     v_seq text default '',
     v_bran_cd text default '',
@@ -493,7 +494,13 @@ declare
                               'f_status', case when v_orderno = '17' then '17' else '01' end,
                               'f_recv_seq', v_org_key);
 begin
-    return query select pr_order_save(v_seq, case when coalesce(v_seq, '') = '' then v else v - 'f_order_dte' end, '')::varchar;
+    if coalesce(v_seq, '') <> '' then
+        v := v - 'f_order_dte';
+        if (select o.f_status from n_order o where o.f_seq = v_seq) not in ('01', '17') then
+            v := v - array['f_status', 'f_order_gbn'];
+        end if;
+    end if;
+    return query select pr_order_save(v_seq, v, '')::varchar;
 end $$;
 
 -- ---------------------------------------------------------------------------------------------

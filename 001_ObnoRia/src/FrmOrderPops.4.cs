@@ -671,6 +671,7 @@ namespace ObnoRia
         private void button38_Click(object sender, System.EventArgs e)
         {
             button116.Text = "배달주문";
+            button116.Enabled = false;
             T_CUST_HPNO.Text = "";
             T_CUST_HPNO1.Text = "";
             T_CUST_ADDRDONGNM.Text = "";

@@ -8,7 +8,8 @@ namespace ObnoRia
     /// <summary>
     /// The store's main window after a store login: the store's orders of one day, newest first.
     /// 배달주문 opens FrmOrderPops for a new order; a double-click opens it for that order (p_seq),
-    /// so that its cancel and address book act on it. A saved order refreshes the list.
+    /// so that its cancel and address book act on it. Closing the order window (after a save or a
+    /// cancel) refreshes the list.
     /// </summary>
     public partial class FrmStoreOrder : Form
     {
@@ -52,7 +53,7 @@ namespace ObnoRia
         {
             FrmOrderPops pop = new FrmOrderPops();
             pop.p_seq = seq;
-            pop.FormSendEvent += orderKind => cmdInq_Click(null, null);
+            pop.FormClosed += (s, a) => cmdInq_Click(null, null);
             pop.Show();
         }
     }

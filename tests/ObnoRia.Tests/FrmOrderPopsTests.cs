@@ -86,6 +86,21 @@ namespace ObnoRia.Tests
             form = Application.OpenForms.OfType<FrmOrderPops>().Last();
             Ui.Answer(() => Ui.Click(form, "button39"));
             Assert.Equal("18", Ui.Sql("select f_status from n_order where f_seq = '" + frmlogin.globals.G_ORDER_SEQ + "'").Rows[0][0]);
+            Assert.Equal("취소", grid.Rows[0].Cells["F_STATUSNM"].Value);
+
+            // reopened and saved with 주문수정, a cancelled order stays cancelled
+            Ui.Call(list, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+            form = Application.OpenForms.OfType<FrmOrderPops>().Last();
+            Ui.Answer(() => Ui.Click(form, "button116"));
+            Assert.Equal("18", Ui.Sql("select f_status from n_order where f_seq = '" + frmlogin.globals.G_ORDER_SEQ + "'").Rows[0][0]);
+
+            // 새주문 on a reopened order waits for an address again
+            Ui.Call(list, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+            form = Application.OpenForms.OfType<FrmOrderPops>().Last();
+            Assert.True(Ui.Get<Button>(form, "button116").Enabled);
+            Ui.Click(form, "button38");
+            Assert.False(Ui.Get<Button>(form, "button116").Enabled);
+            form.Close();
             list.Close();
         }
 
