@@ -274,6 +274,7 @@ namespace ObnoRia
             frm.p_ADJUST_AMT = T_ADJUST_AMT.Text.Replace(",", "");
             frm.p_brancd = f_bran_cd;
             frm.ShowDialog();
+            dataview1_one(f_seq);
         }
 
         private void T_VAT_CHK_CheckedChanged(object sender, EventArgs e)

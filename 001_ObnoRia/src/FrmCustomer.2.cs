@@ -406,7 +406,7 @@ namespace ObnoRia {
         {
             try
             {
-                Marshal.ReleaseComObject(obj);
+                if (Marshal.IsComObject(obj)) Marshal.ReleaseComObject(obj);
                 obj = null;
             }
             catch (Exception ex)

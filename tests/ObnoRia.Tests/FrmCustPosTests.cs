@@ -60,9 +60,9 @@ namespace ObnoRia.Tests
             Ui.Call(f, "cmdInq_Click", null, null);
             var grid = Ui.Get<DataGridView>(f, "dataGridView1");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["F_CUST_ID"].Value == "adj_a").Cells["F_CUST_COMPNM"];
+            Ui.Call(f, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(2, grid.CurrentCell.RowIndex));
             var p = Ui.Get<TabPage>(f, "tabPage15");
             ((TabControl)p.Parent).SelectedTab = p;
-            Ui.Set(f, "T_ADJUST_AMT", "2,500");
             string name = null;
             System.Collections.Generic.List<string> shown = null;
             Ui.Dialog<FrmKisaaddfeeamt1>(() => Ui.Click(f, "button81"), d =>
@@ -75,6 +75,12 @@ namespace ObnoRia.Tests
             Assert.Equal(new[] { "저장되었습니다" }, shown);
             Assert.Equal(3000m, System.Convert.ToDecimal(Ui.Sql("select f_adjust_amt from n_customer where f_cust_id = 'adj_a'").Rows[0][0]));
             Assert.Equal(1000m, System.Convert.ToDecimal(Ui.Sql("select f_adjust_amt from n_customer where f_cust_id = 'adj_b'").Rows[0][0]));
+
+            // the store's own 저장 afterwards keeps the new fee
+            Assert.Equal("3000", Ui.Get<TextBox>(f, "T_ADJUST_AMT").Text);
+            Ui.Set(f, "T_CUST_PRS", "새담당");
+            Assert.Contains("저장되었습니다", Ui.Answer(() => Ui.Click(f, "cmdSave")));
+            Assert.Equal(3000m, System.Convert.ToDecimal(Ui.Sql("select f_adjust_amt from n_customer where f_cust_id = 'adj_a'").Rows[0][0]));
             f.Close();
         }
     }

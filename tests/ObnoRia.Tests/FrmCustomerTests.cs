@@ -218,7 +218,7 @@ namespace ObnoRia.Tests
             var f = Open();
             var path = Path.Combine(Path.GetTempPath(), "obnoria_custlist.xls");
             File.Delete(path);
-            Assert.Contains(path + " 엑셀로 전환되었습니다.", Export(f, () => Ui.Click(f, "button1"), path));
+            Assert.Equal(new[] { path + " 엑셀로 전환되었습니다." }, Export(f, () => Ui.Click(f, "button1"), path));
             var lines = File.ReadAllLines(path);
             Assert.StartsWith("회원사명\t회사명\t담당자\t고객ID", lines[0]);
             Assert.Contains(lines, l => l.Split('\t')[3] == "store1");
