@@ -145,6 +145,23 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void A_call_group_head_office_gets_one_전체_row_in_each_branch_list()
+        {
+            frmlogin.global.o_bran_cd = "00001";
+            frmlogin.global.v_bran_cd = "00001";
+            frmlogin.global.v_bran_gb = "01";
+            frmlogin.global.v_BRAN_CALLGB = "1";
+            frmlogin.global.v_F_COMP_GBN = "1";
+            foreach (var f in new Form[] { new FrmAcc(), new FrmCompany(), new FrmCalc(), new FrmKisa() })
+            {
+                Ui.Open(f);
+                var branches = Ui.Get<ComboBox>(f, "s_company");
+                Assert.Equal(1, branches.Items.Cast<object>().Count(i => branches.GetItemText(i) == "전체"));
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void Card_request_is_listed_saved_and_its_details_shown()
         {
             string bran = "C" + Run, name = "카드상점" + Run, today = DateTime.Now.ToString("yyyyMMdd");
