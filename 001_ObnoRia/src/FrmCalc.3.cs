@@ -269,7 +269,7 @@ namespace ObnoRia
                 strSQL = strSQL + "  ,case when (a.f_etc4 = '5' or (a.f_etc4 = '1' and a.f_credit <> 'Y') )   then (a.f_order_rate+a.f_cust_mileage) * -1 else 0 end as outamt ";
                 strSQL = strSQL + "  ,c.F_ORDER_TFEE ";
                 strSQL = strSQL + "  ,0 as addamt ";
-                strSQL = strSQL + "  ,round(isnull(c.f_kisa_taxyn1,0),0) as aa1 ";
+                strSQL = strSQL + "  ,round(isnull(c.f_kisa_taxyn1,0),0)*-1 as aa1 ";
                 strSQL = strSQL + "  ,0 as aa2 ";
                 strSQL = strSQL + "  ,0 as aa3 ";
                 strSQL = strSQL + "  ,[dbo].[FN_CODENM]('008',a.F_ETC4) as F_ETC4 ";

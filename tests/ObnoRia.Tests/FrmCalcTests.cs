@@ -76,5 +76,29 @@ namespace ObnoRia.Tests
             Assert.Equal("2", Ui.Get<DataGridView>(form, "dataGridView2").Rows[2].Cells[8].Value);
             form.Close();
         }
+
+        [Fact]
+        public void Driver_ledger_gives_the_tax_back_when_an_order_is_cancelled()
+        {
+            Ui.Sql("delete from N_KISA where F_SEQ = 'GMK32'; delete from n_kisa_acc where f_kisa_seq = 'GMK32'; delete from N_ORDER where F_SEQ = 'GMO41'; delete from n_order1 where f_seq = 'GMO41';"
+                + " insert into N_KISA (F_SEQ, F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_STATUS) values ('GMK32', 'GM003', '302', '취소기사', '2');"
+                + " insert into n_kisa_acc (f_cac_dte, f_kisa_amt, f_kisa_seq) values ('20260228', 10000, 'GMK32');"
+                + " insert into N_ORDER (F_SEQ, F_BRAN_CD, F_KISA_SEQ, F_ORDER_DTE, F_STATUS, F_KISA_TAXYN1) values ('GMO41', 'GM003', 'GMK32', '20260310', '16', '100');"
+                + " insert into n_order1 (f_seq, f_reg_dte, f_kisa_fee, f_order_rate, f_etc4, f_etc2, f_kisa_seq, f_gbn, f_order_dte, f_bran_cd) values"
+                + " ('GMO41', '2026-03-10 10:00:00', 5000, 1000, '2', '', 'GMK32', 'Y', '20260310', 'GM003'), ('GMO41', '2026-03-10 11:00:00', 5000, 1000, '2', '', 'GMK32', 'C', '20260310', 'GM003')");
+            var form = Open();
+            Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+            Ui.Get<ComboBox>(form, "s_company1").SelectedValue = "GM003";
+            Ui.Get<DateTimePicker>(form, "T_REGDTEK").Value = new DateTime(2026, 3, 1);
+            Ui.Get<DateTimePicker>(form, "T_REGDTEK1").Value = new DateTime(2026, 3, 31);
+            Ui.Click(form, "cmdInq1");
+            var drivers = Ui.Get<DataGridView>(form, "dataGridView5");
+            drivers.CurrentCell = drivers.Rows.Cast<DataGridViewRow>().First(r => r.Cells["s1_kisa_nm"].Value.ToString() == "취소기사").Cells["s1_kisa_nm"];
+            Ui.Click(form, "cmdInq5");
+            // 10000 - 100 tax + 4000 for the order, then the cancellation takes the 4000 back and
+            // returns the 100
+            Assert.Equal("10,000", Ui.Get<TextBox>(form, "txtamt6").Text);
+            form.Close();
+        }
     }
 }
