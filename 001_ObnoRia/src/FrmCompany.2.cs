@@ -269,7 +269,7 @@ namespace ObnoRia
             string sqlstr;
 
             dbconn.Open();
-            sqlstr = " Select count(*) as totcnt,sum(case when f_bran_delyn ='2' then 1 else 0 end) as  totcnt1,sum(isnull(F_BRAN_AMT,0)) as f_amt ";
+            sqlstr = " Select count(*) as totcnt,isnull(sum(case when f_bran_delyn ='2' then 1 else 0 end),0) as  totcnt1,isnull(sum(isnull(F_BRAN_AMT,0)),0) as f_amt ";
             sqlstr = sqlstr + " from N_COMPANY with(nolock) ";
             // "1 = 1" lets each scope condition below start with "and" whatever branch is taken.
             sqlstr = sqlstr + " where 1 = 1 ";
