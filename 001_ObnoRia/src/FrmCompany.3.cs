@@ -82,9 +82,10 @@ namespace ObnoRia
             {
                 this.T_AMT.Text = "0";
             }
-            // The text is parsed as a 32-bit integer, so a value above 2,147,483,647 or a stray
-            // minus sign throws here.
-            int num = Convert.ToInt32(this.T_AMT.Text.Replace(",", ""));
+            // The text is parsed as a 32-bit integer; a value above 2,147,483,647 or a stray
+            // minus sign becomes 0.
+            int num;
+            int.TryParse(this.T_AMT.Text.Replace(",", ""), out num);
             this.T_AMT.Text = string.Format("{0:#,##0}", num);
         }
 
@@ -138,11 +139,11 @@ namespace ObnoRia
                 Excel.Range range = null;
                 string[] strArray = new string[this.dataGridView1.ColumnCount];
                 string[] strArray2 = new string[this.dataGridView1.ColumnCount];
-                // Nineteen grid columns are assumed, and reading Rows[0] needs at least one row to
-                // exist.
+                // Nineteen grid columns are assumed; headers are read from the columns, so no row
+                // has to exist.
                 for (int i = 1; i < 20; i++)
                 {
-                    strArray[i] = this.dataGridView1.Rows[0].Cells[i].OwningColumn.HeaderText.ToString();
+                    strArray[i] = this.dataGridView1.Columns[i].HeaderText.ToString();
                     // 0x41 is 'A', so grid column i goes to letter 'A'+i, e.g. 1 maps to B.
                     num = i + 0x41;
                     strArray2[i] = Convert.ToString((char) num);
