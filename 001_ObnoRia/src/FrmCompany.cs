@@ -154,9 +154,9 @@ namespace ObnoRia
       if (ds.Tables[7].Rows.Count > 0)
       {
         // For 01, 02 and 03 an empty key labelled "전체" is added to the dictionary. Under
-        // v_BRAN_CALLGB "1" the query already returns a row with an empty code, so Dictionary.Add
-        // throws on the duplicate key when v_bran_gb is also 01, 02 or 03.
-        if ((frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02") || frmlogin.global.v_bran_gb == "03")
+        // v_BRAN_CALLGB "1" the query already returns a row with an empty code, so the key is
+        // not added here in that case.
+        if (frmlogin.global.v_BRAN_CALLGB != "1" && ((frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02") || frmlogin.global.v_bran_gb == "03"))
         {
           dic.Add("", "전체");
         }
