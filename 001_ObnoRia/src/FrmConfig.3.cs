@@ -294,7 +294,7 @@ namespace ObnoRia
 			// branch has exactly the one row this method wrote, unless another writer acts between
 			// the two statements. If there was no earlier row, the DELETE removes nothing and the
 			// INSERT still runs.
-			strSql = " delete N_COMPANY_FEE where F_BRAN_CD = '" + V_BRAN_CD + "' ";
+			strSql = " SET XACT_ABORT ON BEGIN TRAN delete N_COMPANY_FEE where F_BRAN_CD = '" + V_BRAN_CD + "' ";
 			// No semicolon separates the two statements. T-SQL accepts consecutive statements
 			// divided only by whitespace, which is why each fragment begins with a space.
 			strSql = strSql + " INSERT INTO N_COMPANY_FEE ";
@@ -793,7 +793,7 @@ namespace ObnoRia
 			strSql = strSql + " ,'" + V_allotfee4_h + "' ";
 			strSql = strSql + " ,'" + V_allotfee5_h + "' ";
 			// The closing parenthesis ends the VALUES row. Only one row is inserted per save.
-			strSql = strSql + " )  ";
+			strSql = strSql + " )  COMMIT TRAN ";
 
 			// The DELETE and INSERT travel together in this one call.
 			dns.ExecuteSQL (strSql);

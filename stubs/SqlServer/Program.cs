@@ -37,7 +37,7 @@ class Session
     readonly NetworkStream net;
     readonly TdsWriter w = new();
     NpgsqlConnection pg;
-    bool inTran;
+    bool inTran, batchTran;
     static readonly byte[] TranId = { 1, 0, 0, 0, 0, 0, 0, 0 };
 
     public Session(TcpClient c) { client = c; net = c.GetStream(); }
@@ -48,7 +48,7 @@ class Session
         {
             while (Tds.ReadMessage(net) is { } m)
             {
-                if ((m.status & 0x08) != 0 && inTran) { Pg("rollback"); inTran = false; } // pooled connection reset
+                if ((m.status & 0x08) != 0 && inTran) { Pg("rollback"); inTran = batchTran = false; } // pooled connection reset
                 switch (m.type)
                 {
                     case Tds.PreLogin: PreLogin(); break;
@@ -141,11 +141,24 @@ class Session
     {
         foreach (var part in Translator.Split(Translator.Lex(tsql, args)))
         {
+            // BEGIN TRAN … COMMIT TRAN in a batch: one PostgreSQL transaction, rolled back when a
+            // statement fails (the batch runs under SET XACT_ABORT ON)
+            var head = part.FirstOrDefault(t => t.K != T.Space);
+            if (head != null && (head.Is("begin") || head.Is("commit")))
+            {
+                if (head.Is("begin") && !inTran) { Pg("begin"); inTran = batchTran = true; }
+                else if (head.Is("commit") && batchTran) { Pg("commit"); inTran = batchTran = false; }
+                continue;
+            }
             Statement st;
             try { st = Translator.Translate(part); }
             catch (Exception e) { Fail(Translator.Join(part), null, e); return false; }
             if (st.Sql == null) continue;
-            if (!Run(st, inProc, Translator.Join(part))) return false;
+            if (!Run(st, inProc, Translator.Join(part)))
+            {
+                if (batchTran) { Pg("rollback"); inTran = batchTran = false; }
+                return false;
+            }
         }
         return true;
     }

@@ -25,7 +25,7 @@ static class Translator
     static readonly HashSet<string> Hints = new(StringComparer.OrdinalIgnoreCase)
         { "nolock", "readuncommitted", "readcommitted", "rowlock", "updlock", "holdlock", "paglock", "tablock", "tablockx", "xlock", "readpast", "serializable", "repeatableread", "nowait", "index", "forceseek" };
     static readonly HashSet<string> Starters = new(StringComparer.OrdinalIgnoreCase)
-        { "select", "insert", "update", "delete", "exec", "execute", "declare", "set", "if", "truncate", "create", "drop", "alter", "print", "while", "merge" };
+        { "select", "insert", "update", "delete", "exec", "execute", "declare", "set", "if", "truncate", "create", "drop", "alter", "print", "while", "merge", "begin", "commit" };
     static readonly HashSet<string> Compat = new(StringComparer.OrdinalIgnoreCase)
         { "isnull", "len", "charindex", "isnumeric", "getdate", "hashbytes", "space", "replicate", "year", "month", "day" };
     static readonly HashSet<string> JoinWords = new(StringComparer.OrdinalIgnoreCase)
