@@ -163,8 +163,9 @@ namespace ObnoRia
             cbosigun.DisplayMember = "f_sigu";
             cbosigun.ValueMember = "f_code";
 
-            // Both combo boxes are bound to the same table, so on this form they share one current
-            // position.
+            // Both combo boxes are bound to the same table; cbosiguns has its own binding context,
+            // so each keeps its own current position.
+            cbosiguns.BindingContext = new BindingContext();
             cbosiguns.DataSource = dsg.Tables[0];
             cbosiguns.DisplayMember = "f_sigu";
             cbosiguns.ValueMember = "f_code";
