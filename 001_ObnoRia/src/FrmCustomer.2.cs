@@ -132,7 +132,7 @@ namespace ObnoRia {
                     }
                     if (frmlogin.global.v_bran_gb == "02")
                     {
-                        sQry = sQry + " and f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
+                        sQry = sQry + " and f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
                     }
                     if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                     {
@@ -431,7 +431,7 @@ namespace ObnoRia {
             {
                 int c = 0;
                 object missing = System.Reflection.Missing.Value;
-                Excel.Application excelApplication;
+                Excel.Application excelApplication = null;
                 Excel._Workbook excelWorkbook;
                 Excel.Workbooks excelWorkbooks;
                 Excel.Sheets excelSheets;                
@@ -490,6 +490,15 @@ namespace ObnoRia {
                     errorMessage += " Line: ";
                     errorMessage += ex.Source;
                     MessageBox.Show(errorMessage, "Error");
+                }
+                finally
+                {
+                    if (excelApplication != null)
+                    {
+                        excelApplication.DisplayAlerts = false;
+                        excelApplication.Quit();
+                        releaseObject(excelApplication);
+                    }
                 }
             }
         }

@@ -20,6 +20,7 @@ namespace Microsoft.Office.Interop.Excel
         public Workbooks Workbooks { get; } = new Workbooks();
         public bool Visible { get; set; }
         public bool UserControl { get; set; }
+        public bool DisplayAlerts { get; set; }
         public void Quit() { }
     }
 
