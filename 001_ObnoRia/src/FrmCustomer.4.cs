@@ -69,6 +69,11 @@ namespace ObnoRia
             string admin = "";
             string sawon = "";
 
+            if (dataGridadmin.CurrentRow == null)
+            {
+                return;
+            }
+
             DBCONN oDB = new DBCONN();
             oDB.Open();
 
