@@ -212,7 +212,7 @@ namespace ObnoRia
 			string text15 = "0";
 			if (frmlogin.global.v_KISA_AMTYN == "N" && Convert.ToDouble(text2) < 0.0)
 			{
-				text12 = " select F_CUST_AMT1 as R_CUST_AMT from N_CUSTOMER with(nolock)";
+				text12 = " select isnull(F_CUST_AMT1,0) as R_CUST_AMT from N_CUSTOMER with(nolock)";
 				text12 = text12 + " where F_SEQ = '" + text + "' ";
 				DataSet dataSet = dBCONN.GetDataSet(text12);
 				if (dataSet.Tables[0].Rows.Count > 0)
