@@ -80,6 +80,13 @@ namespace ObnoRia
             string s_gbn1 = dataGridView13.CurrentRow.Cells["F_CUST_CLASSa"].Value.ToString();
             string s_cust_nm = dataGridView13.CurrentRow.Cells["F_CUST_COMPNMa"].Value.ToString();
 
+            if (s_f_amt == "")
+            {
+                MessageBox.Show("금액을 입력하세요");
+                T_AMT2.Focus();
+                return;
+            }
+
             if (frmlogin.global.v_F_STOREAMTYN == "N" && Convert.ToDouble(s_f_amt) < 0)   //가맹점차감허락사용_체크
             {
                 MessageBox.Show("마이너스는 사용할 수 없습니다");
@@ -459,11 +466,13 @@ namespace ObnoRia
             if (txtakm.Text == "") { MessageBox.Show("증가km를 입력하세요"); txtakm.Focus(); return; }
             if (txtamt.Text == "") { MessageBox.Show("기본요금을 입력하세요"); txtamt.Focus(); return; }
             if (txtamt1.Text == "") { MessageBox.Show("증가요금을 입력하세요"); txtamt1.Focus(); return; }
+            if (txtkm.Text == "") { MessageBox.Show("km를 입력하세요"); txtkm.Focus(); return; }
 
             double d = Convert.ToDouble(txtkm.Text);
             double s = Convert.ToDouble(txtskm.Text);
             double e1 = Convert.ToDouble(txtekm.Text);
             double k = Convert.ToDouble(txtakm.Text);
+            if (k == 0) { MessageBox.Show("증가km를 입력하세요"); txtakm.Focus(); return; }
             double a2 = Convert.ToDouble(txtamt.Text);
             double a1 = Convert.ToDouble(txtamt1.Text);
             double v_skm = s;
