@@ -194,7 +194,11 @@ namespace ObnoRia
             {
 				string SQLSTRING	= "";
                 // Updates by the selected row's own seq, not by branch. With no row selected,
-                // CurrentRow is null and this line throws.
+                // a message is shown and nothing is updated.
+                if (dataGridView9.CurrentRow == null)
+                {
+                    MessageBox.Show("수정할 행을 선택하세요"); return;
+                }
                 string F_S_KM = dataGridView9.CurrentRow.Cells["sunbun"].Value.ToString().Trim();
                 DBCONN19 pCon = new DBCONN19();
                 pCon.Open();
@@ -260,6 +264,10 @@ namespace ObnoRia
             string SQLSTRING = "";
             // Deletes only the selected row, keyed by its hidden seq. An empty grid leaves
             // CurrentRow null.
+            if (dataGridView9.CurrentRow == null)
+            {
+                MessageBox.Show("삭제할 행을 선택하세요"); return;
+            }
             string F_S_KM = dataGridView9.CurrentRow.Cells["sunbun"].Value.ToString().Trim();
             DBCONN19 pCon = new DBCONN19();
             pCon.Open();
