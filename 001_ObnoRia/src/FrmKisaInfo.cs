@@ -23,6 +23,11 @@ namespace ObnoRia
             // The row index comes from the current cell, not the selection. Every grid read in
             // this handler and in Status_chg and kisa_chg refers to this same row.
             Int32 CUR_ROW = dataGridView2.CurrentCellAddress.Y;
+            if (CUR_ROW < 0)
+            {
+                MessageBox.Show("선택된 오더가 없습니다 오더를 선택하세요");
+                return;
+            }
             string seq = dataGridView2.Rows[CUR_ROW].Cells["f_seq1"].Value.ToString();
 
             string status = dataGridView2.Rows[CUR_ROW].Cells["F_STATUS"].Value.ToString();
