@@ -118,7 +118,7 @@ namespace ObnoRia
                     V_RATE = Convert.ToString(Convert.ToDouble(V_FEE) * Convert.ToDouble(frmlogin.global.v_FOOD_FEE));    // 배달대행
                 }
 
-                if (s_company.SelectedValue.ToString() == p_KISA_BRAN_CD)
+                if (s_company.SelectedValue.ToString() != p_KISA_BRAN_CD)
                 {
                     string a1 = "0", a2 = "0", a3 = "0", a4 = "0", a5 = "0", a6 = "0";
                     string a7 = "0", a8 = "0", a9 = "0", a10 = "0", a11 = "0", a12 = "0";
@@ -277,12 +277,6 @@ namespace ObnoRia
             // A driver counts as chosen only when the popup returns a non-empty driver sequence.
             if (!(KFIND.p_KISA_SEQ == "" || KFIND.p_KISA_SEQ == null))
             {
-                p_KISA_JFEE = KFIND.p_KISA_JFEE;
-                p_f_one = KFIND.p_f_one;
-                p_KISA_CARGB = KFIND.p_KISA_CARGB;
-                p_KISA_BRAN_CD = KFIND.p_KISA_BRAN_CD;
-                p_KISA_BRANAMT = KFIND.p_KISA_AMT;
-                p_KISA_JFEEYN = KFIND.p_KISA_JFEEYN;
                 DBCONN DBCons = new DBCONN();
                 DBCons.Open();
                 ////////////////////////////업체별 기사제한기능 추가///////////////////////////////////
@@ -307,6 +301,10 @@ namespace ObnoRia
                         return;
                     }
                 }
+                else
+                {
+                    DBCons.Close();
+                }
                 ////업체별 기사제한기능끝
                 // 적립금
                 if (cmddelv4a.BackColor == Color.Yellow && s_company.SelectedValue.ToString() != KFIND.p_KISA_BRAN_CD)
@@ -330,7 +328,7 @@ namespace ObnoRia
                     if (T_ORDER_RATE.Text == "") { T_ORDER_RATE.Text = "0"; }
                     // The comparison is strict, so a reserve exactly equal to the rate passes.
                     // When it fails, the method returns before any driver field is filled,
-                    // although the p_ rate fields have already been overwritten.
+                    // including the p_ rate fields.
                     if (Convert.ToDouble(gensum) < Convert.ToDouble(T_ORDER_RATE.Text.Replace(",", "")))
                     {
                         MessageBox.Show("회사적립금이 부족합니다");
@@ -338,6 +336,12 @@ namespace ObnoRia
                     }
                     // 적립금끝
                 }
+                p_KISA_JFEE = KFIND.p_KISA_JFEE;
+                p_f_one = KFIND.p_f_one;
+                p_KISA_CARGB = KFIND.p_KISA_CARGB;
+                p_KISA_BRAN_CD = KFIND.p_KISA_BRAN_CD;
+                p_KISA_BRANAMT = KFIND.p_KISA_AMT;
+                p_KISA_JFEEYN = KFIND.p_KISA_JFEEYN;
                 // The name is stored as "name-number", which the hyphen split above relies on when
                 // searching again.
                 T_KISA_NM.Text = KFIND.p_KISA_NM + "-" + KFIND.p_KISA_BUN;
@@ -416,8 +420,7 @@ namespace ObnoRia
                     KFIND.p_Text = v_zzcodeord + " --> " + v_from + " / " + v_price;
                     KFIND.ShowDialog();
                     // Unlike the button path, this path skips the blocked-driver and reserve
-                    // checks and does not copy p_KISA_JFEEYN, so that field keeps its earlier
-                    // value.
+                    // checks.
                     if (!(KFIND.p_KISA_SEQ == "" || KFIND.p_KISA_SEQ == null))
                     {
                         T_KISA_NM.Text = KFIND.p_KISA_NM + "-" + KFIND.p_KISA_BUN;
@@ -428,6 +431,7 @@ namespace ObnoRia
                         p_KISA_CARGB = KFIND.p_KISA_CARGB;
                         p_KISA_BRAN_CD = KFIND.p_KISA_BRAN_CD;
                         p_KISA_BRANAMT = KFIND.p_KISA_AMT;
+                        p_KISA_JFEEYN = KFIND.p_KISA_JFEEYN;
                         cmdOrder1.BackColor = Color.Pink;
                         cmdOrder1.Focus();
                     }
