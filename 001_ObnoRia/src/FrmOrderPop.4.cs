@@ -216,8 +216,8 @@ namespace ObnoRia
                 string v_fee = T_ORDER_HALFEE.Text.Replace(",", "");
                 // Commas are removed and the number is formatted again with group separators, so
                 // "12500" shows as "12,500". The "#,###" pattern shows zero as an empty string,
-                // and Convert.ToInt32 needs the remaining text to be a whole number.
-                this.T_ORDER_HALFEE.Text = String.Format("{0:#,###}", Convert.ToInt32(v_fee));
+                // and Convert.ToDouble needs the remaining text to be a number; a fraction is rounded.
+                this.T_ORDER_HALFEE.Text = String.Format("{0:#,###}", Convert.ToDouble(v_fee));
                 this.T_ORDER_HALFEE.SelectionLength = 0;
                 // The total is recalculated only after the field holds its formatted value.
                 totamt();
@@ -619,7 +619,7 @@ namespace ObnoRia
                 string v_fee = T_MILEAGE.Text.Replace(",", "");
                 // Same formatting as the half-fee field: "3000" becomes "3,000", and zero becomes
                 // empty.
-                this.T_MILEAGE.Text = String.Format("{0:#,###}", Convert.ToInt32(v_fee));
+                this.T_MILEAGE.Text = String.Format("{0:#,###}", Convert.ToDouble(v_fee));
                 this.T_MILEAGE.SelectionLength = 0;
                 totamt();
             }
