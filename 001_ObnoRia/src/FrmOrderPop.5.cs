@@ -73,9 +73,9 @@ namespace ObnoRia
             if (T_ORDER_RSVCHK.Checked)
             {
                 // Four digits are required, read as HHmm. For 1330 the hour is 13 and the minute
-                // is 30, and the box shows 13:30 afterwards. A '.' that got through makes
-                // Convert.ToInt32 throw.
-                if(T_ORDER_RSVTIME.Text.Replace(":", "").Length != 4)
+                // is 30, and the box shows 13:30 afterwards. A '.' that got through is
+                // rejected the same way as a wrong length.
+                if(T_ORDER_RSVTIME.Text.Replace(":", "").Length != 4 || T_ORDER_RSVTIME.Text.Contains("."))
                 {
                     MessageBox.Show("정확한시간을 입력하세요 예)1330");
                     T_ORDER_RSVTIME.Text = "";
@@ -429,7 +429,7 @@ namespace ObnoRia
 			}
 			else
 			{
-				if (T_ORDER_FEE.Text != "" || T_ORDER_FEE.Text != "0")
+				if (T_ORDER_FEE.Text != "" && T_ORDER_FEE.Text != "0")
 				{
 					var a = T_ORDER_FEE.Text.Replace(",", "");
 					// The fee is reformatted with thousands separators using "#,###", which gives
