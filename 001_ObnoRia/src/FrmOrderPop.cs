@@ -46,9 +46,9 @@ namespace ObnoRia
                     {
                         str2 = str2.Substring(text.Length - 1, 1);
                     }
-                    // Only a name that is exactly "로" or "길" is searched in the road-name table
+                    // Only a name ending in "로" or "길" is searched in the road-name table
                     // n_newaddr. Every other input goes to the neighbourhood tables.
-                    if ((text != "로") && (text != "길"))
+                    if ((str2 != "로") && (str2 != "길"))
                     {
                         // v_ADDR_GBN "1" searches the shared n_addr_code_2 table, limited to the
                         // areas of the logged-in branch. Any other value searches this customer's
@@ -162,7 +162,7 @@ namespace ObnoRia
                         this.T_ORDER_RATE.Text = Convert.ToString((double)(Convert.ToDouble(this.T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01)));
                         // Shown with thousands separators, so 1200 becomes "1,200". The "#,###"
                         // format renders zero as an empty string.
-                        this.T_ORDER_RATE.Text = string.Format("{0:#,###}", (double)Convert.ToInt32(this.T_ORDER_RATE.Text));
+                        this.T_ORDER_RATE.Text = string.Format("{0:#,###}", (double)Convert.ToDouble(this.T_ORDER_RATE.Text));
                         // Each highlighted service button and each tonnage text is checked in
                         // turn. Every match calls its own datafare code, in this order.
                         if (this.cmddelv2.BackColor == Color.Yellow)
@@ -329,7 +329,7 @@ namespace ObnoRia
                                 this.T_ORDER_FEE.Text = "0";
                             }
                             this.T_ORDER_RATE.Text = Convert.ToString((double)(Convert.ToDouble(this.T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01)));
-                            this.T_ORDER_RATE.Text = string.Format("{0:#,###}", (double)Convert.ToInt32(this.T_ORDER_RATE.Text));
+                            this.T_ORDER_RATE.Text = string.Format("{0:#,###}", (double)Convert.ToDouble(this.T_ORDER_RATE.Text));
                             if (this.cmddelv2.BackColor == Color.Yellow)
                             {
                                 this.datafare("01");
@@ -468,7 +468,7 @@ namespace ObnoRia
                     {
                         str2 = str2.Substring(text.Length - 1, 1);
                     }
-                    if ((text != "로") && (text != "길"))
+                    if ((str2 != "로") && (str2 != "길"))
                     {
                         cmdText = "Select a.f_buildingbun as f_addr_code ";
                         cmdText = cmdText + " ,a.f_dong_name ";
@@ -540,7 +540,7 @@ namespace ObnoRia
                         // never empty. This happens before the commission is worked out.
                         this.T_KISA_FEE.Text = this.T_ORDER_FEE.Text;
                         this.T_ORDER_RATE.Text = Convert.ToString((double)(Convert.ToDouble(this.T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01)));
-                        this.T_ORDER_RATE.Text = string.Format("{0:#,###}", (double)Convert.ToInt32(this.T_ORDER_RATE.Text));
+                        this.T_ORDER_RATE.Text = string.Format("{0:#,###}", (double)Convert.ToDouble(this.T_ORDER_RATE.Text));
                         if (this.cmddelv2.BackColor == Color.Yellow)
                         {
                             this.datafare("01");
@@ -685,7 +685,7 @@ namespace ObnoRia
                             }
                             this.T_KISA_FEE.Text = this.T_ORDER_FEE.Text;
                             this.T_ORDER_RATE.Text = Convert.ToString((double)(Convert.ToDouble(this.T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01)));
-                            this.T_ORDER_RATE.Text = string.Format("{0:#,###}", (double)Convert.ToInt32(this.T_ORDER_RATE.Text));
+                            this.T_ORDER_RATE.Text = string.Format("{0:#,###}", (double)Convert.ToDouble(this.T_ORDER_RATE.Text));
                             if (this.cmddelv2.BackColor == Color.Yellow)
                             {
                                 this.datafare("01");

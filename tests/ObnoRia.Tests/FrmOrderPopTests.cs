@@ -175,6 +175,22 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void ARoadNameIsLookedUpInTheRoadTableForPickupAndDropOff()
+        {
+            Ui.Sql("delete from n_newaddr where f_buildingbun = 'T9101-12'; insert into n_newaddr (f_buildingbun, f_area_cd, f_gbn, f_sido, f_sigungu, f_roadnm, f_buildingb, f_buildingb1, f_buildingnm, f_postno, f_bupjungupdong)"
+                + " values ('T9101-12', '01', '1', '서울특별시', '강남구', '시험대로', '12', '0', '시험빌딩', '123456', '역삼동')");
+            var f = NewOrder("주문상점9");
+            foreach (var n in new[] { "1", "2" })
+            {
+                // a name ending in 로 is not a neighbourhood: the picker would open on no match
+                Ui.Dialog<FrmPost>(() => Enter(f, "T_CUST_ADDRDONGNM" + n, "시험대로"), d => d.Close());
+                Assert.Equal("123-456", Ui.Get<TextBox>(f, "T_CUST_POSTNO" + n).Text);
+                Assert.Equal("T9101-12", Ui.Get<TextBox>(f, "T_CUST_ADDRDONG" + n).Text);
+            }
+            f.Close();
+        }
+
+        [Fact]
         public void BranchRateSetInFarconfigIsTheShareOfADriverOfAnotherBranch()
         {
             var rates = Ui.Open(new FrmFarconfig { p_brancd = "00001" });   // as FrmCustomer's 요금설정 opens it
