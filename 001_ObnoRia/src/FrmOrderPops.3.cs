@@ -250,6 +250,7 @@ namespace ObnoRia
                         }
                         else
                         {
+                            p_ORDER_DELVFEE = Math.Round(Convert.ToDouble(p_ORDER_DELVFEE)).ToString();
                             if (Convert.ToInt32(p_ORDER_DELVFEE) >= Convert.ToInt32(F_ADDAMT1))
                             {
                                 p_ORDER_DELVFEE = (Convert.ToInt32(p_ORDER_DELVFEE) + Convert.ToInt32(F_ADDFEE1)).ToString();
@@ -426,6 +427,7 @@ namespace ObnoRia
                         }
                         else
                         {
+                            p_ORDER_DELVFEE = Math.Round(Convert.ToDouble(p_ORDER_DELVFEE)).ToString();
                             if (Convert.ToInt32(p_ORDER_DELVFEE) >= Convert.ToInt32(F_ADDAMT1))
                             {
                                 p_ORDER_DELVFEE = (Convert.ToInt32(p_ORDER_DELVFEE) + Convert.ToInt32(F_ADDFEE1)).ToString();
@@ -515,6 +517,7 @@ namespace ObnoRia
                         }
                         else
                         {
+                            p_ORDER_DELVFEE = Math.Round(Convert.ToDouble(p_ORDER_DELVFEE)).ToString();
                             if (Convert.ToInt32(p_ORDER_DELVFEE) >= Convert.ToInt32(F_ADDAMT1))
                             {
                                 p_ORDER_DELVFEE = (Convert.ToInt32(p_ORDER_DELVFEE) + Convert.ToInt32(F_ADDFEE1)).ToString();
@@ -634,6 +637,7 @@ namespace ObnoRia
                         }
                         else
                         {
+                            p_ORDER_DELVFEE = Math.Round(Convert.ToDouble(p_ORDER_DELVFEE)).ToString();
                             if (Convert.ToInt32(p_ORDER_DELVFEE) >= Convert.ToInt32(F_ADDAMT1))
                             {
                                 p_ORDER_DELVFEE = (Convert.ToInt32(p_ORDER_DELVFEE) + Convert.ToInt32(F_ADDFEE1)).ToString();
@@ -824,13 +828,14 @@ namespace ObnoRia
                         T_ORDER_DELVFEE.Text = "0";
                         T_ORDER_DELVFEEH.Text = "0";
                     }
-                    else
+                    else if (!(ss_mode4 == "1" && frmlogin.globals.v_amt11 == "0"))
                     {
                         if (stemp == "")
                         {
                             stemp = "0";
                         }
 
+                        p_ORDER_DELVFEE = Math.Round(Convert.ToDouble(p_ORDER_DELVFEE)).ToString();
                         if (Convert.ToInt32(p_ORDER_DELVFEE) >= Convert.ToInt32(F_ADDAMT1))
                         {
                             p_ORDER_DELVFEE = (Convert.ToInt32(p_ORDER_DELVFEE) + Convert.ToInt32(F_ADDFEE1)).ToString();
@@ -939,6 +944,7 @@ namespace ObnoRia
                         }
                         else
                         {
+                            p_ORDER_DELVFEE = Math.Round(Convert.ToDouble(p_ORDER_DELVFEE)).ToString();
                             if (Convert.ToInt32(p_ORDER_DELVFEE) >= Convert.ToInt32(F_ADDAMT1))
                             {
                                 p_ORDER_DELVFEE = (Convert.ToInt32(p_ORDER_DELVFEE) + Convert.ToInt32(F_ADDFEE1)).ToString();
@@ -1082,6 +1088,7 @@ namespace ObnoRia
                         }
                         else
                         {
+                            p_ORDER_DELVFEE = Math.Round(Convert.ToDouble(p_ORDER_DELVFEE)).ToString();
                             if (Convert.ToInt32(p_ORDER_DELVFEE) >= Convert.ToInt32(F_ADDAMT1))
                             {
                                 p_ORDER_DELVFEE = (Convert.ToInt32(p_ORDER_DELVFEE) + Convert.ToInt32(F_ADDFEE1)).ToString();

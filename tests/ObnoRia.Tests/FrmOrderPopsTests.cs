@@ -166,6 +166,20 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void APercentSurchargeThatLeavesAFractionIsRoundedToWholeWon()
+        {
+            StoreLogin("1");
+            Ui.Sql("update n_customer set r_basic_amt = 3050, r_hal_c = 5, r_hal_cgbn = '2' where f_seq = '" + Store + "'");
+            frmlogin.FillStore(Store);
+            var form = Ui.Open(new FrmOrderPops());
+            Ui.Get<RadioButton>(form, "R_PAY2").Checked = true;
+            Pick(0, form);
+            // 3450 + 5% = 3622.5, rounded to 3622, plus the dong's 500
+            Assert.Equal("4,122", Ui.Get<TextBox>(form, "T_ORDER_DELVFEE").Text);
+            form.Close();
+        }
+
+        [Fact]
         public void AnAddressTheGeocoderDoesNotKnowIsRefused()
         {
             StoreLogin("5");
