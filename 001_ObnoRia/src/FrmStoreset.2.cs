@@ -181,9 +181,13 @@ namespace ObnoRia
                     MessageBox.Show("종료km를 입력하세요"); txtekm.Focus();
                 }
                 //증가km
-                else if (txtakm.Text == "")
+                else if (txtakm.Text == "" || Convert.ToDouble(txtakm.Text) == 0)
                 {
                     MessageBox.Show("증가km를 입력하세요"); txtakm.Focus();
+                }
+                else if (txtkm.Text == "")
+                {
+                    MessageBox.Show("km를 입력하세요"); txtkm.Focus();
                 }
                 else if (txtamt.Text == "")
                 {
@@ -207,8 +211,8 @@ namespace ObnoRia
                     double c = 0;
                     // Number of extra bands after the first one. Ceiling rounds a partial span up
                     // to a whole band. For example skm 2, ekm 5 and akm 1 give 3 extra bands, and
-                    // skm 2, ekm 4.5 and akm 1 also give 3. An akm of 0 makes this infinite, so
-                    // the loop below would not end.
+                    // skm 2, ekm 4.5 and akm 1 also give 3. An akm of 0 is refused above, since it
+                    // would make this infinite and the loop below would not end.
                     c = Math.Ceiling((ekm - skm) / akm);
                     string qry = "";
                     DBCONN19 db2 = new DBCONN19();

@@ -39,6 +39,12 @@ namespace ObnoRia
                     MessageBox.Show("상점을 선택하세요");
                     return;
                 }
+                else if (txtkm.Text == "")
+                {
+                    MessageBox.Show("km를 입력하세요");
+                    txtkm.Focus();
+                    return;
+                }
                 else if (txtskm.Text == "")
                 {
                     MessageBox.Show("시작km를 입력하세요");
@@ -87,8 +93,14 @@ namespace ObnoRia
 
                     // Number of stepped bands after the first row, rounded up so a partial step
                     // still gets a band. Example: start 1, end 5, step 1.5 gives (5-1)/1.5 = 2.67,
-                    // so 3 bands. A step of zero makes this infinity and the loop below never
-                    // ends.
+                    // so 3 bands. A step of zero is refused here, since it would make this
+                    // infinity and the loop below would never end.
+                    if (dm_a_km == 0)
+                    {
+                        MessageBox.Show("증가km를 입력하세요");
+                        txtakm.Focus();
+                        return;
+                    }
                     AMT = Math.Ceiling((dm_e_km - dm_s_km) / dm_a_km);
 
                     string sql = "";

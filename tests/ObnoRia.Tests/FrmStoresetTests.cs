@@ -88,6 +88,17 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void AStepOfZeroKmIsRefusedInsteadOfAddingBandsWithoutEnd()
+        {
+            var f = OpenWithStores();
+            Fill(f, "0", "1", "3", "0", "3000", "500");
+            Assert.Contains("증가km를 입력하세요", Ui.Answer(() => Ui.Click(f, "button60")));
+            Assert.Contains("증가km를 입력하세요", Ui.Answer(() => Ui.Click(f, "button19")));
+            Assert.Equal(0, Ui.Sql("select * from n_customer_dts where f_seq in ('" + Seq(f, 0) + "','" + Seq(f, 1) + "')").Rows.Count);
+            f.Close();
+        }
+
+        [Fact]
         public void GeneratesBandsForEveryStoreEachFromTheBaseFee()
         {
             var f = OpenWithStores();
