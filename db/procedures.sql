@@ -785,14 +785,16 @@ language sql stable as $$
      order by o.f_order_dte, 2
 $$;
 
--- card-terminal requests (N_CUSTOMER F_REQYN '0' = 요청) dated in the period, of branch p_bran_cd
--- ('' = all)
+-- card-terminal requests (N_CUSTOMER F_REQYN '0' = 요청) of branch p_bran_cd ('' = all): the
+-- first row counts those dated in the period (당일요청건수), the second all of them (총요청건수)
 create function pr_card_reqinq(p_from text default '', p_to text default '', p_bran_cd text default '',
                                p_gbn text default '')
 returns table(cnt integer) language sql stable as $$
+    select count(*) filter (where f_reqyndte between p_from and p_to)::integer from n_customer
+     where f_reqyn = '0' and (coalesce(p_bran_cd, '') = '' or f_bran_cd = p_bran_cd)
+    union all
     select count(*)::integer from n_customer
-     where f_reqyn = '0' and f_reqyndte between p_from and p_to
-       and (coalesce(p_bran_cd, '') = '' or f_bran_cd = p_bran_cd)
+     where f_reqyn = '0' and (coalesce(p_bran_cd, '') = '' or f_bran_cd = p_bran_cd)
 $$;
 
 -- call-centre totals for the period: orders (not cancelled) of the branches of call centre p_cd

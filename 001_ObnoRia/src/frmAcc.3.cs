@@ -346,7 +346,7 @@ namespace ObnoRia
                     {
                         button6.Text = "당일요청건수: " + ds.Tables[0].Rows[i]["cnt"].ToString();
                     }
-                    if (i == 0)
+                    if (i == 1)
                     {
                         button6.Text += "        총요청건수: " + ds.Tables[0].Rows[i]["cnt"].ToString();
                     }

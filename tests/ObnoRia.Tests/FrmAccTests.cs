@@ -167,6 +167,7 @@ namespace ObnoRia.Tests
             string bran = "C" + Run, name = "카드상점" + Run, today = DateTime.Now.ToString("yyyyMMdd");
             Ui.Sql("insert into n_company (f_bran_cd, f_bran_compnm, f_bran_cardgb) values ('" + bran + "','카드지사" + Run + "','11')");
             Ui.Sql("insert into n_customer (f_bran_cd, f_cust_compnm, f_tax_depnm, f_cust_saupno, f_reqyn, f_reqyndte) values ('" + bran + "','" + name + "','홍길동','1234567890','0','" + today + "')");
+            Ui.Sql("insert into n_customer (f_bran_cd, f_cust_compnm, f_reqyn, f_reqyndte) values ('" + bran + "','" + name + "이전','0','20200101')");
             var f = Open(3);
             Ui.Get<ComboBox>(f, "s_company3").SelectedValue = bran;
             Ui.Get<DataGridView>(f, "dataGridView1").Rows.Add();
@@ -175,7 +176,7 @@ namespace ObnoRia.Tests
             var g6 = Ui.Get<DataGridView>(f, "dataGridView6");
             Assert.Equal(1, g6.RowCount);
             Assert.Equal("요청", g6.Rows[0].Cells["F_CUST_GBNMc"].Value);
-            Assert.Equal("당일요청건수: 1        총요청건수: 1", Ui.Get<Button>(f, "button6").Text);
+            Assert.Equal("당일요청건수: 1        총요청건수: 2", Ui.Get<Button>(f, "button6").Text);
             Assert.Equal(1, Ui.Get<DataGridView>(f, "dataGridView1").RowCount);
 
             g6.CurrentCell = g6.Rows[0].Cells["F_CUST_COMPNMc"];
