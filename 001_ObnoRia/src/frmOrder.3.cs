@@ -864,7 +864,8 @@ namespace ObnoRia
 
             if (frmlogin.global.o_bran_cd == "00001" && s_company.SelectedValue.ToString() == "" ||
                 frmlogin.global.o_bran_cd == "00002" && s_company.SelectedValue.ToString() == "" ||
-                frmlogin.global.o_bran_cd == "00003" && s_company.SelectedValue.ToString() == "" )
+                frmlogin.global.o_bran_cd == "00003" && s_company.SelectedValue.ToString() == "" ||
+                frmlogin.global.o_bran_cd == "00004" && s_company.SelectedValue.ToString() == "")
             {
             }
             else
