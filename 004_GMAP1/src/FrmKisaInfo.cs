@@ -28,6 +28,11 @@ namespace GMAP1
             // Every action works on the row holding the current cell, not on a checked or
             // highlighted set of rows.
             row = this.dataGridView2.CurrentCellAddress.Y;
+            if (row < 0)
+            {
+                MessageBox.Show("선택된 오더가 없습니다 오더를 선택하세요");
+                return;
+            }
             seq = dataGridView2.Rows[row].Cells["f_seq1"].Value.ToString();//주문번호
             status = dataGridView2.Rows[row].Cells["F_STATUS"].Value.ToString();
 
