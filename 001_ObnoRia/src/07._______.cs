@@ -337,7 +337,7 @@ namespace ObnoRia
             {
                 // Only for branch types 01, 02 and 03 does the code add its own "전체" entry, with
                 // key "", ahead of the branch rows.
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03"))
                 {
                     kvpair1.Add("", "전체");
                 }

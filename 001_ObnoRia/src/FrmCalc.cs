@@ -135,7 +135,7 @@ namespace ObnoRia
             if (ds.Tables[0].Rows.Count > 0)
             {
                 //본사만
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03"))
                 {
                     // For head-office, regional and branch-office levels, an empty-key '전체' entry
                     // is inserted at position 0. A call-center query already returns a '' row of
