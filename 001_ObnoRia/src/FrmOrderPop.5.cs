@@ -417,7 +417,7 @@ namespace ObnoRia
 				// Any existing "수무)" prefix is removed first so ticking again never stacks it.
 				// Because this needs more than three characters, text that is exactly the prefix
 				// gets a second copy.
-				if(Convert.ToInt32(v_data.Length) > 3)
+				if(v_data.Length > 3)
 				{
 					if (v_data.Substring(0, 3) == "수무)")
 					{
@@ -455,7 +455,7 @@ namespace ObnoRia
 
 					var v_da = "";
 					v_da = T_CUST_ADDRDONGNM2.Text;
-					if(Convert.ToInt32(v_da.Length) > 3)
+					if(v_da.Length > 3)
 					{
 						if (v_da.Substring(0, 3) == "수무)")
 						{

@@ -159,10 +159,10 @@ namespace ObnoRia
                         // Commission = fee × v_order_fee percent. For example, fee "12,000" with
                         // v_order_fee "10" gives 12000 × 0.1 = 1200. Commas are removed before
                         // parsing.
-                        this.T_ORDER_RATE.Text = Convert.ToString((double)(Convert.ToDouble(this.T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01)));
+                        this.T_ORDER_RATE.Text = Convert.ToString(Convert.ToDouble(this.T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01));
                         // Shown with thousands separators, so 1200 becomes "1,200". The "#,###"
                         // format renders zero as an empty string.
-                        this.T_ORDER_RATE.Text = string.Format("{0:#,###}", (double)Convert.ToDouble(this.T_ORDER_RATE.Text));
+                        this.T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToDouble(this.T_ORDER_RATE.Text));
                         // Each highlighted service button and each tonnage text is checked in
                         // turn. Every match calls its own datafare code, in this order.
                         if (this.cmddelv2.BackColor == Color.Yellow)
@@ -328,8 +328,8 @@ namespace ObnoRia
                             {
                                 this.T_ORDER_FEE.Text = "0";
                             }
-                            this.T_ORDER_RATE.Text = Convert.ToString((double)(Convert.ToDouble(this.T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01)));
-                            this.T_ORDER_RATE.Text = string.Format("{0:#,###}", (double)Convert.ToDouble(this.T_ORDER_RATE.Text));
+                            this.T_ORDER_RATE.Text = Convert.ToString(Convert.ToDouble(this.T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01));
+                            this.T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToDouble(this.T_ORDER_RATE.Text));
                             if (this.cmddelv2.BackColor == Color.Yellow)
                             {
                                 this.datafare("01");
@@ -539,8 +539,8 @@ namespace ObnoRia
                         // The fee is copied into T_KISA_FEE after the blank-to-"0" step, so it is
                         // never empty. This happens before the commission is worked out.
                         this.T_KISA_FEE.Text = this.T_ORDER_FEE.Text;
-                        this.T_ORDER_RATE.Text = Convert.ToString((double)(Convert.ToDouble(this.T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01)));
-                        this.T_ORDER_RATE.Text = string.Format("{0:#,###}", (double)Convert.ToDouble(this.T_ORDER_RATE.Text));
+                        this.T_ORDER_RATE.Text = Convert.ToString(Convert.ToDouble(this.T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01));
+                        this.T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToDouble(this.T_ORDER_RATE.Text));
                         if (this.cmddelv2.BackColor == Color.Yellow)
                         {
                             this.datafare("01");
@@ -684,8 +684,8 @@ namespace ObnoRia
                                 this.T_ORDER_FEE.Text = "0";
                             }
                             this.T_KISA_FEE.Text = this.T_ORDER_FEE.Text;
-                            this.T_ORDER_RATE.Text = Convert.ToString((double)(Convert.ToDouble(this.T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01)));
-                            this.T_ORDER_RATE.Text = string.Format("{0:#,###}", (double)Convert.ToDouble(this.T_ORDER_RATE.Text));
+                            this.T_ORDER_RATE.Text = Convert.ToString(Convert.ToDouble(this.T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01));
+                            this.T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToDouble(this.T_ORDER_RATE.Text));
                             if (this.cmddelv2.BackColor == Color.Yellow)
                             {
                                 this.datafare("01");
