@@ -4,8 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/services.sh DELV
-dotnet build 001_ObnoRia -v q -nologo
+dotnet build ObnoRia -v q -nologo
 export MONO_IOMAP=all LANG=ko_KR.UTF-8
 # The program reads its files (e.g. ord.wav) from the folder it runs in.
-cd 001_ObnoRia/bin/Debug/net48
+cd ObnoRia/bin/Debug/net48
 if [ -n "${DISPLAY:-}" ]; then mono ObnoRia.exe; else xvfb-run -a mono ObnoRia.exe; fi
