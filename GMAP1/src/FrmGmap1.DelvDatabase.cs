@@ -1,16 +1,5 @@
 using System;
 using System.Windows.Forms;
-using COM = System.Runtime.InteropServices.ComVisibleAttribute;
-using GUID = System.Runtime.InteropServices.GuidAttribute;
-using PMS = System.Security.Permissions.PermissionSetAttribute;
-using PMA = System.Security.Permissions.SecurityAction;
-using CDE = System.Diagnostics.DebuggerStepThroughAttribute;
-using CMG = System.Runtime.CompilerServices.MethodImplAttribute;
-using MPTO = System.Runtime.CompilerServices.MethodImplOptions;
-using SER = System.Runtime.Serialization.SerializableAttribute;
-using NFG = System.Runtime.Serialization.NonSerializedAttribute;
-using Sptos = System.Runtime.InteropServices;
-using Interpos = System.Runtime.InteropServices;
 using System.Data.SqlClient;
 using System.Data;
 
