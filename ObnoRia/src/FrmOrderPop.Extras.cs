@@ -152,19 +152,19 @@ namespace ObnoRia
                 return;
             }
             string v_sign = "";
-            string QueryString4;
-            DBCONN dBCONN4 = new DBCONN();
-            dBCONN4.Open();
-            QueryString4 = "Select f_sign from n_order with(nolock) where f_seq = '" + SqlText(T_SEQ.Text) + "'";
-            DataSet dataSet4 = dBCONN4.GetDataSet(QueryString4);
-            if (dataSet4.Tables[0].Rows.Count > 0)
+            string sql;
+            DBCONN db = new DBCONN();
+            db.Open();
+            sql = "Select f_sign from n_order with(nolock) where f_seq = '" + SqlText(T_SEQ.Text) + "'";
+            DataSet ds = db.GetDataSet(sql);
+            if (ds.Tables[0].Rows.Count > 0)
             {
-                v_sign = dataSet4.Tables[0].Rows[0]["f_sign"].ToString();
-                dBCONN4.Close();
+                v_sign = ds.Tables[0].Rows[0]["f_sign"].ToString();
+                db.Close();
             }
             else
             {
-                dBCONN4.Close();
+                db.Close();
             }
             
             // An empty f_sign value, or no order row found, counts as no signature.
@@ -184,8 +184,8 @@ namespace ObnoRia
 		private void button4_Click(object sender, EventArgs e)
 		{
             FrmOrderHistory frmOrderHistory = new FrmOrderHistory();
-			string text4 = T_SEQ.Text;
-            frmOrderHistory.p_seq = text4;
+			string s_seq = T_SEQ.Text;
+            frmOrderHistory.p_seq = s_seq;
             // Called before Show with the new form's type. The new form is then shown modeless,
             // owned by this form.
             FormIsExist_Order(frmOrderHistory.GetType());
@@ -225,13 +225,11 @@ namespace ObnoRia
 			frmCustInfo.ShowDialog(this);
 			// An empty or null company name from the picker means nothing was chosen, and all
 			// current fields are left as they are.
-			bool flag = string.IsNullOrEmpty(frmCustInfo.p_CUST_COMPNM);
-			if (flag)
+			if (string.IsNullOrEmpty(frmCustInfo.p_CUST_COMPNM))
 			{
 				frmCustInfo.p_CUST_COMPNM = "";
 			}
-			flag = frmCustInfo.p_CUST_COMPNM != "";
-			if (flag)
+			if (frmCustInfo.p_CUST_COMPNM != "")
 			{
                 this.T_CUST_COMPNM.Text = frmCustInfo.p_CUST_COMPNM;
                 this.T_CUST_PRS.Text = frmCustInfo.p_CUST_PRS;
@@ -244,8 +242,7 @@ namespace ObnoRia
 				this.T_CUST_YAKDO.Text = frmCustInfo.p_CUST_ADDR_DETAIL;
 				this.T_CUST_POSTNO.Text = frmCustInfo.p_CUST_POSTNO;
 				this.T_CUSTOMER_SEQ.Text = frmCustInfo.p_SEQ;
-				bool flag2 = this.T_ORDER_FEE.Text == "";
-				if (flag2)
+				if (this.T_ORDER_FEE.Text == "")
 				{
 					this.T_ORDER_FEE.Text = "0";
 				}
@@ -262,30 +259,25 @@ namespace ObnoRia
 
 		private void distanccac()
 		{
-            bool flag;
             // Any missing coordinate, or one stored as the literal "0", shows a distance of 0 and
             // skips the formula. A point that really lies on zero latitude or longitude is treated
             // the same way.
-            flag = string.IsNullOrEmpty(s_lat) || s_lat == "0";
-            if (flag)
+            if (string.IsNullOrEmpty(s_lat) || s_lat == "0")
             {
                 T_DISTANCE.Text = "0";
                 return;
             }
-            flag = string.IsNullOrEmpty(s_lat1) || s_lat1 == "0";
-            if (flag)
+            if (string.IsNullOrEmpty(s_lat1) || s_lat1 == "0")
             {
                 T_DISTANCE.Text = "0";
                 return;
             }
-            flag = string.IsNullOrEmpty(s_lng) || s_lng == "0";
-            if (flag)
+            if (string.IsNullOrEmpty(s_lng) || s_lng == "0")
             {
                 T_DISTANCE.Text = "0";
                 return;
             }
-            flag = string.IsNullOrEmpty(s_lng1) || s_lng1 == "0";
-            if (flag)
+            if (string.IsNullOrEmpty(s_lng1) || s_lng1 == "0")
             {
                 T_DISTANCE.Text = "0";
                 return;
@@ -299,17 +291,17 @@ namespace ObnoRia
 			// Spherical law of cosines: the cosine of the central angle between the two points.
 			// Rounding can push this a hair past 1 for identical points, and Math.Acos then
 			// returns NaN.
-			double num1 = Math.Sin(deg2rad(lat1)) * Math.Sin(deg2rad(lat2)) + Math.Cos(deg2rad(lat1)) * Math.Cos(deg2rad(lat2)) * Math.Cos(deg2rad(theta));
-			num1 = Math.Acos(num1);
-			num1 = rad2deg(num1);
+			double dist = Math.Sin(deg2rad(lat1)) * Math.Sin(deg2rad(lat2)) + Math.Cos(deg2rad(lat1)) * Math.Cos(deg2rad(lat2)) * Math.Cos(deg2rad(theta));
+			dist = Math.Acos(dist);
+			dist = rad2deg(dist);
 			// Degrees of arc times 60 gives nautical miles; times 1.1515 turns that into statute
 			// miles.
-			num1 = num1 * 60.0 * 1.1515;
+			dist = dist * 60.0 * 1.1515;
 			// Statute miles to kilometres. One degree of arc gives 1 * 60 * 1.1515 * 1.609344 =
 			// 111.2 km.
-			double num2 = num1 * 1.609344;
+			double km = dist * 1.609344;
 			// Kept to one decimal place because the result is shown as text in the distance box.
-			return Math.Round(num2, 1);
+			return Math.Round(km, 1);
 		}
 
 		private double deg2rad(double deg)
@@ -325,20 +317,19 @@ namespace ObnoRia
 
 		private void button14_Click(object sender, EventArgs e)
 		{
-			bool flag = dataGridView2.RowCount == 0;
-			if (!flag)
+			if (dataGridView2.RowCount != 0)
 			{
 				
 					// Deletes the note selected in dataGridView2 by its F_SEQ, then reruns
 					// button1_Click with null arguments to reload the list.
-					string text = dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
-					string text2;
+					string seq = dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+					string sql;
 
- 					DBCONN dBCONN =new DBCONN() ;
-					dBCONN.Open();
-					text2 = " DELETE N_BIGO where f_seq = '" + SqlText(text) + "'";
-					dBCONN.ExecuteSQL(text2);
-					dBCONN.Close();
+ 					DBCONN db =new DBCONN() ;
+					db.Open();
+					sql = " DELETE N_BIGO where f_seq = '" + SqlText(seq) + "'";
+					db.ExecuteSQL(sql);
+					db.Close();
 					button1_Click(null, null);
 				
 			}
@@ -492,34 +483,34 @@ namespace ObnoRia
 			// SelectedValue is null when no branch is selected, and ToString then throws before
 			// the customer check below runs.
 			var v_branch = s_company.SelectedValue.ToString();
-            string QueryString3;
+            string sql;
 			if (v_seq == "")
 			{
 				MessageBox.Show("선택된 고객이 없습니다");
 				return;
 			}
 			
-				DBCONN dBCONN3 = new DBCONN();
-				dBCONN3.Open();
+				DBCONN db = new DBCONN();
+				db.Open();
 				// Deletes any existing row for the same customer and number first, so saving the
 				// same number twice leaves one row instead of a duplicate.
-				QueryString3 = " delete N_CUSTOMER_TELNO where f_seq = '" + SqlText(v_seq) + "' and f_phone = '" + SqlText(txtphnum.Text.Replace("-","")) + "'";
+				sql = " delete N_CUSTOMER_TELNO where f_seq = '" + SqlText(v_seq) + "' and f_phone = '" + SqlText(txtphnum.Text.Replace("-","")) + "'";
 				// The delete and the insert are sent as one batch in a single ExecuteSQL call.
-				QueryString3 = QueryString3 + " insert into N_CUSTOMER_TELNO (f_seq,f_phone,F_BRAN_CD,F_PHONE1,F_PHONE2,F_PHONE3,F_PHONE4,F_PHONE5,F_PHONE6,F_PHONE7)";
-				QueryString3 = QueryString3 + " values ('" + SqlText(v_seq) + "','" + SqlText(txtphnum.Text.Replace("-", "")) + "','"+ SqlText(v_branch) + "'";
+				sql = sql + " insert into N_CUSTOMER_TELNO (f_seq,f_phone,F_BRAN_CD,F_PHONE1,F_PHONE2,F_PHONE3,F_PHONE4,F_PHONE5,F_PHONE6,F_PHONE7)";
+				sql = sql + " values ('" + SqlText(v_seq) + "','" + SqlText(txtphnum.Text.Replace("-", "")) + "','"+ SqlText(v_branch) + "'";
 				// Stores seven suffixes of the dash-free number, dropping the first 1 through 7
 				// digits. For 01012345678, F_PHONE1 is 1012345678 and F_PHONE7 is 2345678. This
 				// lets a number be matched by its trailing digits.
-				QueryString3 = QueryString3 + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),2,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
-				QueryString3 = QueryString3 + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),3,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
-				QueryString3 = QueryString3 + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),4,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
-				QueryString3 = QueryString3 + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),5,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
-				QueryString3 = QueryString3 + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),6,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
-				QueryString3 = QueryString3 + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),7,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
-				QueryString3 = QueryString3 + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),8,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
-				QueryString3 = QueryString3 + " )";
-				dBCONN3.ExecuteSQL(QueryString3);
-                dBCONN3.Close();
+				sql = sql + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),2,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
+				sql = sql + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),3,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
+				sql = sql + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),4,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
+				sql = sql + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),5,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
+				sql = sql + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),6,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
+				sql = sql + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),7,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
+				sql = sql + " , substring(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''),8,len(replace('" + SqlText(txtphnum.Text.Replace("-", "")) + "','-',''))) ";
+				sql = sql + " )";
+				db.ExecuteSQL(sql);
+                db.Close();
 				dataphoneinq();
 
 
@@ -532,9 +523,9 @@ namespace ObnoRia
             {
                 return;
             }
-			DBCONN dBCONN3 = new DBCONN();
-            string QueryString3;
-			dBCONN3.Open();
+			DBCONN db = new DBCONN();
+            string sql;
+			db.Open();
 
 			// The row comes from the current cell's row index, not CurrentRow. The other columns
 			// are read from that same row.
@@ -542,9 +533,9 @@ namespace ObnoRia
 
 			var v_seq = dataGridView3.Rows[v_selectedIndex].Cells["O_SEQ"].Value.ToString();
             var v_hpno = dataGridView3.Rows[v_selectedIndex].Cells["O_CUST_HPNO"].Value.ToString();
-			QueryString3 = " delete N_CUSTOMER_TELNO where f_seq = '" + SqlText(v_seq) + "' and f_phone = '" + SqlText(v_hpno) + "'";
-			dBCONN3.ExecuteSQL(QueryString3);
-			dBCONN3.Close();
+			sql = " delete N_CUSTOMER_TELNO where f_seq = '" + SqlText(v_seq) + "' and f_phone = '" + SqlText(v_hpno) + "'";
+			db.ExecuteSQL(sql);
+			db.Close();
 
             dataphoneinq();
 
@@ -557,22 +548,22 @@ namespace ObnoRia
 		/// </summary>
 		private void dataphoneinq()
 		{
-			DBCONN dBCONN2 = new DBCONN();
-            string QueryString2;
-            dBCONN2.Open();
+			DBCONN db = new DBCONN();
+            string sql;
+            db.Open();
 			var v_seq = T_CUSTOMER_SEQ.Text;
 			
-			QueryString2 = " Select  ";
-			QueryString2 = QueryString2 + "  a.F_SEQ as O_SEQ   ";
-			QueryString2 = QueryString2 + "  ,a.F_PHONE  as O_CUST_HPNO ";
-			QueryString2 = QueryString2 + " from N_CUSTOMER_TELNO a with(nolock) ";
-			QueryString2 = QueryString2 + " where a.F_SEQ = '" + SqlText(v_seq) + "'";
-            QueryString2 = QueryString2 + " order by a.F_PHONE desc";
+			sql = " Select  ";
+			sql = sql + "  a.F_SEQ as O_SEQ   ";
+			sql = sql + "  ,a.F_PHONE  as O_CUST_HPNO ";
+			sql = sql + " from N_CUSTOMER_TELNO a with(nolock) ";
+			sql = sql + " where a.F_SEQ = '" + SqlText(v_seq) + "'";
+            sql = sql + " order by a.F_PHONE desc";
 			
-            DataSet dataSet2 = dBCONN2.GetDataSet(QueryString2);
-			dataGridView3.DataSource = dataSet2.Tables[0];
+            DataSet ds = db.GetDataSet(sql);
+			dataGridView3.DataSource = ds.Tables[0];
 
-			dBCONN2.Close();
+			db.Close();
 
 
 		}
@@ -683,27 +674,27 @@ namespace ObnoRia
             var v_hpno = dataGridView1.CurrentRow.Cells["f_kisa_hpno"].Value.ToString();
             var v_telno = dataGridView1.CurrentRow.Cells["f_bran_telno"].Value.ToString();
 
-            string QueryString3;
-			DBCONN dBCONN3 = new DBCONN();
-            dBCONN3.Open();
+            string sql;
+			DBCONN db = new DBCONN();
+            db.Open();
             var v_comp = "";
             var v_bran_cd = "";
 
-            QueryString3 = " Select b.f_bran_cd,b.f_bran_compnm from n_kisa a with(nolock) ";
-			QueryString3 = QueryString3 + " join n_company b with(nolock) on a.f_bran_cd = b.f_bran_cd ";
-			QueryString3 = QueryString3 + " where a.f_seq = '" + SqlText(v_seq) + "'";
-			DataSet dataSet3 = dBCONN3.GetDataSet(QueryString3);
+            sql = " Select b.f_bran_cd,b.f_bran_compnm from n_kisa a with(nolock) ";
+			sql = sql + " join n_company b with(nolock) on a.f_bran_cd = b.f_bran_cd ";
+			sql = sql + " where a.f_seq = '" + SqlText(v_seq) + "'";
+			DataSet ds = db.GetDataSet(sql);
 			// When the courier's branch is not found, the company and branch code stay empty but
 			// the message screen still opens.
-			if (dataSet3.Tables[0].Rows.Count > 0)
+			if (ds.Tables[0].Rows.Count > 0)
 			{
-                v_comp = dataSet3.Tables[0].Rows[0]["f_bran_compnm"].ToString();
-                v_bran_cd = dataSet3.Tables[0].Rows[0]["f_bran_cd"].ToString();
-                dBCONN3.Close();
+                v_comp = ds.Tables[0].Rows[0]["f_bran_compnm"].ToString();
+                v_bran_cd = ds.Tables[0].Rows[0]["f_bran_cd"].ToString();
+                db.Close();
             }
 			else
 			{
-				dBCONN3.Close();
+				db.Close();
 
 			}
 
