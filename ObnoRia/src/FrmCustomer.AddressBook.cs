@@ -16,40 +16,40 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = "";
-			string text2 = "";
-			string text3 = "";
-			DBCONN dBCONN = new DBCONN();
-			dBCONN.Open();
+			string sql = "";
+			string s_adminseq = "";
+			string s_sawon = "";
+			DBCONN db = new DBCONN();
+			db.Open();
 			// The target admin is whichever row is current in dataGridView8. Every checked store
 			// in dataGridView7 is copied under this one F_SEQ.
-			text2 = dataGridView8.CurrentRow.Cells["f_adminseqc"].Value.ToString().Replace("'", "''");
-			string text4 = "";
+			s_adminseq = dataGridView8.CurrentRow.Cells["f_adminseqc"].Value.ToString().Replace("'", "''");
+			string s_chk = "";
 			foreach (DataGridViewRow item in dataGridView7.Rows)
 			{
 				// A checkbox cell that was ticked reads back as "1", because cmdall_Click writes
 				// the integer 1. Only those rows are copied.
-				text4 = item.Cells["chk1"].Value.ToString();
-				if (text4 == "1")
+				s_chk = item.Cells["chk1"].Value.ToString();
+				if (s_chk == "1")
 				{
-					text3 = dataGridView7.Rows[item.Index].Cells["f_sawonc"].Value.ToString().Replace("'", "''");
+					s_sawon = dataGridView7.Rows[item.Index].Cells["f_sawonc"].Value.ToString().Replace("'", "''");
 					// Each checked store adds one INSERT…SELECT to a single batch, so every copy
 					// goes to the server in one ExecuteSQL call. The source row is looked up in
 					// n_customer by the store's f_sawonc value. The copy keeps the customer
 					// columns but replaces F_SEQ with the admin key.
-					text += " insert into N_CUSTOMER_CUST (F_SEQ,F_CUST_COMPNM,F_CUST_PRS,F_CUST_HPNO,F_CUST_ADDRDONG,F_CUST_ADDRDONGNM,F_CUST_ADDR,F_CUST_TELNO,F_CUST_DEPT,F_CUST_ADDR_DETAIL,F_CUST_EMAIL,F_CUST_POSTNO )  ";
-					text += " select '" + text2 + "',F_CUST_COMPNM,F_CUST_PRS,F_CUST_HPNO,F_CUST_ADDRDONG,F_CUST_ADDRDONGNM,F_CUST_ADDR,F_CUST_TELNO,F_CUST_DEPT,F_CUST_ADDR_DETAIL,F_CUST_EMAIL,F_CUST_POSTNO ";
-					text += " from n_customer with(nolock) where f_seq  = '" + text3 + "' ";
+					sql += " insert into N_CUSTOMER_CUST (F_SEQ,F_CUST_COMPNM,F_CUST_PRS,F_CUST_HPNO,F_CUST_ADDRDONG,F_CUST_ADDRDONGNM,F_CUST_ADDR,F_CUST_TELNO,F_CUST_DEPT,F_CUST_ADDR_DETAIL,F_CUST_EMAIL,F_CUST_POSTNO )  ";
+					sql += " select '" + s_adminseq + "',F_CUST_COMPNM,F_CUST_PRS,F_CUST_HPNO,F_CUST_ADDRDONG,F_CUST_ADDRDONGNM,F_CUST_ADDR,F_CUST_TELNO,F_CUST_DEPT,F_CUST_ADDR_DETAIL,F_CUST_EMAIL,F_CUST_POSTNO ";
+					sql += " from n_customer with(nolock) where f_seq  = '" + s_sawon + "' ";
 				}
 			}
 			// The batch stays empty when nothing is checked. In that case no SQL is sent and no
 			// message is shown, but both grids are still refreshed below.
-			if (text != "")
+			if (sql != "")
 			{
-				dBCONN.ExecuteSQL(text);
+				db.ExecuteSQL(sql);
 			}
-			dBCONN.Close();
-			if (text != "")
+			db.Close();
+			if (sql != "")
 			{
 				MessageBox.Show("저장되었습니다");
 			}
@@ -65,31 +65,31 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = "";
-			string text2 = "";
-			string text3 = "";
+			string sql = "";
+			string s_seq = "";
+			string s_chk = "";
 			foreach (DataGridViewRow item in dataGridView6.Rows)
 			{
 				// The delete list uses its own check column, chk2. It is toggled independently of
 				// chk1 on the copy list.
-				text3 = dataGridView6.Rows[item.Index].Cells["chk2"].Value.ToString();
-				if (text3 == "1")
+				s_chk = dataGridView6.Rows[item.Index].Cells["chk2"].Value.ToString();
+				if (s_chk == "1")
 				{
 					// Column 9, taken by position rather than by name, supplies the row key
 					// matched against SEQ. Reordering the grid's columns changes which value is
 					// used for deletion.
-					text2 = dataGridView6.Rows[item.Index].Cells[9].Value.ToString().Replace("'", "''");
+					s_seq = dataGridView6.Rows[item.Index].Cells[9].Value.ToString().Replace("'", "''");
 					// Deletes are batched the same way as the inserts above, one statement per
 					// checked row in a single call.
-					text = text + " delete N_CUSTOMER_CUST where SEQ = '" + text2 + "' ";
+					sql = sql + " delete N_CUSTOMER_CUST where SEQ = '" + s_seq + "' ";
 				}
 			}
-			if (text != "")
+			if (sql != "")
 			{
-				DBCONN dBCONN = new DBCONN();
-				dBCONN.Open();
-				dBCONN.ExecuteSQL(text);
-				dBCONN.Close();
+				DBCONN db = new DBCONN();
+				db.Open();
+				db.ExecuteSQL(sql);
+				db.Close();
 				MessageBox.Show("삭제되었습니다");
 				// The assigned-store list is refreshed only when something was deleted. An empty
 				// selection leaves the screen untouched.
@@ -630,13 +630,13 @@ namespace ObnoRia
 			FormIsExist_Order(frmCustPos.GetType());
 			// Coordinates and the company name come from the current row of dataGridView1, while
 			// the store key comes from T_SEQ. The two need to refer to the same store.
-			string text = dataGridView1.CurrentRow.Cells["F_LAT"].Value.ToString();
+			string lat = dataGridView1.CurrentRow.Cells["F_LAT"].Value.ToString();
 			string lng = dataGridView1.CurrentRow.Cells["F_LNG"].Value.ToString();
-			string text2 = dataGridView1.CurrentRow.Cells["F_CUST_COMPNM"].Value.ToString();
-			frmCustPos.p_lat = text;
+			string comp = dataGridView1.CurrentRow.Cells["F_CUST_COMPNM"].Value.ToString();
+			frmCustPos.p_lat = lat;
 			frmCustPos.p_lng = lng;
 			frmCustPos.p_seq = T_SEQ.Text;
-			frmCustPos.p_comp = text2;
+			frmCustPos.p_comp = comp;
 			frmCustPos.Show(this);
 		}
 
@@ -661,8 +661,8 @@ namespace ObnoRia
 		/// </summary>
 		private void dataview555()
 		{
-			DBCONN dBCONN = new DBCONN();
-			dBCONN.Open();
+			DBCONN db = new DBCONN();
+			db.Open();
 			string cmdText = " select   ";
 			cmdText += " a.f_addr_code as c_addr_code";
 			cmdText += " ,a.f_addr_code_1 as c_addr_code_1";
@@ -679,7 +679,7 @@ namespace ObnoRia
 			// tab is opened.
 			cmdText += "  where a.f_bran_cd = '" + s_company.SelectedValue.ToString().Replace("'", "''") + "' and a.f_custseq = '" + T_SEQ.Text.Replace("'", "''") + "'";
 			cmdText += "  order by a.f_reg_dte desc ";
-			DataSet ds = dBCONN.GetDataSet(cmdText);
+			DataSet ds = db.GetDataSet(cmdText);
 			dataGridView12.DataSource = ds.Tables[0];
 
 			if (dataGridView12.RowCount > 0)
@@ -692,7 +692,7 @@ namespace ObnoRia
 				}
 				// The connection is closed here on the found path and after the insert on the seed
 				// path, so each branch closes it once.
-				dBCONN.Close();
+				db.Close();
 			}
 			else
 			{
@@ -738,8 +738,8 @@ namespace ObnoRia
 				cmdText += "   from dbo.n_delv_dong a with(nolock)  ";
 				cmdText += "  join dbo.n_delv_dongdetail b with(nolock) on a.f_bun = b.f_bun and a.f_bran_cd = b.f_bran_cd and a.f_buildingbun = b.f_buildingbun ";
 				cmdText = cmdText + "   where a.f_bran_cd ='" + s_company.SelectedValue.ToString().Replace("'", "''") + "' and a.f_custseq ='" + T_SEQ.Text.Replace("'", "''") + "'";
-				dBCONN.ExecuteSQL(cmdText);
-				dBCONN.Close();
+				db.ExecuteSQL(cmdText);
+				db.Close();
 				// dataview55 only reads. If the seed inserted nothing, the grid is simply left
 				// empty, and opening the tab again will try the seed once more.
 				dataview55();
@@ -752,10 +752,9 @@ namespace ObnoRia
 		/// </summary>
 		private void dataview55()
 		{
-			DBCONN dBCONN = new DBCONN();
-			dBCONN.Open();
+			DBCONN db = new DBCONN();
+			db.Open();
 			string cmdText = "";
-			string text = "";
 			cmdText = " select   ";
 			cmdText += " a.f_addr_code as c_addr_code";
 			cmdText += " ,a.f_addr_code_1 as c_addr_code_1";
@@ -770,9 +769,9 @@ namespace ObnoRia
 			cmdText += "  from dbo.N_DELV_DONGDETAILCUST a with(nolock) ";
 			cmdText += "  where a.f_bran_cd = '" + s_company.SelectedValue.ToString().Replace("'", "''") + "' and a.f_custseq = '" + T_SEQ.Text.Replace("'", "''") + "'";
 			cmdText += "  order by a.f_reg_dte desc ";
-			DataSet ds = dBCONN.GetDataSet(cmdText);
+			DataSet ds = db.GetDataSet(cmdText);
 			dataGridView12.DataSource = ds.Tables[0];
-			dBCONN.Close();
+			db.Close();
 			for (int i = 1; i <= dataGridView12.ColumnCount - 1; i++)
 			{
 				dataGridView12.Columns[i].ReadOnly = true;
@@ -808,22 +807,22 @@ namespace ObnoRia
 			}
 			else
 			{
-				string text = "";
+				string sql = "";
 				// The distance-band table is written through DBCONN19, while the weight table
 				// below uses DBCONN.
-				DBCONN19 dBCONN = new DBCONN19();
-				dBCONN.Open();
-				text = " insert into N_CUSTOMER_dts (F_SEQ,F_S_KM,F_E_KM,F_AMT )  VALUES ";
+				DBCONN19 db = new DBCONN19();
+				db.Open();
+				sql = " insert into N_CUSTOMER_dts (F_SEQ,F_S_KM,F_E_KM,F_AMT )  VALUES ";
 				// Thousands separators are stripped from the numeric fields, so "1,500" is stored
 				// as "1500". Nothing checks that the start km is below the end km or that the band
 				// does not overlap an existing one.
-				text = text + " ( '" + T_SEQ.Text.Replace("'", "''") + "','" + T_S_KM.Text.Replace(",", "").Replace("'", "''") + "','" + T_E_KM.Text.Replace(",", "").Replace("'", "''") + "','" + T_DELVAMT.Text.Replace(",", "").Replace("'", "''") + "')";
-				if (text != "")
+				sql = sql + " ( '" + T_SEQ.Text.Replace("'", "''") + "','" + T_S_KM.Text.Replace(",", "").Replace("'", "''") + "','" + T_E_KM.Text.Replace(",", "").Replace("'", "''") + "','" + T_DELVAMT.Text.Replace(",", "").Replace("'", "''") + "')";
+				if (sql != "")
 				{
-					dBCONN.ExecuteSQL(text);
+					db.ExecuteSQL(sql);
 				}
-				dBCONN.Close();
-				if (text != "")
+				db.Close();
+				if (sql != "")
 				{
 					dataview1_DTS();
 				}
@@ -834,12 +833,12 @@ namespace ObnoRia
 		{
 			// Clicking a band copies its values back into the input boxes so they can be edited
 			// and saved again.
-			string text = dataGridView9.CurrentRow.Cells["F_S_KM"].Value.ToString();
-			string text2 = dataGridView9.CurrentRow.Cells["F_E_KM"].Value.ToString();
-			string text3 = dataGridView9.CurrentRow.Cells["F_DELVAMT"].Value.ToString();
-			T_S_KM.Text = text;
-			T_E_KM.Text = text2;
-			T_DELVAMT.Text = text3;
+			string s_skm = dataGridView9.CurrentRow.Cells["F_S_KM"].Value.ToString();
+			string s_ekm = dataGridView9.CurrentRow.Cells["F_E_KM"].Value.ToString();
+			string s_amt = dataGridView9.CurrentRow.Cells["F_DELVAMT"].Value.ToString();
+			T_S_KM.Text = s_skm;
+			T_E_KM.Text = s_ekm;
+			T_DELVAMT.Text = s_amt;
 		}
 
 		private void button27_Click(object sender, EventArgs e)
@@ -853,19 +852,19 @@ namespace ObnoRia
 				MessageBox.Show("상점을 선택하세요");
 				return;
 			}
-			string text = "";
+			string sql = "";
 			// Deletion targets the band's own row key (sunbun), so only the selected band is
 			// removed, even when two bands share the same values.
-			string text2 = dataGridView9.CurrentRow.Cells["sunbun"].Value.ToString().Trim();
-			DBCONN19 dBCONN = new DBCONN19();
-			dBCONN.Open();
-			text = " DELETE N_CUSTOMER_dts WHERE SEQ = '" + text2.Replace("'", "''") + "'";
-			if (text != "")
+			string s_seq = dataGridView9.CurrentRow.Cells["sunbun"].Value.ToString().Trim();
+			DBCONN19 db = new DBCONN19();
+			db.Open();
+			sql = " DELETE N_CUSTOMER_dts WHERE SEQ = '" + s_seq.Replace("'", "''") + "'";
+			if (sql != "")
 			{
-				dBCONN.ExecuteSQL(text);
+				db.ExecuteSQL(sql);
 			}
-			dBCONN.Close();
-			if (text != "")
+			db.Close();
+			if (sql != "")
 			{
 				dataview1_DTS();
 			}
@@ -891,18 +890,18 @@ namespace ObnoRia
 			}
 			else
 			{
-				string text = "";
-				DBCONN dBCONN = new DBCONN();
-				dBCONN.Open();
-				text = " insert into N_CUSTOMER_WHT (F_SEQ,F_WHT,F_AMT )  VALUES ";
+				string sql = "";
+				DBCONN db = new DBCONN();
+				db.Open();
+				sql = " insert into N_CUSTOMER_WHT (F_SEQ,F_WHT,F_AMT )  VALUES ";
 				// Commas are removed from both the weight and the amount before they are stored.
-				text = text + " ( '" + T_SEQ.Text.Replace("'", "''") + "','" + T_WHT.Text.Replace(",", "").Replace("'", "''") + "','" + T_DELVAMT2.Text.Replace(",", "").Replace("'", "''") + "')";
-				if (text != "")
+				sql = sql + " ( '" + T_SEQ.Text.Replace("'", "''") + "','" + T_WHT.Text.Replace(",", "").Replace("'", "''") + "','" + T_DELVAMT2.Text.Replace(",", "").Replace("'", "''") + "')";
+				if (sql != "")
 				{
-					dBCONN.ExecuteSQL(text);
+					db.ExecuteSQL(sql);
 				}
-				dBCONN.Close();
-				if (text != "")
+				db.Close();
+				if (sql != "")
 				{
 					dataview1_wht();
 				}
@@ -927,19 +926,19 @@ namespace ObnoRia
 			}
 			else
 			{
-				string text = "";
-				DBCONN dBCONN = new DBCONN();
-				dBCONN.Open();
+				string sql = "";
+				DBCONN db = new DBCONN();
+				db.Open();
 				// There is no row key here. The weight row is identified by the store, weight and
 				// amount taken from the input boxes, so every row matching all three is deleted.
 				// Thousands separators are stripped from both, as on insert.
-				text = " DELETE N_CUSTOMER_WHT WHERE F_SEQ = '" + T_SEQ.Text.Replace("'", "''") + "' AND F_WHT = '" + T_WHT.Text.Replace(",", "").Replace("'", "''") + "' AND F_AMT = '" + T_DELVAMT2.Text.Replace(",", "").Replace("'", "''") + "' ";
-				if (text != "")
+				sql = " DELETE N_CUSTOMER_WHT WHERE F_SEQ = '" + T_SEQ.Text.Replace("'", "''") + "' AND F_WHT = '" + T_WHT.Text.Replace(",", "").Replace("'", "''") + "' AND F_AMT = '" + T_DELVAMT2.Text.Replace(",", "").Replace("'", "''") + "' ";
+				if (sql != "")
 				{
-					dBCONN.ExecuteSQL(text);
+					db.ExecuteSQL(sql);
 				}
-				dBCONN.Close();
-				if (text != "")
+				db.Close();
+				if (sql != "")
 				{
 					dataview1_wht();
 				}
@@ -950,10 +949,10 @@ namespace ObnoRia
 		{
 			// This fills the weight inputs from the clicked row so that the delete button can
 			// match that row.
-			string text = dataGridView10.CurrentRow.Cells["F_WHT"].Value.ToString();
-			string text2 = dataGridView10.CurrentRow.Cells["F_DELVAMT1"].Value.ToString();
-			T_WHT.Text = text;
-			T_DELVAMT2.Text = text2;
+			string s_wht = dataGridView10.CurrentRow.Cells["F_WHT"].Value.ToString();
+			string s_amt = dataGridView10.CurrentRow.Cells["F_DELVAMT1"].Value.ToString();
+			T_WHT.Text = s_wht;
+			T_DELVAMT2.Text = s_amt;
 		}
 
 		private void TR_CONTRACT_CALLCNT_KeyPress(object sender, KeyPressEventArgs e)
