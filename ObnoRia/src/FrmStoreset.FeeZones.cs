@@ -428,8 +428,8 @@ namespace ObnoRia
             comboBox2.DataSource = ds.Tables[0];
             comboBox2.DisplayMember = "F_CUST_COMPNM";
             comboBox2.ValueMember = "f_seq";
-            // Setting SelectedIndex to 0 throws when the search finds nothing.
-            comboBox2.SelectedIndex = 0;
+            // A search that finds nothing leaves the list empty, with nothing to select.
+            if (comboBox2.Items.Count > 0) comboBox2.SelectedIndex = 0;
             db.Close();
         }
 
@@ -445,7 +445,7 @@ namespace ObnoRia
             s_company1.DataSource = ds.Tables[0];
             s_company1.DisplayMember = "F_CUST_COMPNM";
             s_company1.ValueMember = "f_seq";
-            s_company1.SelectedIndex = 0;
+            if (s_company1.Items.Count > 0) s_company1.SelectedIndex = 0;
             db.Close();
         }
 
@@ -460,11 +460,11 @@ namespace ObnoRia
                 db2.Open();
                 // Delete and insert go in one batch. The target's table is cleared first so that
                 // copying twice does not double its bands. If source and target are the same
-                // store, its table is deleted and nothing is copied back.
+                // store, neither runs and its table stays as it is.
                 qry = " delete N_CUSTOMER_dts  ";
-                qry += " where f_seq = '" + SqlQuote(s_company1.SelectedValue.ToString()) + "'";
+                qry += " where f_seq = '" + SqlQuote(s_company1.SelectedValue.ToString()) + "' and f_seq <> '" + SqlQuote(comboBox2.SelectedValue.ToString()) + "'";
                 qry += " insert into  N_CUSTOMER_dts (f_seq,f_s_km,f_e_km,f_amt)  ";
-                qry += " select  '" + SqlQuote(s_company1.SelectedValue.ToString()) + "',f_s_km,f_e_km,f_amt from N_CUSTOMER_dts with(nolock) where f_seq = '" + SqlQuote(comboBox2.SelectedValue.ToString()) + "'";
+                qry += " select  '" + SqlQuote(s_company1.SelectedValue.ToString()) + "',f_s_km,f_e_km,f_amt from N_CUSTOMER_dts with(nolock) where f_seq = '" + SqlQuote(comboBox2.SelectedValue.ToString()) + "' and f_seq <> '" + SqlQuote(s_company1.SelectedValue.ToString()) + "'";
                 db2.ExecuteSQL(qry);
 
                 db2.Close();
@@ -591,11 +591,13 @@ namespace ObnoRia
                     code1 = dataGridView3.Rows[row.Index].Cells["s_code1"].Value.ToString();
                     qry = " UPDATE polygon  set f_fee = '" + SqlQuote(textBox4.Text.Replace(",", "")) + "' ";
                     qry += " from polygon a ";
-                    // Target zones are matched by shared vertex coordinates, not by zone id. Any
-                    // polygon row of a target store at the same lat/lng point is changed, even if
-                    // it belongs to another zone.
-                    qry += " join (select f_lat,f_lng from polygon where f_custseq = '" + SqlQuote(f_custseq) + "' and f_seq = '" + SqlQuote(f_seq12) + "') b ";
-                    qry += " on a.f_lat = b.f_lat and a.f_lng = b.f_lng  ";
+                    // A target zone is matched as a whole: it is a copy of the selected zone when it
+                    // has each of its vertices at the same point and in the same place, so a zone
+                    // that only shares a corner with it is left alone.
+                    qry += " join (select c.f_seq from polygon c join polygon d on c.f_lat = d.f_lat and c.f_lng = d.f_lng and c.vertexID = d.vertexID";
+                    qry += " where d.f_custseq = '" + SqlQuote(f_custseq) + "' and d.f_seq = '" + SqlQuote(f_seq12) + "' and c.f_custseq = '" + SqlQuote(code1) + "' group by c.f_seq";
+                    qry += " having count(*) = (select count(*) from polygon where f_custseq = '" + SqlQuote(f_custseq) + "' and f_seq = '" + SqlQuote(f_seq12) + "')) b ";
+                    qry += " on a.f_seq = b.f_seq  ";
                     qry += " where f_custseq = '" + SqlQuote(code1) + "'   ";
                     
 
@@ -635,8 +637,10 @@ namespace ObnoRia
                     code1 = dataGridView3.Rows[row.Index].Cells["s_code1"].Value.ToString();
                     qry = " UPDATE polygon  set f_gbn = '" + f_gbn + "' ";
                     qry += " from polygon a ";
-                    qry += " join (select f_lat,f_lng from polygon where f_custseq = '" + SqlQuote(f_custseq) + "' and f_seq = '" + SqlQuote(f_seq12) + "') b ";
-                    qry += " on a.f_lat = b.f_lat and a.f_lng = b.f_lng  ";
+                    qry += " join (select c.f_seq from polygon c join polygon d on c.f_lat = d.f_lat and c.f_lng = d.f_lng and c.vertexID = d.vertexID";
+                    qry += " where d.f_custseq = '" + SqlQuote(f_custseq) + "' and d.f_seq = '" + SqlQuote(f_seq12) + "' and c.f_custseq = '" + SqlQuote(code1) + "' group by c.f_seq";
+                    qry += " having count(*) = (select count(*) from polygon where f_custseq = '" + SqlQuote(f_custseq) + "' and f_seq = '" + SqlQuote(f_seq12) + "')) b ";
+                    qry += " on a.f_seq = b.f_seq  ";
                     qry += " where f_custseq = '" + SqlQuote(code1) + "'   ";
                     db.ExecuteSQL(qry);
                     db.Close();

@@ -124,6 +124,15 @@ namespace ObnoRia.Tests
             var msgs = Ui.Answer(() => Ui.Click(f, "button45"));
             Assert.Contains("가게A에서 가게B 상점에 거리별요금을 적용되었습니다", msgs);
             Assert.Equal("2000,3000", string.Join(",", Ui.Sql("select f_amt from n_customer_dts where f_seq = '" + Seq(f, 1) + "' order by f_amt").Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString())));
+
+            // a store copied onto itself keeps its bands
+            Ui.Set(f, "textBox7", "가게A"); Ui.Click(f, "button42");
+            Ui.Answer(() => Ui.Click(f, "button45"));
+            Assert.Equal(2, Ui.Sql("select f_amt from n_customer_dts where f_seq = '" + Seq(f, 0) + "'").Rows.Count);
+            // a name that finds no store leaves the list empty
+            Ui.Set(f, "T_TAX_DEPNM", "없는가게"); Ui.Click(f, "button43");
+            Ui.Set(f, "textBox7", "없는가게"); Ui.Click(f, "button42");
+            Assert.Equal(0, Ui.Get<ComboBox>(f, "comboBox2").Items.Count + Ui.Get<ComboBox>(f, "s_company1").Items.Count);
             f.Close();
         }
 
@@ -169,6 +178,29 @@ namespace ObnoRia.Tests
             Assert.All(rows.Rows.Cast<System.Data.DataRow>(), r => Assert.Equal((before + 1).ToString(), r[0].ToString()));
             Assert.Equal((before + 2).ToString(), Ui.Sql("exec [dbo].[pr_pbun]").Rows[0][0].ToString());
             Assert.Equal("플러스", Ui.Get<DataGridView>(f, "dataGridView12").Rows[0].Cells["f_gbn"].Value);
+            f.Close();
+        }
+
+        [Fact]
+        public void AZoneCopiedToAnotherStoreTakesANewFeeAndPlanWithoutItsNeighbour()
+        {
+            var f = OpenWithStores();
+            string b = Seq(f, 1);
+            // 가게B has a zone of its own with a corner at 37.1/127.1, the first corner of the one drawn
+            Ui.Sql("insert into polygon (f_seq, f_custseq, name, f_fee, f_lat, f_lng, vertexid, f_gbn) values"
+                + " ('T8801', '" + b + "', '이웃', 500, '37.1', '127.1', 1, '1'), ('T8801', '" + b + "', '이웃', 500, '37.0', '127.0', 2, '1'), ('T8801', '" + b + "', '이웃', 500, '37.0', '127.2', 3, '1')");
+            Ui.Get<TabControl>(f, "tabControl1").SelectedIndex = 3;
+            f.Setlatlng("37.1^127.1*37.2^127.2*37.3^127.1*");
+            Ui.Set(f, "textBox5", "북쪽"); Ui.Set(f, "textBox3", "1000"); Ui.Get<ComboBox>(f, "s_gbn").Text = "기본";
+            Ui.Answer(() => Ui.Click(f, "button34"));
+            Assert.Contains("복사되었습니다", Ui.Answer(() => Ui.Click(f, "button36")));
+            Ui.Set(f, "textBox4", "2,000");
+            Ui.Answer(() => Ui.Click(f, "button26"));
+            Ui.Get<ComboBox>(f, "comboBox1").Text = "할증";
+            Ui.Answer(() => Ui.Click(f, "button24"));
+            string zones = "select distinct f_fee || '|' || f_gbn from polygon where f_custseq = '" + b + "' and f_seq ";
+            Assert.Equal("2000|3", Ui.Sql(zones + "<> 'T8801'").Rows.Cast<System.Data.DataRow>().Single()[0]);
+            Assert.Equal("500|1", Ui.Sql(zones + "= 'T8801'").Rows.Cast<System.Data.DataRow>().Single()[0]);
             f.Close();
         }
 
