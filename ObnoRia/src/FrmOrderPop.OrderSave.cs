@@ -117,7 +117,7 @@ namespace ObnoRia
                             T_CUST_ADDRDONG.Text = frm.p_Dong;
                             if (T_CUST_ADDRDONGNM.Text.Replace(" ", "").IndexOf("/") > 0)
                             {
-                                T_CUST_ADDRDONGNM.Text = frm.p_Dongnm.Trim() + T_CUST_ADDRDONGNM.Text.Substring(T_CUST_ADDRDONGNM.Text.IndexOf("/"), T_CUST_ADDRDONGNM.Text.Replace(" ", "").Length - T_CUST_ADDRDONGNM.Text.IndexOf("/"));
+                                T_CUST_ADDRDONGNM.Text = frm.p_Dongnm.Trim() + T_CUST_ADDRDONGNM.Text.Substring(T_CUST_ADDRDONGNM.Text.IndexOf("/"), T_CUST_ADDRDONGNM.Text.Length - T_CUST_ADDRDONGNM.Text.IndexOf("/"));
                             }
                             else
                                 T_CUST_ADDRDONGNM.Text = frm.p_Dongnm.Trim();
@@ -278,9 +278,12 @@ namespace ObnoRia
                 {
                     clonemethod = "5";
                 }
+                // The reservation time goes into the saved name only, so a save that stops below
+                // and is tried again does not add it to the box a second time.
+                string rsvAddrdongnm2 = T_CUST_ADDRDONGNM2.Text;
                 if (T_ORDER_RSVCHK.Checked)
                 {
-                    T_CUST_ADDRDONGNM2.Text = T_CUST_ADDRDONGNM2.Text.Replace("예약", "예약" + T_ORDER_RSVTIME.Text);
+                    rsvAddrdongnm2 = T_CUST_ADDRDONGNM2.Text.Replace("예약", "예약" + T_ORDER_RSVTIME.Text);
                 }
                 if (orderkind != "19" && barrow == "15")
                 {
@@ -323,7 +326,7 @@ namespace ObnoRia
                 string customerDept2 = T_CUST_DEPT2.Text; // 도착지 부서
                 string customerTelno2 = T_CUST_TELNO2.Text; // 도착지 전화번호
                 string customerAddrdong2 = T_CUST_ADDRDONG2.Text; // 도착지 주소코드
-                string customerAddrdongnm2 = T_CUST_ADDRDONGNM2.Text; // 도착지 주소명
+                string customerAddrdongnm2 = rsvAddrdongnm2; // 도착지 주소명
                 string customerPostNo2 = T_CUST_POSTNO2.Text.Replace("-", ""); // 도착지 우편번호
                 string customerAddr2 = T_CUST_ADDR2.Text; // 도착지 주소
                 string customerYakdo2 = T_CUST_YAKDO2.Text; // 도착지 약도

@@ -302,7 +302,7 @@ namespace ObnoRia
                             {
                                 // Puts the picked neighbourhood name in front of the original
                                 // "/..." suffix, so the note typed after the slash is kept.
-                                this.T_CUST_ADDRDONGNM2.Text = post.p_Dongnm.Trim() + this.T_CUST_ADDRDONGNM2.Text.Substring(this.T_CUST_ADDRDONGNM2.Text.IndexOf("/"), (this.T_CUST_ADDRDONGNM2.Text.Replace(" ", "").Length - this.T_CUST_ADDRDONGNM2.Text.IndexOf("/")));
+                                this.T_CUST_ADDRDONGNM2.Text = post.p_Dongnm.Trim() + this.T_CUST_ADDRDONGNM2.Text.Substring(this.T_CUST_ADDRDONGNM2.Text.IndexOf("/"), (this.T_CUST_ADDRDONGNM2.Text.Length - this.T_CUST_ADDRDONGNM2.Text.IndexOf("/")));
                             }
                             else
                             {
@@ -662,7 +662,7 @@ namespace ObnoRia
                             {
                                 // Puts the picked neighbourhood name in front of the original
                                 // "/..." suffix, so the note typed after the slash is kept.
-                                this.T_CUST_ADDRDONGNM1.Text = post.p_Dongnm.Trim() + this.T_CUST_ADDRDONGNM1.Text.Substring(this.T_CUST_ADDRDONGNM1.Text.IndexOf("/"), (this.T_CUST_ADDRDONGNM1.Text.Replace(" ", "").Length - this.T_CUST_ADDRDONGNM1.Text.IndexOf("/")));
+                                this.T_CUST_ADDRDONGNM1.Text = post.p_Dongnm.Trim() + this.T_CUST_ADDRDONGNM1.Text.Substring(this.T_CUST_ADDRDONGNM1.Text.IndexOf("/"), (this.T_CUST_ADDRDONGNM1.Text.Length - this.T_CUST_ADDRDONGNM1.Text.IndexOf("/")));
                             }
                             else
                             {

@@ -154,6 +154,20 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void AReservationRefusedForItsTimeAndSavedAgainGetsTheTimeOnce()
+        {
+            var f = NewOrder("주문상점6");
+            Ui.Set(f, "T_CUST_ADDRDONGNM2", "삼성동/예약");
+            Ui.Get<CheckBox>(f, "T_ORDER_RSVCHK").Checked = true;
+            Ui.Set(f, "T_ORDER_RSVTIME", "12");
+            Assert.Contains("예약시간을 입력하세요 예)1210", Ui.Answer(() => Ui.Click(f, "cmdOrder1")));
+            Assert.Equal("삼성동/예약", Ui.Get<TextBox>(f, "T_CUST_ADDRDONGNM2").Text);
+            Ui.Set(f, "T_ORDER_RSVTIME", "12:10");
+            Ui.Answer(() => Ui.Click(f, "cmdOrder1"));
+            Assert.Equal("삼성동/예약12:10", Orders("주문상점6").Rows[0]["f_cust_addrdongnm2"].ToString());
+        }
+
+        [Fact]
         public void SaveWithoutRequesterIsRefused()
         {
             var f = NewOrder("주문상점4");
@@ -171,6 +185,12 @@ namespace ObnoRia.Tests
             Ui.Dialog<FrmPost>(() => Enter(f, "T_CUST_ADDRDONGNM1", "동"), d => Pick(d, "T_DONGNM", "논현"));
             Assert.Equal("논현동", Ui.Get<TextBox>(f, "T_CUST_ADDRDONGNM1").Text);
             Assert.Equal("1168010800", Ui.Get<TextBox>(f, "T_CUST_ADDRDONG1").Text);
+            // the note typed after a slash stays whole, spaces and all
+            foreach (var n in new[] { "1", "2" })
+            {
+                Ui.Dialog<FrmPost>(() => Enter(f, "T_CUST_ADDRDONGNM" + n, "동 /정문 앞"), d => Pick(d, "T_DONGNM", "논현"));
+                Assert.Equal("논현동/정문 앞", Ui.Get<TextBox>(f, "T_CUST_ADDRDONGNM" + n).Text);
+            }
             f.Close();
         }
 
