@@ -53,9 +53,11 @@ namespace ObnoRia
 
                 SQL1.Close();
 
+                // With no fee worked out here (an order opened again), the fee in the box is checked,
+                // the one the save below takes.
                 if (p_ORDER_DELVFEE == "")
                 {
-                    p_ORDER_DELVFEE = "0";
+                    p_ORDER_DELVFEE = T_ORDER_DELVFEE.Text.Replace(",", "") == "" ? "0" : T_ORDER_DELVFEE.Text.Replace(",", "");
                 }
 
                 // The balance left after the fee must be at least 1. Example: balance 3000, fee
@@ -279,8 +281,8 @@ namespace ObnoRia
                 T_ORDER_DELVFEE.Text = "0";
             }
 
-            // p_ORDER_DELVFEE is taken from the textbox only when empty. A value set earlier, such
-            // as the "0" from the credit check, is kept.
+            // p_ORDER_DELVFEE is taken from the textbox only when empty. A value set earlier, by the
+            // fee calculation or from the box by the credit check, is kept.
             if (p_ORDER_DELVFEE == "")
             {
                 p_ORDER_DELVFEE = T_ORDER_DELVFEE.Text.Replace(",", "");

@@ -127,6 +127,9 @@ namespace ObnoRia.Tests
             Assert.Equal("서울 강남구 역삼동 737", Ui.Get<TextBox>(form, "T_CUSTADDR").Text);
             Assert.Equal("3,500", Ui.Get<TextBox>(form, "T_ORDER_DELVFEE").Text);
             Assert.True(Ui.Get<CheckBox>(form, "checkBox1").Checked);
+            // a store that pays from its balance: the fee checked against it is the one kept
+            frmlogin.globals.v_R_SALE_METHOD = "1";
+            Ui.Sql("update n_customer set f_cust_amt1 = 100000 where f_seq = '" + Store + "'");
             Ui.Answer(() => Ui.Click(form, "button116"));
             Assert.True(form.IsDisposed);
             Assert.Equal(before, Ui.Sql(saved).Rows[0].ItemArray);
