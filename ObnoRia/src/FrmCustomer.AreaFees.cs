@@ -192,14 +192,15 @@ namespace ObnoRia
             }
 
             string c_bunho = dataGridView12.CurrentRow.Cells["c_bunho"].Value.ToString();
+            string c_bun = dataGridView12.CurrentRow.Cells["c_bun"].Value.ToString();
             string strSql = "";
             DBCONN19 tmpConn = new DBCONN19();
 
             tmpConn.Open();
             strSql = " delete n_delv_dongdetailcust ";
-            // Deletes by f_bunho only, not by f_bun, so every row of this store sharing that
-            // number is removed. The grid, however, drops only the selected row.
-            strSql = strSql + "  where f_bunho = '" + SqlQuote(c_bunho) + "'  and f_custseq = '" + SqlQuote(T_SEQ.Text) + "'";
+            // The row is found by f_bunho and f_bun together, as dataview55_one reads it, so only
+            // the row the grid drops is removed.
+            strSql = strSql + "  where f_bunho = '" + SqlQuote(c_bunho) + "' and f_bun = '" + SqlQuote(c_bun) + "'  and f_custseq = '" + SqlQuote(T_SEQ.Text) + "'";
 
             if (strSql != "")
             {

@@ -253,9 +253,9 @@ namespace ObnoRia
 							return;
 						}
 					}
-					else if (Convert.ToDouble(v_bran_amt) - Convert.ToDouble(s_f_amt) < Convert.ToDouble(frmlogin.global.v_SAVE_COMPAMT))
+					else if (Convert.ToDouble(v_bran_amt) - Convert.ToDouble(s_f_amt) < Convert.ToDouble(v_intement))
 					{
-						MessageBox.Show("회원사 적립금잔액이 부족합니다 잔액이 " + frmlogin.global.v_SAVE_COMPAMT + "원 이상 가능합니다");
+						MessageBox.Show("회원사 적립금잔액이 부족합니다 잔액이 " + v_intement + "원 이상 가능합니다");
 						cn.Close();
 						return;
 					}

@@ -263,6 +263,15 @@ namespace ObnoRia.Tests
             Assert.Equal(900m, Convert.ToDecimal(Ui.Sql("select f_amt from n_delv_dongdetailcust where f_custseq = '" + store + "'").Rows[0][0]));
             Ui.Click(f, "button53");
             Assert.Equal(500m, Convert.ToDecimal(Ui.Sql("select f_amt from n_delv_dongdetailcust where f_custseq = '" + store + "'").Rows[0][0]));
+
+            // a row of another lot with the same number stays when this one is deleted
+            Ui.Sql("insert into n_delv_dongdetailcust (f_custseq, f_bunho, f_bun, f_bran_cd, f_dong_name, f_amt) values ('" + store + "', '71', '8', '00001', '역삼동', 600)");
+            Ui.Get<TabControl>(f, "tabControl2").SelectedIndex = 0;
+            Ui.Get<TabControl>(f, "tabControl2").SelectedIndex = 1;
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["c_bun"].Value.ToString() == "7").Cells["c_dong_name"];
+            Assert.Contains("삭제되었습니다", Ui.Answer(() => Ui.Click(f, "button43")));
+            Assert.Equal("8", Ui.Sql("select f_bun from n_delv_dongdetailcust where f_custseq = '" + store + "'").Rows.Cast<System.Data.DataRow>().Single()[0]);
+            Assert.Equal(1, grid.RowCount);
             f.Close();
         }
 
@@ -346,6 +355,28 @@ namespace ObnoRia.Tests
             Assert.Equal(5000m, Convert.ToDecimal(Ui.Sql("select f_cust_amt1 from n_customer where f_cust_id = 'store1'").Rows[0][0]));
             Assert.Equal("5,000", Ui.Get<DataGridView>(f, "dataGridView13").CurrentRow.Cells["R_CUST_AMTa"].Value);
             Assert.Equal(5000m, Convert.ToDecimal(Ui.Get<DataGridView>(f, "dataGridView14").Rows[0].Cells["f_amt1"].Value));
+            f.Close();
+        }
+
+        [Fact]
+        public void StoreLedgerDepositKeepsTheMinimumBalanceOfTheStoresOwnBranch()
+        {
+            Ui.Sql("delete from n_company where f_bran_cd = '00917'; delete from n_company_manage where f_bran_cd = '00917';"
+                + " insert into n_company (f_bran_cd, f_bran_compnm, f_bran_amt) values ('00917', '잔액지사', 12000);"
+                + " insert into n_company_manage (f_bran_cd, f_save_compamt) values ('00917', 10000);"
+                + " insert into n_customer (f_bran_cd, f_cust_id, f_cust_compnm, f_cust_class) values ('00917', 'min_s', '최소잔액상점', '4')");
+            var f = Open();
+            Tab(f, "tabPage8");
+            Ui.Set(f, "S_STORENM", "최소잔액상점");
+            Ui.Click(f, "button51");
+            Ui.Call(f, "dataGridView13_CellClick", null, null);
+            // a head office other than the built-in ones, whose own minimum is lower
+            frmlogin.global.o_bran_cd = "00918";
+            frmlogin.global.v_KISA_AMTYN = "N";
+            frmlogin.global.v_SAVE_COMPAMT = "1000";
+            Ui.Set(f, "T_AMT2", "5000");
+            Assert.Contains("회원사 적립금잔액이 부족합니다 잔액이 10000원 이상 가능합니다", Ui.Answer(() => Ui.Click(f, "button52")));
+            Assert.Equal(0m, Convert.ToDecimal(Ui.Sql("select coalesce(f_cust_amt1, 0) from n_customer where f_cust_id = 'min_s'").Rows[0][0]));
             f.Close();
         }
 
