@@ -433,7 +433,7 @@ namespace ObnoRia
                 // Missing.Value stands for each optional Excel argument that is left at its
                 // default.
                 object misValue = System.Reflection.Missing.Value;
-                Microsoft.Office.Interop.Excel.Application excelApp;
+                Microsoft.Office.Interop.Excel.Application excelApp = null;
                 Microsoft.Office.Interop.Excel.Workbook workBook;
                 Microsoft.Office.Interop.Excel.Workbooks workBooks;
                 Microsoft.Office.Interop.Excel.Sheets workSheets;
@@ -517,6 +517,16 @@ namespace ObnoRia
                     errorMessage += " Line: ";
                     errorMessage += ex.Source;
                     MessageBox.Show(errorMessage, "Error");
+                }
+                finally
+                {
+                    // Excel is quit and let go after the export, whether it worked or not, so no
+                    // hidden Excel process is left running.
+                    if (excelApp != null)
+                    {
+                        excelApp.Quit();
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                    }
                 }
             }
         }
